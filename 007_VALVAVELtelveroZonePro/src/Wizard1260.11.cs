@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using ScbSoftware.Windows.Forms;
+using Storage.SupportClasses;
+using VALVAVEL.telvero.DataAccess;
+using VALVAVEL.telvero.DataAccess.Objects;
+using VALVAVEL.telvero.DataAccess.SupportClasses;
+
+namespace VALVAVEL.telvero.ZonePro
+{
+	public partial class Wizard1260 : Form
+	{
+        /// <summary>
+        /// Both directions share one rule: leaving the final page, forward or back, needs
+        /// CheckForUnconfiguredZC to return true.
+        /// </summary>
+        private void WizFinal_Back(object sender, WizardEventArgs e)
+        {
+            e.AllowPageChange = CheckForUnconfiguredZC();
+        }
+
+        private void WizFinal_Next(object sender, WizardEventArgs e)
+        {
+            // A false result keeps the wizard on this page.
+            e.AllowPageChange = CheckForUnconfiguredZC();
+        }
+
+        private void WizFinal_PageChanged(object sender, PageChangedEventArgs e)
+        {
+        }
+
+
+
+	}
+}
