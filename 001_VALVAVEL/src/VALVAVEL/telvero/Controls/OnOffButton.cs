@@ -264,13 +264,8 @@ namespace VALVAVEL.telvero.Controls
 				if(new Rectangle(4, Height/2 - images.Images[0].Height/2, 
 							images.Images[0].Width, images.Images[0].Height).Contains(e.X, e.Y))
 				{
-					// Setting State already raises StateChange, so handlers are called twice per
-					// click, both times with the new value.
+					// Setting State raises StateChange.
 					State=!State;
-					if(StateChange != null)
-					{
-						StateChange(this, _nStateVariable, State);
-					}
 				}
 			}
 		}
