@@ -28,6 +28,8 @@ namespace VALVAVEL.telvero.drameVan
 		public event ReceiveFlashEraseInfoHandler ReceiveFlashEraseInfo;
 		public delegate void ReceiveFlashEraseHandler(ushort BlockNum, uint Address, TELTANEX.VALRIBEX.Networking.IQNetAddress Dest, TELTANEX.VALRIBEX.Networking.IQNetAddress Src, ushort Flags);
 		public event ReceiveFlashEraseHandler ReceiveFlashErase;
+		public delegate void ReceiveSetScheduleHandler(byte[] Schedule, TELTANEX.VALRIBEX.Networking.IQNetAddress Dest, TELTANEX.VALRIBEX.Networking.IQNetAddress Src, ushort Flags);
+		public event ReceiveSetScheduleHandler ReceiveSetSchedule;
 
 		public telveroMessaging(TELTANEX.VALRIBEX.Networking.Network.GUIConnection gc) : base(gc)
 		{
@@ -181,9 +183,30 @@ namespace VALVAVEL.telvero.drameVan
 			return base.SendFrame(Frame, Message);
 		}
 
+		/// <summary>
+		/// Sends the weekly schedule: a list of days, each an array of slots that implement
+		/// ITimeScene; one byte (the slot's scene) per slot, days in order.
+		/// </summary>
+		public bool SendSetSchedule(System.Collections.ArrayList Schedule, TELTANEX.VALRIBEX.Networking.IQNetAddress Dest, TELTANEX.VALRIBEX.Networking.IQNetAddress Src)
+		{
+			return SendSetSchedule(Schedule, Dest, Src, 0);
+		}
+
+		public bool SendSetSchedule(System.Collections.ArrayList Schedule, TELTANEX.VALRIBEX.Networking.IQNetAddress Dest, TELTANEX.VALRIBEX.Networking.IQNetAddress Src, ushort Flags)
+		{
+			TELTANEX.VALRIBEX.Networking.IQFRAME Frame = base.CreateFrame((TELTANEX.VALRIBEX.Networking.METHODS)MSGS.IQMSG_SETSCHEDULE, Dest, Src, Flags);
+			System.Collections.Generic.List<byte> Slots = new System.Collections.Generic.List<byte>();
+			foreach (System.Array Day in Schedule)
+				foreach (ITimeScene Slot in Day)
+					Slots.Add(Slot.SceneIndex);
+			M_IQDATA_SETSCHEDULE Message = new M_IQDATA_SETSCHEDULE();
+			Message.Schedule = Slots.ToArray();
+			return base.SendFrame(Frame, Message);
+		}
+
 		protected override string MessageName(ushort msg)
 		{
-			if (msg >= 32768 && msg <= 32780)
+			if (System.Enum.IsDefined(typeof(MSGS), (int)msg))
 			{
 				return string.Format("{0}", (MSGS)msg);
 			}
@@ -314,6 +337,7 @@ namespace VALVAVEL.telvero.drameVan
 					{
 						M_IQINFO_FLASHWRITE Message = new M_IQINFO_FLASHWRITE();
 						Message.FromByteArray(Frame.Payload);
+						Message.Twiddle();
 						if (ti != null)
 							ti._sMessageData += "Payload:\r\n" + Message.ToString();
 
@@ -373,6 +397,7 @@ namespace VALVAVEL.telvero.drameVan
 					{
 						M_IQDATA_FLASHWRITE Message = new M_IQDATA_FLASHWRITE();
 						Message.FromByteArray(Frame.Payload);
+						Message.Twiddle();
 						if (ti != null)
 							ti._sMessageData += "Payload:\r\n" + Message.ToString();
 
@@ -559,6 +584,7 @@ namespace VALVAVEL.telvero.drameVan
 					{
 						M_IQINFO_FLASHERASE Message = new M_IQINFO_FLASHERASE();
 						Message.FromByteArray(Frame.Payload);
+						Message.Twiddle();
 						if (ti != null)
 							ti._sMessageData += "Payload:\r\n" + Message.ToString();
 
@@ -618,6 +644,7 @@ namespace VALVAVEL.telvero.drameVan
 					{
 						M_IQDATA_FLASHERASE Message = new M_IQDATA_FLASHERASE();
 						Message.FromByteArray(Frame.Payload);
+						Message.Twiddle();
 						if (ti != null)
 							ti._sMessageData += "Payload:\r\n" + Message.ToString();
 
@@ -636,6 +663,40 @@ namespace VALVAVEL.telvero.drameVan
 							catch (System.Exception ex)
 							{
 								base.DispatchErrorMessage(Frame, 0, "Error", "ReceiveFlashErase", ex.Message);
+							}
+						}
+						else
+						{
+							if (ti != null)
+								_TraceForm.AddMessageItem(ti);
+
+							base.UndispatchedMessage(Frame);
+						}
+					}
+
+					break;
+				case MSGS.IQMSG_SETSCHEDULE:
+					{
+						M_IQDATA_SETSCHEDULE Message = new M_IQDATA_SETSCHEDULE();
+						Message.FromByteArray(Frame.Payload);
+						if (ti != null)
+							ti._sMessageData += "Payload:\r\n" + Message.ToString();
+
+						if (ReceiveSetSchedule != null)
+						{
+							if (ti != null)
+							{
+								ti._bDispatched = true;
+								_TraceForm.AddMessageItem(ti);
+							}
+
+							try
+							{
+								ReceiveSetSchedule(Message.Schedule, Frame.Header.Dest, Frame.Header.Src, Frame.Header.Flags);
+							}
+							catch (System.Exception ex)
+							{
+								base.DispatchErrorMessage(Frame, 0, "Error", "ReceiveSetSchedule", ex.Message);
 							}
 						}
 						else
@@ -669,6 +730,13 @@ namespace VALVAVEL.telvero.drameVan
 			IQMSG_FLASH_START = 0x800B,
 			IQMSG_FLASHERASE = 0x800C,
 			IQMSG_BLINKNODE = 0x800D,
+			IQMSG_SETSCHEDULE = 0x800F,
+		}
+
+		/// <summary>One slot of the weekly schedule: the scene it recalls.</summary>
+		public interface ITimeScene
+		{
+			byte SceneIndex { get; }
 		}
 
 		#region Messages
@@ -885,6 +953,38 @@ namespace VALVAVEL.telvero.drameVan
 				string B = "Command = " + Command + "\r\n";
 				B += "Duration = " + Duration + "\r\n";
 				return B;
+			}
+		}
+		#endregion
+
+		#region M_IQDATA_SETSCHEDULE
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+		internal class M_IQDATA_SETSCHEDULE : TELTANEX.VALRIBEX.Networking.M_IQMESSAGE
+		{
+			public byte[] Schedule = null;
+
+			public override int SizeOf()
+			{
+				return Schedule != null ? Schedule.Length + 2 : 0;
+			}
+
+			public override void FromByteArray(byte[] array)
+			{
+				int Offset = 0;
+				base.FromByteArray(array, ref Schedule, ref Offset);
+			}
+
+			public override byte[] ToByteArray()
+			{
+				byte[] Array = new byte[SizeOf()];
+				int Offset = 0;
+				base.ToByteArray(Array, Schedule, ref Offset);
+				return Array;
+			}
+
+			public override string ToString()
+			{
+				return "Slots = " + (Schedule != null ? Schedule.Length : 0) + "\r\n";
 			}
 		}
 		#endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 
-using Network;
 using System.Net.Sockets;
 using System.Collections;
 using System.Windows.Forms;
@@ -37,6 +36,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		{ 
 			if (!_bNetworkTrace)
 				return;
+			_bNetworkTrace = false;
 			_TraceForm.Close();
 		}
 
@@ -68,6 +68,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		{
 			if (_DispatchThread != null)
 				return;
+			_bQuitting = false;
 			_DispatchThread = new Thread(new ThreadStart(ProcessInbound));
 			_DispatchThread.Name = "DispatchThread";
 			_DispatchThread.Start();
@@ -852,7 +853,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		public bool SendGetVDListInfo(string WorkgroupPath, VD_DATA[] VdList, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			IQFRAME					IQFrame = CreateFrame((ushort)METHODS.IQMSG_GETVDLIST, Dest, Src, Flags);
-			IQFrame.Header.Flags = (ushort)Flag.INFO;
+			IQFrame.Header.Flags |= (ushort)Flag.INFO;
 			M_IQINFO_GETVDLIST		Payload = new M_IQINFO_GETVDLIST();
 
 			Payload.WorkgroupPath = WorkgroupPath;
@@ -911,7 +912,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		public bool SendGetSvListInfo(SV_LIST_DATA[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			IQFRAME					IQFrame = CreateFrame((ushort)METHODS.IQMSG_GETSVLIST, Dest, Src, Flags);
-			IQFrame.Header.Flags = (ushort)Flag.INFO;
+			IQFrame.Header.Flags |= (ushort)Flag.INFO;
 			M_IQINFO_GETSVLIST		Payload = new M_IQINFO_GETSVLIST();
 
 			Payload.SvList = (SV_LIST_DATA[])SvList.Clone();

@@ -68,7 +68,7 @@ namespace TELTANEX.VALRIBEX.Networking
     ///Dataformats / Value-Types as they are defined in IQNET MESSAGES Spec Section 8.2
     public enum eSvValueTypes : byte
     {
-        Byte,           //-- +127 or -127
+        SByte,          //-- +127 or -127
         UByte,          //-- 0 to 255
         Word,           //-- +32767 to -32767
         UWord,          //-- 0 to 65535
@@ -79,7 +79,13 @@ namespace TELTANEX.VALRIBEX.Networking
         Block,
         String,
         Long64,
-        ULong64
+        ULong64,
+
+        // The same types under the names the object model (007) uses
+        Int8 = SByte, UInt8 = UByte, Int16 = Word, UInt16 = UWord, Int32 = Long, UInt32 = ULong,
+        Double = Dfloat, Byte = Block, Int64 = Long64, UInt64 = ULong64,
+        SV_SBYTE = SByte, SV_BYTE = UByte, SV_SSHORT = Word, SV_USHORT = UWord,
+        SV_SLONG = Long, SV_ULONG = ULong, SV_FLOAT = Float, SV_DOUBLE = Dfloat
     }
 
 
