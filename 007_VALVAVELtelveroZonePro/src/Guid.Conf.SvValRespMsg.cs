@@ -1665,7 +1665,7 @@ namespace VALVAVEL.telvero.ZonePro {
 
 					// Sort checking
 					if (enumerated && _valueStrings != null && ascending) {
-						if ((Convert.ToInt32(Min) != 0) || ((_valueStrings.Length - 1) != Convert.ToInt32(Max))) {
+						if ((Convert.ToInt32(ZoneProTables.SvMinMax[(Index * 2) + 0]) != 0) || ((_valueStrings.Length - 1) != Convert.ToInt32(ZoneProTables.SvMinMax[(Index * 2) + 1]))) {
 							throw new System.Exception(string.Format("Enumerated ValueString list for {0} does not match default Min/Max values", (ZoneProTables.eSvTypes)ID));
 						}
 					}

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VALVAVEL.Drivers.telvero_ZonePro;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -1,4 +1,3 @@
-using VALVAVEL.Drivers.telvero_ZonePro;
 using System;
 using System.Windows.Forms;
 

@@ -9,7 +9,7 @@ namespace VALVAVEL.telvero.ZonePro {
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	[Guid("7DA626CC-EF57-4aa6-88E7-87E2860DC74B")]
-	public class ObjectZP : Object, IObjectZP {
+	public class ObjectZP : VALVAVEL.telvero.Storage.Object, IObjectZP {
 		[NonSerialized]
 		private EditorBase _Editor = null;
 
@@ -700,14 +700,14 @@ namespace VALVAVEL.telvero.ZonePro {
 			}
 		}
 		#region Overridden Methods
-		public override Object Copy() {
+		public override VALVAVEL.telvero.Storage.Object Copy() {
 			return new ObjectZP( this );
 		}
 
 		//override the tostring
 		public override String ToString() { return Name; }
 
-		public override void MultiSvSet( Object SvList )   //value pairs
+		public override void MultiSvSet( object SvList )   //value pairs
 		{
 			SV_DATA_VAL[] Items = (SV_DATA_VAL[])SvList;
 			if( ID == 8 || ID == 9 ) //14 BAND PEQ
@@ -828,7 +828,7 @@ namespace VALVAVEL.telvero.ZonePro {
 			}
 		}
 		//master only
-		public override void SetAttributes( Object AttributeList )  //triple pairs
+		public override void SetAttributes( object AttributeList )  //triple pairs
 		{
 			if( AttributeList == null )
 				return;
@@ -843,7 +843,7 @@ namespace VALVAVEL.telvero.ZonePro {
 			}
 		}
 		//master only
-		public override void MultiSvSetAttributes( Object AttributeList ) {
+		public override void MultiSvSetAttributes( object AttributeList ) {
 			if( AttributeList == null )
 				return;
 			MULTI_ATTRIB_LIST_INFO[] Items = (MULTI_ATTRIB_LIST_INFO[])AttributeList;
@@ -874,7 +874,7 @@ namespace VALVAVEL.telvero.ZonePro {
 				}
 			}
 		}
-		public override void MultiSvSubscribe( Object List, UInt16 node ) {//save all the subscriptions this objects sv's have
+		public override void MultiSvSubscribe( object List, UInt16 node ) {//save all the subscriptions this objects sv's have
 			SUBSCRIBE_DATA[] Items = (SUBSCRIBE_DATA[])List;
 			foreach( SUBSCRIBE_DATA item in Items ) {
 				if( item.SubscribeeID < StateVariables.Count ) //test the svID is greater that what is there
@@ -895,7 +895,7 @@ namespace VALVAVEL.telvero.ZonePro {
 		}
 		#endregion
 		#region Public Methods
-		public static void AssignObjectValue( ref Object d, Object s, eSvValueTypes type ) {
+		public static void AssignObjectValue( ref object d, object s, eSvValueTypes type ) {
 			switch( type ) {
 			case eSvValueTypes.SV_SBYTE:
 				d = Convert.ToSByte( s );

@@ -155,6 +155,8 @@ namespace VALVAVEL.telvero.ZonePro
                     }
 
                     _type = value;
+                    if (value != ZCType.ZC_3 && value != ZCType.ZC_4)
+                        _subType = ZCSubType.NONE;
                     Configured = (value == ZCType.NONE);
                     if (_type != ZCType.NONE)
                     {
@@ -331,9 +333,6 @@ namespace VALVAVEL.telvero.ZonePro
                         _subType = objTypetoSubType((ZoneProTables.eObjTypes)value.ID);
                         _name = value.Name;
 
-                        if (_subType == ZCSubType.PAGE)
-                            Source = (CBItem.InputType)((IZCPage)value).Mic - 1;
-
                         FourByte fb = new FourByte();
                         fb.uval = value.Address;
                         _address = (ZCAddress)fb.b1;
@@ -347,6 +346,9 @@ namespace VALVAVEL.telvero.ZonePro
                     _object = (ZCObject)ObjectZP.CreateObject(d);
                    _object.Assign(value);
                     _object.ClearSubscriptions();
+
+                    if (_subType == ZCSubType.PAGE)
+                        Source = (CBItem.InputType)((IZCPage)value).Mic - 1;
                 }
             }
         }

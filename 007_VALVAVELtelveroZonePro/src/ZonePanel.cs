@@ -4,8 +4,6 @@ using VALVAVEL.telvero.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.telvero.Networking.Messaging;
 using VALVAVEL.telvero.Storage;
 using System.Net.Sockets;
 
