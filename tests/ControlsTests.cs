@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VALVAVEL.Tests
 {
 	public class ControlsTests

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
 
 namespace VALVAVEL.telvero.ZonePro
@@ -97,8 +96,8 @@ namespace VALVAVEL.telvero.ZonePro
             ZCSetupCBB4.Items.Add(cbInput5);
           if(SourceNameTB6.Enabled)
             ZCSetupCBB4.Items.Add(cbInput6);
-          // ZP_320 and ZP_641 units get no Inputs 7 to 10.
-          if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+          // ZP_640 and ZP_641 units get no Inputs 7 to 10.
+          if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
           {
             ZCSetupCBB4.Items.Add(cbInput7);
             ZCSetupCBB4.Items.Add(cbInput8);
@@ -169,7 +168,7 @@ namespace VALVAVEL.telvero.ZonePro
             ZCSetupCBB4.Items.Add(cbInput5);
           if(SourceNameTB6.Enabled)
             ZCSetupCBB4.Items.Add(cbInput6);
-          if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+          if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
           {
             ZCSetupCBB4.Items.Add(cbInput7);
             ZCSetupCBB4.Items.Add(cbInput8);
@@ -286,7 +285,7 @@ namespace VALVAVEL.telvero.ZonePro
             ZCSetupCBB4.Items.Add(cbInput5);
           if(SourceNameTB6.Enabled)
             ZCSetupCBB4.Items.Add(cbInput6);
-          if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+          if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
           {
             ZCSetupCBB4.Items.Add(cbInput7);
             ZCSetupCBB4.Items.Add(cbInput8);

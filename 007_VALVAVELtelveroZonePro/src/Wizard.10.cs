@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VALVAVEL.DeviceX.telveroNetworking;
 
 namespace VALVAVEL.telvero.ZonePro
 {

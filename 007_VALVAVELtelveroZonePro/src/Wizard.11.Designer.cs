@@ -86,7 +86,7 @@ namespace VALVAVEL.telvero.ZonePro {
 					if (SourceNameTB4.Enabled) ZCSetupCBB3.Items.Add(cbInput4);
 					if (SourceNameTB5.Enabled) ZCSetupCBB3.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled) ZCSetupCBB3.Items.Add(cbInput6);
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_651) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_640) {
 						ZCSetupCBB3.Items.Add(cbInput7);
 						ZCSetupCBB3.Items.Add(cbInput8);
 						ZCSetupCBB3.Items.Add(cbInput9);
@@ -148,7 +148,7 @@ namespace VALVAVEL.telvero.ZonePro {
 					if (SourceNameTB4.Enabled) ZCSetupCBB3.Items.Add(cbInput4);
 					if (SourceNameTB5.Enabled) ZCSetupCBB3.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled) ZCSetupCBB3.Items.Add(cbInput6);
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_651) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_640) {
 						ZCSetupCBB3.Items.Add(cbInput7);
 						ZCSetupCBB3.Items.Add(cbInput8);
 						ZCSetupCBB3.Items.Add(cbInput9);
@@ -263,7 +263,7 @@ namespace VALVAVEL.telvero.ZonePro {
 					if (SourceNameTB4.Enabled) ZCSetupCBB3.Items.Add(cbInput4);
 					if (SourceNameTB5.Enabled) ZCSetupCBB3.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled) ZCSetupCBB3.Items.Add(cbInput6);
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_651) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_641 && _Node.Type != NodeZP.ZP_TYPE.ZP_640) {
 						ZCSetupCBB3.Items.Add(cbInput7);
 						ZCSetupCBB3.Items.Add(cbInput8);
 						ZCSetupCBB3.Items.Add(cbInput9);

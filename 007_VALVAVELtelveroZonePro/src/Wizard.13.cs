@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Networking;
-using VALVAVEL.Networking.telvero;
 using VALVAVEL.telvero.Controls;
-using AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {

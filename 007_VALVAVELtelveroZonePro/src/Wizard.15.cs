@@ -1,6 +1,5 @@
 namespace VALVAVEL.telvero.ZonePro
 {
-    using VALVAVEL.telvero.ZonePro.AdvancedWizard;
     using System;
     using System.Runtime;
     using System.Runtime.CompilerServices;
@@ -263,9 +262,9 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource1.Items.Add(this.cbInput6);
             }
-            // ZP_100 and ZP_641 models never get inputs 7 to 10. Any saved choice of those inputs
+            // ZP_640 and ZP_641 models never get inputs 7 to 10. Any saved choice of those inputs
             // cannot be restored on these models.
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource1.Items.Add(this.cbInput7);
                 this.ZCOutSource1.Items.Add(this.cbInput8);
@@ -295,7 +294,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource2.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource2.Items.Add(this.cbInput7);
                 this.ZCOutSource2.Items.Add(this.cbInput8);
@@ -325,7 +324,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource3.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource3.Items.Add(this.cbInput7);
                 this.ZCOutSource3.Items.Add(this.cbInput8);
@@ -355,7 +354,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource4.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource4.Items.Add(this.cbInput7);
                 this.ZCOutSource4.Items.Add(this.cbInput8);
@@ -385,7 +384,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource5.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource5.Items.Add(this.cbInput7);
                 this.ZCOutSource5.Items.Add(this.cbInput8);
@@ -415,7 +414,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutSource6.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutSource6.Items.Add(this.cbInput7);
                 this.ZCOutSource6.Items.Add(this.cbInput8);
@@ -447,7 +446,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority1.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority1.Items.Add(this.cbInput7);
                 this.ZCOutPriority1.Items.Add(this.cbInput8);
@@ -477,7 +476,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority2.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority2.Items.Add(this.cbInput7);
                 this.ZCOutPriority2.Items.Add(this.cbInput8);
@@ -507,7 +506,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority3.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority3.Items.Add(this.cbInput7);
                 this.ZCOutPriority3.Items.Add(this.cbInput8);
@@ -537,7 +536,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority4.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority4.Items.Add(this.cbInput7);
                 this.ZCOutPriority4.Items.Add(this.cbInput8);
@@ -567,7 +566,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority5.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority5.Items.Add(this.cbInput7);
                 this.ZCOutPriority5.Items.Add(this.cbInput8);
@@ -597,7 +596,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 this.ZCOutPriority6.Items.Add(this.cbInput6);
             }
-            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+            if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
             {
                 this.ZCOutPriority6.Items.Add(this.cbInput7);
                 this.ZCOutPriority6.Items.Add(this.cbInput8);
@@ -660,7 +659,7 @@ namespace VALVAVEL.telvero.ZonePro
                     {
                         this.ZCSetupCBB1.Items.Add(this.cbInput6);
                     }
-                    if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                    if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                     {
                         this.ZCSetupCBB1.Items.Add(this.cbInput7);
                         this.ZCSetupCBB1.Items.Add(this.cbInput8);
@@ -703,7 +702,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB2.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB2.Items.Add(this.cbInput7);
                     this.ZCSetupCBB2.Items.Add(this.cbInput8);
@@ -743,7 +742,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB3.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB3.Items.Add(this.cbInput7);
                     this.ZCSetupCBB3.Items.Add(this.cbInput8);
@@ -783,7 +782,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB4.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB4.Items.Add(this.cbInput7);
                     this.ZCSetupCBB4.Items.Add(this.cbInput8);
@@ -823,7 +822,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB5.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB5.Items.Add(this.cbInput7);
                     this.ZCSetupCBB5.Items.Add(this.cbInput8);
@@ -863,7 +862,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB6.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB6.Items.Add(this.cbInput7);
                     this.ZCSetupCBB6.Items.Add(this.cbInput8);
@@ -903,7 +902,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB7.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB7.Items.Add(this.cbInput7);
                     this.ZCSetupCBB7.Items.Add(this.cbInput8);
@@ -943,7 +942,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput7);
                     this.ZCSetupCBB8.Items.Add(this.cbInput8);
@@ -983,7 +982,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB9.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB9.Items.Add(this.cbInput7);
                     this.ZCSetupCBB9.Items.Add(this.cbInput8);
@@ -1023,7 +1022,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB10.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB10.Items.Add(this.cbInput7);
                     this.ZCSetupCBB10.Items.Add(this.cbInput8);
@@ -1063,7 +1062,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB11.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB11.Items.Add(this.cbInput7);
                     this.ZCSetupCBB11.Items.Add(this.cbInput8);
@@ -1103,7 +1102,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB12.Items.Add(this.cbInput6);
                 }
-                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_100) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
+                if ((this._Node.Type != NodeZP.ZP_TYPE.ZP_640) && (this._Node.Type != NodeZP.ZP_TYPE.ZP_641))
                 {
                     this.ZCSetupCBB12.Items.Add(this.cbInput7);
                     this.ZCSetupCBB12.Items.Add(this.cbInput8);

@@ -2,10 +2,6 @@ using System;
 
 using System.Windows.Forms;
 
-using AdvancedWizard;
-using telveroNetworking;
-using Networking;
-using Storage;
 
 using Controls;
 
@@ -211,10 +207,10 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource1.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource1.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource1.Items.Add(cbInput6);
-            // Inputs 7 to 10 are left out completely on ZP_61 and ZP_641 nodes. On other node
+            // Inputs 7 to 10 are left out completely on ZP_640 and ZP_641 nodes. On other node
             // types, outputs 1 to 5 get all four of them without checking whether their source
             // name boxes are enabled.
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) //if not Zone Player 6i1
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) //if not Zone Player 640/641
             {
                 ZCOutSource1.Items.Add(cbInput7);
                 ZCOutSource1.Items.Add(cbInput8);
@@ -229,7 +225,7 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource2.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource2.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource2.Items.Add(cbInput6);
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
             {
                 ZCOutSource2.Items.Add(cbInput7);
                 ZCOutSource2.Items.Add(cbInput8);
@@ -243,7 +239,7 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource3.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource3.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource3.Items.Add(cbInput6);
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
             {
                 ZCOutSource3.Items.Add(cbInput7);
                 ZCOutSource3.Items.Add(cbInput8);
@@ -257,7 +253,7 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource4.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource4.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource4.Items.Add(cbInput6);
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
             {
                 ZCOutSource4.Items.Add(cbInput7);
                 ZCOutSource4.Items.Add(cbInput8);
@@ -271,7 +267,7 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource5.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource5.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource5.Items.Add(cbInput6);
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
             {
                 ZCOutSource5.Items.Add(cbInput7);
                 ZCOutSource5.Items.Add(cbInput8);
@@ -286,7 +282,7 @@ namespace VALVAVEL.telvero.ZonePro
             if (SourceNameTB4.Enabled) ZCOutSource6.Items.Add(cbInput4);
             if (SourceNameTB5.Enabled) ZCOutSource6.Items.Add(cbInput5);
             if (SourceNameTB6.Enabled) ZCOutSource6.Items.Add(cbInput6);
-            if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
             {
                 // Output 6 is the only source list that also checks SourceNameTB7 to
                 // SourceNameTB10 before offering inputs 7 to 10. Because of this, its item

@@ -8,7 +8,6 @@ using ScbSoftware.Windows.Forms;
 using VALVAVEL.telvero;
 using VALVAVEL.telvero.Controls;
 
-using VALVAVEL.telvero.Notification.SUB09;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -1,13 +1,6 @@
 using System;
 using System.Windows.Forms;
-using VALVAVEL.telvero.Data;
-using VALVAVEL.telvero.Data.DB;
-using VALVAVEL.telvero.Networking;
-using TELTANEX.VALRIBEX.Data;
 using TELTANEX.VALRIBEX.Networking;
-using VALVAVEL.telvero.ZonePro.Controls;
-using VALVAVEL.Tools.AdvancedWizard;
-using LogicZP;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -3,13 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Controls.ExtensionMethods;
-using VALVAVEL.telvero.Controls.UserControls.ZoneWizard;
-using VALVAVEL.telvero.Controls.Panel.ToggleSwitche;
-using VALVAVEL.telvero.Controls.Panel.ToggleSwitche.ExtensionMethods;
-using VALVAVEL.telvero.Controls.Panel.SwitchTitle;
-using VALVAVEL.telvero.Controls.uTimer;
-using VALVAVEL.telvero.Controls.Spinner;
 
 
 using VALVAVEL.telvero.Storage;
@@ -354,7 +347,7 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB1.Items.Add( cbDoNothing );
 
 						for(int i = 0; i < 50; ++i)
-							ZCSetupCBB1.Items.Add( (Object)cbZCScene[i] );
+							ZCSetupCBB1.Items.Add( (object)cbZCScene[i] );
 
 						// Associations held by the position control are cleared before the new
 						// default selection is made, so no position keeps pointing at an item from
@@ -382,8 +375,8 @@ namespace VALVAVEL.telvero.ZonePro
 						if(SourceNameTB6.Enabled)
 							ZCSetupCBB1.Items.Add( cbInput6 );
 
-						// Inputs 7 to 10 are offered on every node type except ZP_320 and ZP_641.
-						if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+						// Inputs 7 to 10 are offered on every node type except ZP_640 and ZP_641.
+						if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 						{
 							ZCSetupCBB1.Items.Add( cbInput7 );
 							ZCSetupCBB1.Items.Add( cbInput8 );
@@ -435,7 +428,7 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB1.Items.Add( cbDoNothing );
 
 						for(int i = 0; i < 50; ++i)
-							ZCSetupCBB1.Items.Add( (Object)cbZCScene[i] );
+							ZCSetupCBB1.Items.Add( (object)cbZCScene[i] );
 
 						ClearCBAssociations(ZCSetupUDBA1);
 						ZCSetupCBB1.SelectedIndex = 0;
@@ -456,7 +449,7 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCSetupCBB1.Items.Add( cbInput5 );
 						if(SourceNameTB6.Enabled)
 							ZCSetupCBB1.Items.Add( cbInput6 );
-						if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+						if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 						{
 							ZCSetupCBB1.Items.Add( cbInput7 );
 							ZCSetupCBB1.Items.Add( cbInput8 );
@@ -603,7 +596,7 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB1.Items.Add( cbInput5 );
 					if(SourceNameTB6.Enabled)
 						ZCSetupCBB1.Items.Add( cbInput6 );
-					if(_Node.Type != NodeZP.ZP_TYPE.ZP_320 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+					if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 					{
 						ZCSetupCBB1.Items.Add( cbInput7 );
 						ZCSetupCBB1.Items.Add( cbInput8 );

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 
 using VALVAVEL.telvero;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
 
 #endregion
@@ -15,58 +14,6 @@ namespace VALVAVEL.telvero.ZonePro
 
 	public partial class Wizard : System.Windows.Forms.Form
 	{
-        private NodeZP _Node;
-
-        private bool bLoadWizard;
-
-		private Wizard.CBItem			cbDoNothing;
-		private Wizard.CBItem			cbNone;
-		private Wizard.CBItem			cbInput1;
-		private Wizard.CBItem			cbInput2;
-		private Wizard.CBItem			cbInput3;
-		private Wizard.CBItem			cbInput4;
-		private Wizard.CBItem			cbInput5;
-		private Wizard.CBItem			cbInput6;
-		private Wizard.CBItem			cbInput7;
-		private Wizard.CBItem			cbInput8;
-		private Wizard.CBItem			cbInput9;
-		private Wizard.CBItem			cbInput10;
-		private Wizard.CBItem[]			cbZCPosNone = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPosA = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPosB = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPosC = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPosD = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos1 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos2 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos3 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos4 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos5 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos6 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos7 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos8 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos9 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos10 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos11 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos12 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos13 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos14 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos15 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-		private Wizard.CBItem[]			cbZCPos16 = new Wizard.CBItem[5] {new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem(), new Wizard.CBItem()};
-        private System.Windows.Forms.Panel ZCSetupZoneCBPanel5;
-        private System.Windows.Forms.CheckBox ZCSetupCBMic1_5;
-        private System.Windows.Forms.CheckBox ZCSetupCBMic2_5;
-        private System.Windows.Forms.DomainUpDown ZCSetupUDBA5;
-        private System.Windows.Forms.Panel ZCSliderPanel5;
-        private VALVAVEL.telvero.Controls.Slider ZCSetupMax5;
-        private VALVAVEL.telvero.Controls.Slider ZCSetupMin5;
-        private System.Windows.Forms.TextBox SourceNameTB6;
-        private System.Windows.Forms.TextBox SourceNameTB5;
-        private System.Windows.Forms.TextBox SourceNameTB4;
-        private System.Windows.Forms.TextBox SourceNameTB3;
-        private System.Windows.Forms.TextBox SourceNameTB2;
-        private System.Windows.Forms.ComboBox ZCSetupCBB5;
-        private System.Windows.Forms.ComboBox ZCTypeCB5;
-
 		private void ZCTypeCB5_SelectedIndexChanged (object sender, System.EventArgs e)
 		{
 			// Every item in ZCTypeCB5 must be a Wizard.CBItem. If nothing is selected,
@@ -162,9 +109,9 @@ namespace VALVAVEL.telvero.ZonePro
                     if (this.SourceNameTB4.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput4);
                     if (this.SourceNameTB5.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput5);
                     if (this.SourceNameTB6.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput6);
-                    // ZP_523 and ZP_641 get no inputs 7 to 10. Every other node type gets all
+                    // ZP_640 and ZP_641 get no inputs 7 to 10. Every other node type gets all
                     // four, whatever state the source name boxes are in.
-                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_523 &&
+                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 &&
                         this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         this.ZCSetupCBB5.Items.Add(this.cbInput7);
@@ -235,7 +182,7 @@ namespace VALVAVEL.telvero.ZonePro
                     if (this.SourceNameTB4.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput4);
                     if (this.SourceNameTB5.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput5);
                     if (this.SourceNameTB6.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput6);
-                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_523 &&
+                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 &&
                         this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         this.ZCSetupCBB5.Items.Add(this.cbInput7);
@@ -355,7 +302,7 @@ namespace VALVAVEL.telvero.ZonePro
                     if (this.SourceNameTB4.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput4);
                     if (this.SourceNameTB5.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput5);
                     if (this.SourceNameTB6.Enabled) this.ZCSetupCBB5.Items.Add(this.cbInput6);
-                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_523 &&
+                    if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 &&
                         this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         this.ZCSetupCBB5.Items.Add(this.cbInput7);

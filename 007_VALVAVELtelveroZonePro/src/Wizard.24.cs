@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.AdvancedWizard;
 using VALVAVEL.telvero.Controls;
 namespace VALVAVEL.telvero.ZonePro
 {
@@ -94,8 +92,8 @@ namespace VALVAVEL.telvero.ZonePro
                         ZCSetupCBB6.Items.Add(cbInput5);
                     if (SourceNameTB6.Enabled)
                         ZCSetupCBB6.Items.Add(cbInput6);
-                    // The ZP_61 and ZP_641 models never offer inputs 7 to 10.
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                    // The ZP_640 and ZP_641 models never offer inputs 7 to 10.
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         ZCSetupCBB6.Items.Add(cbInput7);
                         ZCSetupCBB6.Items.Add(cbInput8);
@@ -164,7 +162,7 @@ namespace VALVAVEL.telvero.ZonePro
                         ZCSetupCBB6.Items.Add(cbInput5);
                     if (SourceNameTB6.Enabled)
                         ZCSetupCBB6.Items.Add(cbInput6);
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         ZCSetupCBB6.Items.Add(cbInput7);
                         ZCSetupCBB6.Items.Add(cbInput8);
@@ -266,7 +264,7 @@ namespace VALVAVEL.telvero.ZonePro
                         ZCSetupCBB6.Items.Add(cbInput5);
                     if (SourceNameTB6.Enabled)
                         ZCSetupCBB6.Items.Add(cbInput6);
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_61 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                     {
                         ZCSetupCBB6.Items.Add(cbInput7);
                         ZCSetupCBB6.Items.Add(cbInput8);

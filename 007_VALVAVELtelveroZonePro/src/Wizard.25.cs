@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.Networking;
-using VALVAVEL.Storage;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -109,9 +109,9 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput6);
                 }
-                // The ZP_501 and ZP_641 models never list inputs 7 to 10 here. Every other node
+                // The ZP_640 and ZP_641 models never list inputs 7 to 10 here. Every other node
                 // type gets all four.
-                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_501 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput7);
                     this.ZCSetupCBB8.Items.Add(this.cbInput8);
@@ -195,7 +195,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput6);
                 }
-                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_501 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput7);
                     this.ZCSetupCBB8.Items.Add(this.cbInput8);
@@ -323,7 +323,7 @@ namespace VALVAVEL.telvero.ZonePro
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput6);
                 }
-                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_501 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                if (this._Node.Type != NodeZP.ZP_TYPE.ZP_640 && this._Node.Type != NodeZP.ZP_TYPE.ZP_641)
                 {
                     this.ZCSetupCBB8.Items.Add(this.cbInput7);
                     this.ZCSetupCBB8.Items.Add(this.cbInput8);

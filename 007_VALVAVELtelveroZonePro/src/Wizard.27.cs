@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using VALVAVEL.telvero.Networking;
 
 namespace VALVAVEL.telvero.ZonePro {
     public partial class Wizard : Form
@@ -166,9 +165,9 @@ namespace VALVAVEL.telvero.ZonePro {
                             {
                                 _with52.Add(cbInput6);
                             }
-                            // Inputs 7 to 10 are left out for ZP_601 and ZP_641 and offered for
+                            // Inputs 7 to 10 are left out for ZP_640 and ZP_641 and offered for
                             // every other node type.
-                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_601 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                             {
                                 _with52.Add(cbInput7);
                                 _with52.Add(cbInput8);
@@ -266,7 +265,7 @@ namespace VALVAVEL.telvero.ZonePro {
                             {
                                 _with64.Add(cbInput6);
                             }
-                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_601 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                             {
                                 _with64.Add(cbInput7);
                                 _with64.Add(cbInput8);
@@ -443,7 +442,7 @@ namespace VALVAVEL.telvero.ZonePro {
                             {
                                 _with95.Add(cbInput6);
                             }
-                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_601 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+                            if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                             {
                                 _with95.Add(cbInput7);
                                 _with95.Add(cbInput8);

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
 using VALVAVEL.telvero.Storage;
 
@@ -99,9 +98,9 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB10.Items.Add(cbInput5);
 					if(SourceNameTB6.Enabled)
 						ZCSetupCBB10.Items.Add(cbInput6);
-					// Inputs 7 to 10 are offered only when the node type is set and is not ZP_641.
-					// A type of 0 gets the same six-input list as ZP_641.
-					if(_Node.Type != 0 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+					// Inputs 7 to 10 are offered only when the node type is neither ZP_640 nor ZP_641.
+					// Both get the same six-input list.
+					if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 					{
 						ZCSetupCBB10.Items.Add(cbInput7);
 						ZCSetupCBB10.Items.Add(cbInput8);
@@ -171,7 +170,7 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB10.Items.Add(cbInput5);
 					if(SourceNameTB6.Enabled)
 						ZCSetupCBB10.Items.Add(cbInput6);
-					if(_Node.Type != 0 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+					if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 					{
 						ZCSetupCBB10.Items.Add(cbInput7);
 						ZCSetupCBB10.Items.Add(cbInput8);
@@ -289,7 +288,7 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB10.Items.Add(cbInput5);
 					if(SourceNameTB6.Enabled)
 						ZCSetupCBB10.Items.Add(cbInput6);
-					if(_Node.Type != 0 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+					if(_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 					{
 						ZCSetupCBB10.Items.Add(cbInput7);
 						ZCSetupCBB10.Items.Add(cbInput8);

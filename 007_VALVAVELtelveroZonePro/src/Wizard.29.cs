@@ -101,9 +101,9 @@ namespace VALVAVEL.telvero.ZonePro  {
                     if (SourceNameTB6.Enabled) {
                         ZCSetupCBB11.Items.Add(cbInput6);
                     }
-                    // The nested checks add inputs 7 to 10 only when the node is neither a ZP_626
+                    // The nested checks add inputs 7 to 10 only when the node is neither a ZP_640
                     // nor a ZP_641. For those two models the list stops at input 6 or earlier.
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_626)
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640)
                         if( _Node.Type != NodeZP.ZP_TYPE.ZP_641)
                         {
                             ZCSetupCBB11.Items.Add(cbInput7);
@@ -182,7 +182,7 @@ namespace VALVAVEL.telvero.ZonePro  {
                     if (SourceNameTB6.Enabled) {
                         ZCSetupCBB11.Items.Add(cbInput6);
                     }
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_626)
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640)
                         if(_Node.Type != NodeZP.ZP_TYPE.ZP_641)
                         {
                             ZCSetupCBB11.Items.Add(cbInput7);
@@ -301,7 +301,7 @@ namespace VALVAVEL.telvero.ZonePro  {
                     if (SourceNameTB6.Enabled) {
                         ZCSetupCBB11.Items.Add(cbInput6);
                     }
-                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_626)
+                    if (_Node.Type != NodeZP.ZP_TYPE.ZP_640)
                         if(_Node.Type != NodeZP.ZP_TYPE.ZP_641)
                         {
                             ZCSetupCBB11.Items.Add(cbInput7);

@@ -5,11 +5,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Storage;
 using System.Resources;
-using AdvancedWizard;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.Networking;
 namespace VALVAVEL.telvero.ZonePro
 {
 	public partial class Wizard : System.Windows.Forms.Form

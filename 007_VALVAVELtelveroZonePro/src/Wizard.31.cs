@@ -1,12 +1,5 @@
-using VALVAVEL.TELVERO.APINetworking;
-using VALVAVEL.TELVERO.Networking;
-using VALVAVEL.TELVERO.Transports;
 using VALVAVEL.telvero.Storage;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.TELVERO.ZoneConfig;
-using VALVAVEL.TELVERO.VIC;
-using VALVAVEL.TELVERO.ZonePro;
-using VALVAVEL.TELVERO.ProcessorConfig;
 
 using System;
 using System.Windows.Forms;

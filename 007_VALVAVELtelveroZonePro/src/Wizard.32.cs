@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using VALVAVEL.telvero.Storage;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.telvero.AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {

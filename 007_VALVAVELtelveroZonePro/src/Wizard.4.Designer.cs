@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Controls.Cosmetic;
-using VALVAVEL.telvero.Controls.Menu;
-using VALVAVEL.telvero.ZonePro.Device;
-using VALVAVEL.AdvancedWizard;
 namespace VALVAVEL.telvero.ZonePro
 {
 	public partial class Wizard : Form

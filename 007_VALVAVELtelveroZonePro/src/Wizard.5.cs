@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
 using VALVAVEL.telvero.Storage;
 using System.Resources;

@@ -6,10 +6,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VALVAVEL.Networking;
-using VALVAVEL.Storage;
-using VALVAVEL.CompactFramework.Controls;
-using VALVAVEL.CompactFramework.AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {

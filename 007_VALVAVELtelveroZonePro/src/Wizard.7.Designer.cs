@@ -3,9 +3,7 @@ namespace VALVAVEL.telvero.ZonePro
     using System.Drawing;
     using System.Windows.Forms;
 
-    using VALVAVEL.telvero.Networking;
     using VALVAVEL.telvero.Controls;
-    using VALVAVEL.telvero.AdvancedWizard;
 
     public partial class Wizard : Form
     {

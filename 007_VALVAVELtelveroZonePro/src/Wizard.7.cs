@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.telvero.DeviceInterface;
 using VALVAVEL.telvero.Storage;
 using System.Collections.Generic;
 

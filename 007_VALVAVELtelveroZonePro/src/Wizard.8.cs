@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.telveroSystem;
 
 using Timer=System.Timers.Timer;
 namespace VALVAVEL.telvero.ZonePro

@@ -20,15 +20,7 @@ namespace VALVAVEL.telvero.ZonePro
     /// The node the wizard works on, taken from the constructor argument.
     /// </summary>
     private NodeZP                           _Node = null;
-    private NodeZM                           _NodeAG = null;
-    private UnitZP310                        ZP310 = null;
-    private UnitZP410                        ZP410 = null;
-    private UnitZP610                        ZP610 = null;
-    private UnitZP411                        ZP411 = null;
-    private UnitZM44                         ZM4 = null;
-    private UnitZM1616                       ZM16 = null;
     private System.Collections.ArrayList     _AvailLayouts = null;
-    private ByLayoutList                     _LayoutList = null;
 
     /// <summary>
     /// Starts true on every new wizard.
@@ -38,7 +30,6 @@ namespace VALVAVEL.telvero.ZonePro
     /// Copied from the constructor argument; false unless the caller asks for the scene variant.
     /// </summary>
     private bool                             _bSceneWizard = false;
-    private WizardMatrixAdvanced             _MatrixAdvanced = null;
 
     private System.Windows.Forms.ToolBarButton    BackArrow;
 
@@ -567,9 +558,9 @@ namespace VALVAVEL.telvero.ZonePro
                                                         new CBItem("Scene 14", eWizCBType.ZCScene14, eWizCBType.None),
                                                         new CBItem("Scene 15", eWizCBType.ZCScene15, eWizCBType.None),
                                                         new CBItem("Scene 16", eWizCBType.ZCScene16, eWizCBType.None),
-                                                        new CBItem("Scene 17", eWizCBType.ZCScene16, eWizCBType.None),
-                                                        new CBItem("Scene 18", eWizCBType.ZCScene16, eWizCBType.None),
-                                                        new CBItem("Scene 19", eWizCBType.ZCScene16, eWizCBType.None),
+                                                        new CBItem("Scene 17", eWizCBType.ZCScene17, eWizCBType.None),
+                                                        new CBItem("Scene 18", eWizCBType.ZCScene18, eWizCBType.None),
+                                                        new CBItem("Scene 19", eWizCBType.ZCScene19, eWizCBType.None),
                                                         new CBItem("Scene 20", eWizCBType.ZCScene20, eWizCBType.None),
                                                         new CBItem("Scene 21", eWizCBType.ZCScene21, eWizCBType.None),
                                                         new CBItem("Scene 22", eWizCBType.ZCScene22, eWizCBType.None),

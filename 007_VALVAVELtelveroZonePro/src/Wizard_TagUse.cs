@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System;
 
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.AdvancedWizard;
-using VALVAVEL.telvero.Networking;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using VALVAVEL;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking.BCAST;
-using VALVAVEL.telvero.Networking.BCAST.Controls;
-using VALVAVEL.telvero.Networking.BCAST.StructuredIos;
-using VALVAVEL.telvero.ZonePro.Aux_Relays;
 
 namespace VALVAVEL.telvero.ZonePro {
 	public partial class Wizard : System.Windows.Forms.Form
@@ -133,9 +128,9 @@ namespace VALVAVEL.telvero.ZonePro {
 						ZCSetupCBB2.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled)
 						ZCSetupCBB2.Items.Add(cbInput6);
-					// The ZP_602 and ZP_641 models offer only inputs 1 to 6. Every other model
+					// The ZP_640 and ZP_641 models offer only inputs 1 to 6. Every other model
 					// also gets inputs 7 to 10.
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_602 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
 						ZCSetupCBB2.Items.Add(cbInput7);
 						ZCSetupCBB2.Items.Add(cbInput8);
 						ZCSetupCBB2.Items.Add(cbInput9);
@@ -209,7 +204,7 @@ namespace VALVAVEL.telvero.ZonePro {
 						ZCSetupCBB2.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled)
 						ZCSetupCBB2.Items.Add(cbInput6);
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_602 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
 						ZCSetupCBB2.Items.Add(cbInput7);
 						ZCSetupCBB2.Items.Add(cbInput8);
 						ZCSetupCBB2.Items.Add(cbInput9);
@@ -391,7 +386,7 @@ namespace VALVAVEL.telvero.ZonePro {
 						ZCSetupCBB2.Items.Add(cbInput5);
 					if (SourceNameTB6.Enabled)
 						ZCSetupCBB2.Items.Add(cbInput6);
-					if (_Node.Type != NodeZP.ZP_TYPE.ZP_602 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
+					if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641) {
 						ZCSetupCBB2.Items.Add(cbInput7);
 						ZCSetupCBB2.Items.Add(cbInput8);
 						ZCSetupCBB2.Items.Add(cbInput9);
