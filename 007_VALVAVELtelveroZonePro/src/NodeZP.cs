@@ -12,8 +12,8 @@ namespace VALVAVEL.telvero.ZonePro
     /// Values, attributes, subscriptions and object lists that the device sends are handed to the
     /// object they name; SendVDs, SendSubscriptions and SendSvValues send the node's own to it.
     /// Object addresses are FourByte: b0 the position in the list, b1 the output or wall
-    /// controller, b2 the list (0 program, 1 front-panel zones, 2 front-panel pages, 3 wall
-    /// controllers).
+    /// controller, b2 the node manager's list (1 front-panel zones, 2 front-panel pages, 3 wall
+    /// controllers), b3 1 for a program object.
     /// </summary>
     [Serializable]
     public class NodeZP : Node
@@ -437,7 +437,7 @@ namespace VALVAVEL.telvero.ZonePro
         }
 
         /// <summary>
-        /// The device's object list: objects on list 0 make the program, the others the node
+        /// The device's object list: objects with b3 1 make the program, the others the node
         /// manager. Each object's values are then asked for.
         /// </summary>
         private void ReceiveGetObjectListInfo(OBJ_DATA[] Objs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
@@ -449,7 +449,7 @@ namespace VALVAVEL.telvero.ZonePro
             ArrayList mgr = new ArrayList();
             foreach (OBJ_DATA o in Objs)
             {
-                if (new FourByte(o.Address).b2 == 0)
+                if (new FourByte(o.Address).b3 == 1)
                     prog.Add(o);
                 else
                     mgr.Add(o);

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using System.Xml.Schema;
-using Storage;
-using VALVAVEL.telvero.ZonePro.Networking;
-using VALVAVEL.telvero.ControlWorks.Standard;
-using VALVAVEL.telvero.ZonePro.Crestron;
 using VALVAVEL.telvero;
-using common.Errors;
 
 namespace VALVAVEL.telvero.ZonePro
 {
@@ -523,18 +518,18 @@ namespace VALVAVEL.telvero.ZonePro
 			ZCOutPage6.SelectedIndex = 0;
 			// Source and priority lists are filled with input names for output use. The bZC flag
 			// is false for these lists.
-			ResetComboBoxInputNames(ZCOutSource1, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutSource2, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutSource3, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutSource4, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutSource5, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutSource6, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority1, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority2, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority3, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority4, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority5, bOutPut: true, bZC: false);
-			ResetComboBoxInputNames(ZCOutPriority6, bOutPut: true, bZC: false);
+			ResetComboBoxInputNames(ZCOutSource1, true, false);
+			ResetComboBoxInputNames(ZCOutSource2, true, false);
+			ResetComboBoxInputNames(ZCOutSource3, true, false);
+			ResetComboBoxInputNames(ZCOutSource4, true, false);
+			ResetComboBoxInputNames(ZCOutSource5, true, false);
+			ResetComboBoxInputNames(ZCOutSource6, true, false);
+			ResetComboBoxInputNames(ZCOutPriority1, true, false);
+			ResetComboBoxInputNames(ZCOutPriority2, true, false);
+			ResetComboBoxInputNames(ZCOutPriority3, true, false);
+			ResetComboBoxInputNames(ZCOutPriority4, true, false);
+			ResetComboBoxInputNames(ZCOutPriority5, true, false);
+			ResetComboBoxInputNames(ZCOutPriority6, true, false);
 			// Front panel source checkboxes copy the names as they are at this point. Only six
 			// sources are copied, which matches the six checkboxes left visible on the smaller
 			// unit.

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using ScbSoftware.Windows.Forms;
-using Storage.SupportClasses;
-using VALVAVEL.telvero.DataAccess;
-using VALVAVEL.telvero.DataAccess.Objects;
-using VALVAVEL.telvero.DataAccess.SupportClasses;
 
 namespace VALVAVEL.telvero.ZonePro
 {

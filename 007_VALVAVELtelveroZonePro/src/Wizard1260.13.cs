@@ -2,7 +2,6 @@ namespace VALVAVEL.telvero.ZonePro
 {
     using System;
     using System.Windows.Forms;
-    using dbxNetworking;
     using VALVAVEL.telvero.Storage;
     using VALVAVEL.telvero.Controls;
 

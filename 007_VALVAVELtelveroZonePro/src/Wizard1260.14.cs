@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Timers;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.AdvancedWizard;
 using TELTANEX.VALRIBEX.Networking;
 
 namespace VALVAVEL.telvero.ZonePro

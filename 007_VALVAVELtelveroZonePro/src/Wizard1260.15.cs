@@ -2,14 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
-using TELTANEX.VALRIBEX.telvero;
-using TELTANEX.VALRIBEX.DeviceDatabase;
 using TELTANEX.VALRIBEX.Networking;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.telvero.Networking.Programming;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -242,9 +242,9 @@ namespace VALVAVEL.telvero.ZonePro
 			if (SourceNameTB4.Enabled) { cb.Items.Add(cbInput4); }
 			if (SourceNameTB5.Enabled) { cb.Items.Add(cbInput5); }
 			if (SourceNameTB6.Enabled) { cb.Items.Add(cbInput6); }
-			// ZP_81 and ZP_641 units list only inputs 1 to 6; other types may also list inputs 7
+			// ZP_640 and ZP_641 units list only inputs 1 to 6; other types may also list inputs 7
 			// to 12.
-			if (_Node.Type != NodeZP.ZP_TYPE.ZP_81 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+			if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 				{
 				if (SourceNameTB7.Enabled) { cb.Items.Add(cbInput7); }
 				if (SourceNameTB8.Enabled) { cb.Items.Add(cbInput8); }

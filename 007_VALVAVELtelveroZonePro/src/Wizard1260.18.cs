@@ -4,9 +4,7 @@ using System.Resources;
 using System.Windows.Forms;
 using VALVAVEL.telvero.ZonePro;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {
@@ -260,9 +258,9 @@ namespace VALVAVEL.telvero.ZonePro
 			ZCOutPage5.Items.Add(cbMic1_2);
 			ZCOutPage6.Items.Add(cbMic1_2);
 			
-			// The ZP_340 and ZP_641 models get neither the RCA paging items nor the cbPageAll
+			// The ZP_640 and ZP_641 models get neither the RCA paging items nor the cbPageAll
 			// entry, so on those models each paging list ends after the mic items.
-			if (_Node.Type != NodeZP.ZP_TYPE.ZP_340 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
+			if (_Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641)
 			{
 				// The separate RCA items follow the same rule as the mics and are left out when
 				// inputs 3 and 4 are linked as stereo.

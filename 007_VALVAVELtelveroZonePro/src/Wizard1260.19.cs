@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using VALVAVEL.Communications;
 using System.Security.Cryptography;
 
 namespace VALVAVEL.telvero.ZonePro
@@ -436,7 +435,7 @@ namespace VALVAVEL.telvero.ZonePro
           if (!SourceStereoCH1.Checked)
             return eWizCBType.Mic1_2;
           else
-            return eWizCBType.PageAll;
+            return eWizCBType.RCA2;
         // Position 4 gives RCA1 only when neither channel 1 nor channel 3 is stereo; otherwise it
         // gives PageAll.
         case 4: // RCA 2

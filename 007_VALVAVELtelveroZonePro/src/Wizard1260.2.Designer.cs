@@ -22,27 +22,6 @@ namespace VALVAVEL.telvero.ZonePro
 		}
 
 		#region Windows Form Designer generated code
-		/// <summary>
-		/// Required method for Designer support - do not modify
-		/// the contents of this method with the code editor.
-		/// </summary>
-		private void InitializeComponent()
-		{
-			this.InitializeComponentPart0();
-			this.InitializeComponentPart1();
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
-			this.InitializeComponentPart8();
-			this.InitializeComponentPart9();
-			this.InitializeComponentPart10();
-			this.InitializeComponentPart11();
-			this.InitializeComponentPart12();
-		}
-
 		private void InitializeComponentPart7()
 		{
 			string[] values;

@@ -314,8 +314,7 @@ namespace VALVAVEL.telvero.ZonePro
 			tInput[8] = SourceNameTB9;
 			tInput[9] = SourceNameTB10;
 			tInput[10] = SourceNameTB11;
-			// Index 11 refers to SourceNameTB11, the same box as index 10.
-			tInput[11] = SourceNameTB11;
+			tInput[11] = SourceNameTB12;
 			if( tInput[nInput].Enabled == true )
 				return true;
 

@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using VALVAVEL.Networking.UDP;
-using VALVAVEL.HCX.Networking;
-using VALVAVEL.HCX;
-using AdvancedWizard.Controls;
 using System.Net.Sockets;
 
 namespace VALVAVEL.telvero.ZonePro

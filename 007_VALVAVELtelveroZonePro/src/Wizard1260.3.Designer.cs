@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Storage.Persistence;
 using VALVAVEL.telvero.Storage;
-using AdvancedWizard;
-using AdvancedWizard.Controls;
 
 
 namespace VALVAVEL.telvero.ZonePro

@@ -6,9 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.VALVAVEL.Networking.ComPortDriver;
 using Microsoft.Win32;
-using VALVAVEL.CUBE.DataController.Configuration;
 using System.Resources;
 
 

@@ -1,8 +1,6 @@
 namespace VALVAVEL.telvero.ZonePro {
 	using System;
 	using System.Windows.Forms;
-	using VALVAVEL.telvero.Force04;
-	using VALVAVEL.telvero.Utility;
 	using VALVAVEL.telvero.Controls;
 
 	public partial class Wizard1260 : System.Windows.Forms.Form 
@@ -617,7 +615,7 @@ namespace VALVAVEL.telvero.ZonePro {
 				FPPage1CB2.Visible = true;
 				FPPage1CB3.Visible = true;
 				FPPage1CB4.Visible = true;
-				if ( _Node.Type != NodeZP.ZP_TYPE.ZP_48 && _Node.Type != NodeZP.ZP_TYPE.ZP_641 )
+				if ( _Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641 )
 				{
 					FPPage1CB5.Visible = true;
 					FPPage1CB6.Visible = true;
@@ -642,7 +640,7 @@ namespace VALVAVEL.telvero.ZonePro {
 				FPPage2CB2.Visible = true;
 				FPPage2CB3.Visible = true;
 				FPPage2CB4.Visible = true;
-				if ( _Node.Type != NodeZP.ZP_TYPE.ZP_48 && _Node.Type != NodeZP.ZP_TYPE.ZP_641 )
+				if ( _Node.Type != NodeZP.ZP_TYPE.ZP_640 && _Node.Type != NodeZP.ZP_TYPE.ZP_641 )
 				{
 					FPPage2CB5.Visible = true;
 					FPPage2CB6.Visible = true;

@@ -7,9 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking;
-using telveRoNetwork;
-using telveRoStorage;
 
 namespace VALVAVEL.telvero.ZonePro
 {

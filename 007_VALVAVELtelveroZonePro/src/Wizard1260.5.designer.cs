@@ -324,13 +324,6 @@ namespace VALVAVEL.telvero.ZonePro
             PRE_PO_CONFIG_RCA_STEREO_INS
         }
 
-        private CheckBox FPPage2CB4;
-        private CheckBox FPPage2CB3;
-        private CheckBox FPPage2CB2;
-        private CheckBox FPPage2CB1;
-        private DomainUpDown FPPageUD2;
-        private CheckBox FPPage2CB5;
-
         private void FPPageUD2_SelectedItemChanged(object sender, EventArgs e)
         {
             if (((CBItem)(this.FPPageUD2.SelectedItem))[0] != eWizCBType.None)
@@ -407,8 +400,6 @@ namespace VALVAVEL.telvero.ZonePro
         {
 
         }
-
-        private CheckBox FPPage2CB6;
 
         private int FrontPanelMaxSlider1_SearchRequest(object sender, int nStateVariable, string Text)
         {

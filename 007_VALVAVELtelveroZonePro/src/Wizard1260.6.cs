@@ -7,7 +7,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using telveroNetworking;
 using VALVAVEL.telvero.ZonePro;
 
 namespace VALVAVEL.telvero.ZonePro

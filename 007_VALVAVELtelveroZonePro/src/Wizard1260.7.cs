@@ -7,11 +7,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VALVAVEL.telvero.Controls;
-using VALVAVEL.telvero.Tables;
-using VALVAVEL.telvero.Utilities;
-using VALVAVEL.telvero.DataModules;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.CompilerServices;
 namespace VALVAVEL.telvero.ZonePro
 {

@@ -11,8 +11,6 @@ using System.Windows.Forms;
 
 using VALVAVEL.telvero;
 using VALVAVEL.telvero.Storage;
-using VALVAVEL.telvero.Networking;
-using VALVAVEL.telvero.AdvancedWizard;
 
 #endregion
 

@@ -292,43 +292,43 @@ namespace VALVAVEL.telvero.ZonePro
 		private Wizard1260.CBXOItem cbXO_2X6 = new Wizard1260.CBXOItem("Stereo Tri-Amp", Wizard1260.eWizCBXOver.XO_2X6);
 
 		// fake crosspoint visitor and property ids
-		private int _ObjClassMonoCrosspointMix = 6;
+		private ushort _ObjClassMonoCrosspointMix = 6;
 		/// <summary>
 		/// The stereo class id is the mono id plus one, 6 and 7.
 		/// </summary>
-		private int _ObjClassStereoCrosspointMix = 7;
+		private ushort _ObjClassStereoCrosspointMix = 7;
 		/// <summary>
 		/// These property ids apply to both crosspoint classes. INPUT_SEL is 0, and the ids run 0
 		/// to 7, then jump to 15 for PRIORITY_SEL.
 		/// </summary>
-		private int _ObjClassCrosspointMix_INPUT_SEL = 0;
-		private int _ObjClassCrosspointMix_ZONEGAIN = 1;
-		private int _ObjClassCrosspointMix_ZONEMUTE = 2;
-		private int _ObjClassCrosspointMix_PAGE_SEL = 3;
-		private int _ObjClassCrosspointMix_PAGE_MIC1_MASK = 4;
-		private int _ObjClassCrosspointMix_PAGE_MIC2_MASK = 5;
-		private int _ObjClassCrosspointMix_PAGE_MICS1_MASK = 6;
-		private int _ObjClassCrosspointMix_PAGE_MICS2_MASK = 7;
-		private int _ObjClassCrosspointMix_PRIORITY_SEL = 15;
+		private ushort _ObjClassCrosspointMix_INPUT_SEL = 0;
+		private ushort _ObjClassCrosspointMix_ZONEGAIN = 1;
+		private ushort _ObjClassCrosspointMix_ZONEMUTE = 2;
+		private ushort _ObjClassCrosspointMix_PAGE_SEL = 3;
+		private ushort _ObjClassCrosspointMix_PAGE_MIC1_MASK = 4;
+		private ushort _ObjClassCrosspointMix_PAGE_MIC2_MASK = 5;
+		private ushort _ObjClassCrosspointMix_PAGE_MICS1_MASK = 6;
+		private ushort _ObjClassCrosspointMix_PAGE_MICS2_MASK = 7;
+		private ushort _ObjClassCrosspointMix_PRIORITY_SEL = 15;
 
 		// fake program visitor and property ids
-		private int _ObjClassMonoMixer = 38;
+		private ushort _ObjClassMonoMixer = 38;
 		/// <summary>
 		/// The stereo mixer id is the mono id plus one, 38 and 39.
 		/// </summary>
-		private int _ObjClassStereoMixer = 39;
+		private ushort _ObjClassStereoMixer = 39;
 		/// <summary>
 		/// Each mixer property id is the matching crosspoint id plus 11. For example, ZONEGAIN is 1
 		/// + 11 = 12, PAGE_MICS2_MASK is 7 + 11 = 18, and PRIORITY_SEL is 15 + 11 = 26. INPUT_SEL
 		/// has no mixer counterpart.
 		/// </summary>
-		private int _ObjClassMixer_ZONEGAIN = 12;
-		private int _ObjClassMixer_ZONEMUTE = 13;
-		private int _ObjClassMixer_PAGE_SEL = 14;
-		private int _ObjClassMixer_PAGE_MIC1_MASK = 15;
-		private int _ObjClassMixer_PAGE_MIC2_MASK = 16;
-		private int _ObjClassMixer_PAGE_MICS1_MASK = 17;
-		private int _ObjClassMixer_PAGE_MICS2_MASK = 18;
-		private int _ObjClassMixer_PRIORITY_SEL = 26;
+		private ushort _ObjClassMixer_ZONEGAIN = 12;
+		private ushort _ObjClassMixer_ZONEMUTE = 13;
+		private ushort _ObjClassMixer_PAGE_SEL = 14;
+		private ushort _ObjClassMixer_PAGE_MIC1_MASK = 15;
+		private ushort _ObjClassMixer_PAGE_MIC2_MASK = 16;
+		private ushort _ObjClassMixer_PAGE_MICS1_MASK = 17;
+		private ushort _ObjClassMixer_PAGE_MICS2_MASK = 18;
+		private ushort _ObjClassMixer_PRIORITY_SEL = 26;
 	}
 }

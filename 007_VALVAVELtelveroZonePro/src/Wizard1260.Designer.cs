@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using ScbSoftware.Windows.Forms;
 using VALVAVEL.telvero.Controls;
 using VALVAVEL.telvero;
-using telveroNetworking;
-using Storage;
-using ZonePro;
 
 namespace VALVAVEL.telvero.ZonePro{
 	public partial class Wizard1260 : System.Windows.Forms.Form

@@ -8,8 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using VALVAVEL.telvero.Controls;
-using Networking;
-using AdvancedWizard;
 
 namespace VALVAVEL.telvero.ZonePro
 {
