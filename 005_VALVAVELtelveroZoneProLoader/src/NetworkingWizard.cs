@@ -92,6 +92,11 @@ namespace VALVAVEL.telvero.ZoneProLoader
         /// connects, so Cancel uses it to decide whether a disconnect is needed.
         /// </summary>
         private bool _PropertiesChanged;
+        /// <summary>
+        /// The project node of each offline row NetWiz_Next adds, kept with the row that stands
+        /// for it when rows are merged, so removing rows does not shift the pairing.
+        /// </summary>
+        private System.Collections.Hashtable _RowNodes = new System.Collections.Hashtable();
 
 		/// <summary>
 		/// Drops the first pageNum pages so the wizard can open part-way through; for example
@@ -863,9 +868,8 @@ namespace VALVAVEL.telvero.ZoneProLoader
 				// Shows the application's own node address in the local row.
 				NodeListView.Items[ 0 ].SubItems[ 0 ].Text = string.Format( "{0}", _MainForm.GUIAddress );
 
-				// Adds one offline row per project node, in enumeration order, so row i
-				// corresponds to main form node i - 1; ChangeAddressButton_Click relies on this
-				// mapping.
+				// Adds one offline row per project node, in enumeration order, each remembered
+				// in _RowNodes with its node; ChangeAddressButton_Click relies on this mapping.
 				foreach ( NodeZP nodeZP in _MainForm )
 				{
 					string nodeAddr = string.Format( "{0}", nodeZP.Address );
@@ -896,6 +900,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 					else
 						item.ImageIndex = 1;
 
+					_RowNodes[ item ] = nodeZP;
 					NodeListView.Items.Add( item );
 				}
 
@@ -1165,17 +1170,18 @@ namespace VALVAVEL.telvero.ZoneProLoader
 							if ( ( nodeInfo.NodeAddress == changeAddress.NodeAddress ) && ( item.SubItems[ 3 ].Text == "Detected" ) )
 							{
 								item.SubItems[ 3 ].Text = "Resolved";
+								_RowNodes[ item ] = _RowNodes[ NodeListView.SelectedItems[ 0 ] ];
 								NodeListView.Items.RemoveAt( NodeListView.SelectedIndices[ 0 ] );
 								item.Selected = true;
 								resolveOfflineItem = true;
+								break;
 							}
 					}
 
-					// Updates the project node whose index is the selected row minus one, matching
-					// the order in which NetWiz_Next added the offline rows.
-					_MainForm[ NodeListView.SelectedIndices[ 0 ] - 1 ].UpdateSubscriptionAddress(
+					// Updates the project node of the selected row (the merged row after a merge).
+					( ( NodeZP )_RowNodes[ NodeListView.SelectedItems[ 0 ] ] ).UpdateSubscriptionAddress(
 						changeAddress.NodeAddress );
-					_MainForm[ NodeListView.SelectedIndices[ 0 ] - 1 ].Address = changeAddress.NodeAddress;
+					( ( NodeZP )_RowNodes[ NodeListView.SelectedItems[ 0 ] ] ).Address = changeAddress.NodeAddress;
 					
 					if ( !resolveOfflineItem )
 						NodeListView.SelectedItems[ 0 ].Text = string.Format( "{0}", changeAddress.NodeAddress );
@@ -1186,9 +1192,9 @@ namespace VALVAVEL.telvero.ZoneProLoader
 					// subscriptions change too; a Detected row has none.
 					if ( NodeListView.SelectedItems[ 0 ].SubItems[ 3 ].Text == "Resolved" )
 					{
-						_MainForm[ NodeListView.SelectedIndices[ 0 ] - 1 ].UpdateSubscriptionAddress(
+						( ( NodeZP )_RowNodes[ NodeListView.SelectedItems[ 0 ] ] ).UpdateSubscriptionAddress(
 							changeAddress.NodeAddress );
-						_MainForm[ NodeListView.SelectedIndices[ 0 ] - 1 ].Address = changeAddress.NodeAddress;
+						( ( NodeZP )_RowNodes[ NodeListView.SelectedItems[ 0 ] ] ).Address = changeAddress.NodeAddress;
 					}
 					else
 					{
@@ -1201,6 +1207,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 								( null == item.Tag ) && ( item.SubItems[ 3 ].Text == "Offline" ) )
 							{
 								NodeListView.SelectedItems[ 0 ].SubItems[ 3 ].Text = "Resolved";
+								_RowNodes[ NodeListView.SelectedItems[ 0 ] ] = _RowNodes[ item ];
 								NodeListView.Items.Remove( item );
 							}
 						}
