@@ -112,6 +112,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			public Stream	Out;
 			public IDisposable	Owner;
 			public bool		Closed;
+			public bool		Polled;
 		}
 
 		/// <summary>
@@ -134,7 +135,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			if (Environment.OSVersion.Platform == PlatformID.Unix)
 				SetSerialMode(path, baud);
 
-			Link link = AddLink(input, output, null);
+			Link link = AddLink(input, output, null, Environment.OSVersion.Platform == PlatformID.Unix);
 			lock (_Lock)
 			{
 				_Routes[peer.node] = link;
@@ -229,7 +230,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		{
 			try
 			{
-				ProcessStartInfo psi = new ProcessStartInfo("stty", string.Format("-F {0} {1} raw -echo", path, baud));
+				ProcessStartInfo psi = new ProcessStartInfo("stty", string.Format("-F {0} {1} raw -echo min 0 time 1", path, baud));
 				psi.UseShellExecute = false;
 				psi.RedirectStandardError = true;
 				Process p = Process.Start(psi);
@@ -263,7 +264,13 @@ namespace TELTANEX.VALRIBEX.Networking
 
 		private Link AddLink(Stream input, Stream output, IDisposable owner)
 		{
+			return AddLink(input, output, owner, false);
+		}
+
+		private Link AddLink(Stream input, Stream output, IDisposable owner, bool polled)
+		{
 			Link link = new Link();
+			link.Polled = polled;
 			link.In = input;
 			link.Out = output;
 			link.Owner = owner;
@@ -310,12 +317,14 @@ namespace TELTANEX.VALRIBEX.Networking
 				h(link.Num);
 		}
 
-		private static bool ReadFully(Stream s, byte[] buf, int count)
+		private static bool ReadFully(Link link, byte[] buf, int count)
 		{
 			int got = 0;
 			while (got < count)
 			{
-				int n = s.Read(buf, got, count - got);
+				int n = link.In.Read(buf, got, count - got);
+				if (n == 0 && link.Polled && !link.Closed)
+					continue;		// a serial read times out every 0.1 s, so a closed link is noticed
 				if (n <= 0)
 					return false;
 				got += n;
@@ -332,7 +341,7 @@ namespace TELTANEX.VALRIBEX.Networking
 				while (!link.Closed)
 				{
 					byte[] h = new byte[HeaderSize];
-					if (!ReadFully(link.In, h, HeaderSize))
+					if (!ReadFully(link, h, HeaderSize))
 						break;
 					IQFRAME Frame = new IQFRAME();
 					Frame.Header = IQNetHeader.FromByteArray(h);
@@ -343,7 +352,7 @@ namespace TELTANEX.VALRIBEX.Networking
 					if (PayloadSize > 0)
 					{
 						Frame.Payload = new byte[PayloadSize];
-						if (!ReadFully(link.In, Frame.Payload, PayloadSize))
+						if (!ReadFully(link, Frame.Payload, PayloadSize))
 							break;
 					}
 					lock (_Lock)

@@ -76,7 +76,7 @@ namespace ZpFlash
 		/// Created in ConnectNetwork and set back to null in DisconnectNetwork, together with
 		/// _Network.
 		/// </summary>
-		private VALVAVEL.telvero.drameVan.dbxMessaging _Messaging = null;
+		private VALVAVEL.telvero.drameVan.telveroMessaging _Messaging = null;
 		/// <summary>
 		/// Node taken from the discovery reply; the attribute and VD-list handlers ignore replies
 		/// from any other node.
@@ -1043,14 +1043,14 @@ namespace ZpFlash
                 return (false);
             }
 
-			_Messaging = new VALVAVEL.telvero.drameVan.dbxMessaging( _Network.OpenGUIConnection(new IQNetAddress(_GUIAddress, 0), new IQNetAddress(65535, 0))) ;
+			_Messaging = new VALVAVEL.telvero.drameVan.telveroMessaging( _Network.OpenGUIConnection(new IQNetAddress(_GUIAddress, 0), new IQNetAddress(65535, 0))) ;
             _Messaging.NetworkTrace = NetworkTraceVisible;
 
 			_Messaging.ReceiveDiscoInfo += new TELTANEX.VALRIBEX.Networking.IQMessaging.ReceiveDiscoInfoHandler(this.ReceiveDiscoInfo) ;
 			_Messaging.ReceiveGetVdListInfo += new TELTANEX.VALRIBEX.Networking.IQMessaging.ReceiveGetVdListInfoHandler(this.ReceiveGetVDListInfo) ;
 			_Messaging.ReceiveGetAttributesInfo += new TELTANEX.VALRIBEX.Networking.IQMessaging.ReceiveGetAttributesInfoHandler(this.ReceiveGetAttributesInfo) ;
-			_Messaging.ReceiveFlashWrite += new VALVAVEL.telvero.drameVan.dbxMessaging.ReceiveFlashWriteHandler(this.ReceiveFlashWrite) ;
-			_Messaging.ReceiveFlashErase += new VALVAVEL.telvero.drameVan.dbxMessaging.ReceiveFlashEraseHandler(this.ReceiveFlashErase) ;
+			_Messaging.ReceiveFlashWrite += new VALVAVEL.telvero.drameVan.telveroMessaging.ReceiveFlashWriteHandler(this.ReceiveFlashWrite) ;
+			_Messaging.ReceiveFlashErase += new VALVAVEL.telvero.drameVan.telveroMessaging.ReceiveFlashEraseHandler(this.ReceiveFlashErase) ;
 
 			_Messaging.Start() ;
 			_Messaging.SendDisco(new IQNetAddress(65535, 0), new IQNetAddress(_GUIAddress, 0), 0);			
@@ -1238,9 +1238,7 @@ namespace ZpFlash
 			{
 				MessageBox.Show(this, "ReceiveGetVDListInfo: " + e.ToString());
 			}
-			// Set even when no entry matched or an exception was caught, so ConnectNetwork returns
-			// true with whatever _FileName already held.
-			_Event.Set();
+			// Only a matched entry releases ConnectNetwork; otherwise it times out as with no device.
 		}
 
         // get the sw & hw version from the connected device
@@ -1599,7 +1597,7 @@ namespace ZpFlash
         /// </summary>
         private ArrayList ReadFile(string filename)
         {
-            filename = Application.StartupPath + "\\" + filename;
+            filename = Path.Combine(Application.StartupPath, filename);
 
 			Stream file = null;
 			try
