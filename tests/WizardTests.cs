@@ -290,6 +290,21 @@ namespace VALVAVEL.Tests
 		}
 
 		[Fact]
+		public void AControllerChangedFromZC3ToZC4IsSentAsAZC4()
+		{
+			NewNode(NodeZP.ZP_TYPE.ZP_651);
+			Wizard wiz = Open(node, false);
+			Select(wiz, "ZCTypeCB1", "ZC 3");
+			Select(wiz, "ZCTypeCB1", "ZC 4");
+			Press(wiz, "&Finish");
+			Pump(() => schedules.Count > 0);
+
+			ObjectZP zc = Manager(o => Addr(o.Address).b2 == 3);
+			Assert.Equal((int)ZoneProTables.eObjTypes.ObjClassZC4SourceControl, (int)zc.ID);
+			Assert.NotNull(SetTo(zc.Address));
+		}
+
+		[Fact]
 		public void ZP640RoutingOffersNoInputsSevenToTen()
 		{
 			NewNode(NodeZP.ZP_TYPE.ZP_640);

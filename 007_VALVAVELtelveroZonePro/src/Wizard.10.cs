@@ -17,14 +17,16 @@ namespace VALVAVEL.telvero.ZonePro
 			Height = RoutingPageFrame.Height + 170;
 			Width = RoutingPageFrame.Width + 23;
 
-			// Scene wizard mode renames the form and header and turns off the final page's Next
-			// button; the later block at the end of this method makes the matching page changes.
+			// Scene wizard mode renames the form and the routing page's header, opens on that page
+			// and turns off its Next button; the later block at the end of this method makes the
+			// matching page changes.
 			if (_bSceneWizard)
 			{
 				Text = "Scene Wizard";
 				ZoneControl.HeaderTitle = "ZonePRO Scene Wizard";
 				ZoneControl.SubTitle = "Enter your new routing and front panel mute information";
-				// Next is turned off here, so the final page of the scene wizard cannot move on.
+				WizFinal.SelectedWizardPage = 3;		// ZoneControl, the routing page
+				// Next is turned off here, so the routing page is the scene wizard's last.
 				WizFinal.NextButtonEnabled = false;
 			}
 

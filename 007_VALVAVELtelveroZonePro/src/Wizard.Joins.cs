@@ -89,5 +89,24 @@ namespace VALVAVEL.telvero.ZonePro
 			AssignObjectValue(ref obj, pageUDB.Items.Count - 1, ((StateVariableZP)po_nm.StateVariables[18]).ValueType);
 			((StateVariableZP)po_nm.StateVariables[18]).Value = obj;
 		}
+
+		/// <summary>
+		/// The controller rows' position lists (ZCSetupUDBA1 to 12). Mono's DomainUpDown keeps
+		/// its selected index through Items.Clear() and moves it on with each item added after,
+		/// so the next SelectedIndex set reads past the end of the list; an index past the end
+		/// is dropped here as each item is added.
+		/// </summary>
+		private class WizardUpDown : DomainUpDown
+		{
+			private static readonly System.Reflection.FieldInfo _SelectedIndex = typeof(DomainUpDown).GetField("selected_index",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+			protected override void UpdateEditText()
+			{
+				if (_SelectedIndex != null && SelectedIndex >= Items.Count)
+					_SelectedIndex.SetValue(this, -1);
+				base.UpdateEditText();
+			}
+		}
 	}
 }
