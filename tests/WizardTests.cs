@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -29,6 +30,9 @@ namespace VALVAVEL.Tests
 		List<Sub> subs = new List<Sub>();
 		List<Unsub> unsubs = new List<Unsub>();
 		List<byte[]> schedules = new List<byte[]>();
+		OBJ_DATA[] objectList;
+		Dictionary<uint, ATTRIB_DATA[]> names = new Dictionary<uint, ATTRIB_DATA[]>();
+		Dictionary<uint, MULTI_ATTRIB_LIST_INFO[]> ranges = new Dictionary<uint, MULTI_ATTRIB_LIST_INFO[]>();
 		NodeZP node;
 
 		public WizardTests()
@@ -39,6 +43,9 @@ namespace VALVAVEL.Tests
 			dev.ReceiveMultiSvSubscribe += (List, Dest, Src, Flags) => { lock (subs) foreach (SUBSCRIBE_DATA s in List) subs.Add(new Sub { Obj = Dest.obj, Data = s }); };
 			dev.ReceiveMultiSvUnsubscribe += (Address, List, Dest, Src, Flags) => { lock (unsubs) unsubs.Add(new Unsub { Obj = Src.obj, SVs = List }); };
 			dev.ReceiveSetSchedule += (Schedule, Dest, Src, Flags) => { lock (schedules) schedules.Add(Schedule); };
+			dev.ReceiveSetObjectList += (Objs, Dest, Src, Flags) => { objectList = Objs; };
+			dev.ReceiveSetAttributes += (List, Dest, Src, Flags) => { lock (names) names[Dest.obj] = List; };
+			dev.ReceiveMultiSvSetAttributes += (List, Dest, Src, Flags) => { lock (ranges) ranges[Dest.obj] = List; };
 			gui.Start();
 			dev.Start();
 		}
@@ -179,6 +186,12 @@ namespace VALVAVEL.Tests
 				Assert.Contains(subs, s => s.Obj == zc.Address && s.Data.SubscribeeID == 0
 					&& s.Data.SubscriberAddr.node == DEV && s.Data.SubscriberAddr.obj == router.Address && s.Data.SubscriberID == 1);
 			Assert.Equal(7 * 24, schedules[0].Length);
+			// the program itself: its object list, a source's name, the wall controller's level range
+			Assert.Equal(node.Program.Objects.Count + node.NodeManager.Objects.Count, objectList.Length);
+			Assert.Contains(objectList, o => o.Address == router.Address && o.ClassID == router.ID);
+			ObjectZP source = node.Program.Objects.ToArray().Cast<ObjectZP>().First(o => o.IsInput && (o.Position & 0xFF) == 0);
+			Assert.Equal("Podium", names[source.Address][0].Val);
+			Assert.Equal(new object[] { zc[0].Min, zc[0].Max }, ranges[zc.Address][0].AIDs.Select(a => a.Val));
 
 			Wizard again = Open(node, false);
 			try
@@ -190,6 +203,51 @@ namespace VALVAVEL.Tests
 				Assert.True(Field<CheckBox>(again, "FPPage1Enable").Checked);
 				Assert.True(Field<CheckBox>(again, "FPPage1CB2").Checked);
 				Assert.False(Field<CheckBox>(again, "FPPage1CB1").Checked);
+			}
+			finally
+			{
+				again.Dispose();
+			}
+		}
+
+		[Fact]
+		public void TheDevicesProgramReadsBackIntoANewNode()
+		{
+			NewNode(NodeZP.ZP_TYPE.ZP_651);
+			Wizard wiz = Open(node, false);
+			Field<TextBox>(wiz, "SourceNameTB1").Text = "Podium";
+			Select(wiz, "ZCTypeCB1", "ZC 1");
+			Select(wiz, "ZCOutSource1", "Input 2");
+			Press(wiz, "&Finish");
+			Pump(() => schedules.Count > 0);
+			NodeZP first = node;
+			first.Messaging = null;
+
+			// the device end answers with what Finish stored on it
+			dev.ReceiveGetObjectList += (Dest, Src, Flags) => dev.SendGetObjectListInfo(objectList, new IQNetAddress(Src), new IQNetAddress(DEV, 0));
+			dev.ReceiveGetAttributes += (List, Dest, Src, Flags) => dev.SendGetAttributesInfo(names[Dest.obj], new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj));
+			dev.ReceiveMultiSvGetAttributes += (List, Dest, Src, Flags) => dev.SendMultiSvGetAttributesInfo(ranges[Dest.obj], new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj));
+			dev.ReceiveMultiSvGet += (List, Dest, Src, Flags) => { lock (sets) dev.SendMultiSvGetInfo(sets.FindLast(s => s.Obj == Dest.obj).SVs, new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj)); };
+			NodeZP back = NewNode(NodeZP.ZP_TYPE.ZP_651);
+			Assert.True(back.RequestObjects());
+			Pump(() => back.Program.Objects.Count == first.Program.Objects.Count);
+			Settle();
+
+			foreach (ObjectZP o in first.Program.Objects.ToArray().Concat(first.NodeManager.Objects.ToArray()))
+			{
+				ObjectZP b = back.FindObject(o.Address);
+				Assert.Equal(o.ID, b.ID);
+				Assert.Equal(o.Name, b.Name);
+				Assert.Equal(o.Position, b.Position);
+				for (int i = 0; i < o.StateVariables.Count; i++)
+					Assert.Equal(new[] { o[i].Min, o[i].Max, o[i].Value }, new[] { b[i].Min, b[i].Max, b[i].Value });
+			}
+			Wizard again = Open(back, false);
+			try
+			{
+				Assert.Equal("Podium", Field<TextBox>(again, "SourceNameTB1").Text);
+				Assert.Equal("ZC 1", Selected(again, "ZCTypeCB1"));
+				Assert.Equal("Input 2", Selected(again, "ZCOutSource1"));
 			}
 			finally
 			{

@@ -293,7 +293,8 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private delegate void NodeModelHandler( ushort address, ushort classID );
 		/// <summary>
 		/// Adds a project node for a newly found device, of the model its first virtual device
-		/// names; a device whose class names no model is left out.
+		/// names, and asks the device for the node's program; a device whose class names no model
+		/// is left out.
 		/// </summary>
 		private void NodeModel( ushort address, ushort classID )
 		{
@@ -305,6 +306,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			node.Online = true;
 			_Nodes.Add( node );
 			UpdateNodeList();
+			node.RequestObjects();
 		}
 
 		private NodeZP FindNode( ushort address )

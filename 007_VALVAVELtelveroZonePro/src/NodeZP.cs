@@ -172,6 +172,8 @@ namespace VALVAVEL.telvero.ZonePro
                     _Messaging.ReceiveMultiSvSetAttributes -= new IQMessaging.ReceiveMultiSvSetAttributesHandler(ReceiveMultiSvSetAttributes);
                     _Messaging.ReceiveMultiSvSubscribe -= new IQMessaging.ReceiveMultiSvSubscribeHandler(ReceiveMultiSvSubscribe);
                     _Messaging.ReceiveGetObjectListInfo -= new IQMessaging.ReceiveGetObjectListInfoHandler(ReceiveGetObjectListInfo);
+                    _Messaging.ReceiveGetAttributesInfo -= new IQMessaging.ReceiveGetAttributesInfoHandler(ReceiveSetAttributes);
+                    _Messaging.ReceiveMultiSvGetAttributesInfo -= new IQMessaging.ReceiveMultiSvGetAttributesInfoHandler(ReceiveMultiSvSetAttributes);
                 }
                 _Messaging = value;
                 if (_Messaging != null)
@@ -182,6 +184,8 @@ namespace VALVAVEL.telvero.ZonePro
                     _Messaging.ReceiveMultiSvSetAttributes += new IQMessaging.ReceiveMultiSvSetAttributesHandler(ReceiveMultiSvSetAttributes);
                     _Messaging.ReceiveMultiSvSubscribe += new IQMessaging.ReceiveMultiSvSubscribeHandler(ReceiveMultiSvSubscribe);
                     _Messaging.ReceiveGetObjectListInfo += new IQMessaging.ReceiveGetObjectListInfoHandler(ReceiveGetObjectListInfo);
+                    _Messaging.ReceiveGetAttributesInfo += new IQMessaging.ReceiveGetAttributesInfoHandler(ReceiveSetAttributes);
+                    _Messaging.ReceiveMultiSvGetAttributesInfo += new IQMessaging.ReceiveMultiSvGetAttributesInfoHandler(ReceiveMultiSvSetAttributes);
                 }
             }
         }
@@ -243,9 +247,11 @@ namespace VALVAVEL.telvero.ZonePro
         }
 
         /// <summary>
-        /// Sends the node's configuration to the device: every state variable of every node
-        /// manager and program object, one MULTISVSET per object. IsStoring is set meanwhile.
-        /// Offline nothing is sent.
+        /// Sends the node's configuration to the device: the object list of the node manager and
+        /// program (one SETOBJECTLIST), then for each object its name (SETATTRIBUTES, attribute
+        /// 1), the Min and Max of its state variables (MULTISVSETATTRIBUTES, attributes 2 and 3)
+        /// and every state variable's value (MULTISVSET). IsStoring is set meanwhile. Offline
+        /// nothing is sent.
         /// </summary>
         public void SendVDs()
         {
@@ -255,13 +261,39 @@ namespace VALVAVEL.telvero.ZonePro
             _IsStoring = true;
             try
             {
+                ArrayList objs = new ArrayList();
                 foreach (VirtualDeviceZP vd in new VirtualDeviceZP[] { _NodeManager, _Program })
                 {
                     foreach (ObjectZP obj in vd.Objects)
                     {
+                        OBJ_DATA o = new OBJ_DATA();
+                        o.Address = obj.Address;
+                        o.ClassID = obj.ID;
+                        objs.Add(o);
+                    }
+                }
+                _Messaging.SendSetObjectList((OBJ_DATA[])objs.ToArray(typeof(OBJ_DATA)),
+                    new IQNetAddress(Address, 0), new IQNetAddress(_Messaging.MyNode, 0), 0);
+
+                foreach (VirtualDeviceZP vd in new VirtualDeviceZP[] { _NodeManager, _Program })
+                {
+                    foreach (ObjectZP obj in vd.Objects)
+                    {
+                        IQNetAddress dest = new IQNetAddress(Address, obj.Address);
+                        IQNetAddress src = new IQNetAddress(_Messaging.MyNode, obj.Address);
+                        _Messaging.SendSetAttributes(new ATTRIB_DATA[] { Attribute(1, (byte)eSvValueTypes.String, obj.Name) }, dest, src, 0);
+
                         ushort[] ids = new ushort[obj.StateVariables.Count];
+                        MULTI_ATTRIB_LIST_INFO[] ranges = new MULTI_ATTRIB_LIST_INFO[ids.Length];
                         for (int i = 0; i < ids.Length; i++)
+                        {
+                            StateVariableZP sv = obj[i];
                             ids[i] = (ushort)i;
+                            ranges[i].ID = (ushort)i;
+                            ranges[i].AIDs = new ATTRIB_DATA[] { Attribute(2, sv.DataType, sv.Min), Attribute(3, sv.DataType, sv.Max) };
+                        }
+                        if (ranges.Length > 0)
+                            _Messaging.SendMultiSvSetAttributes(ranges, dest, src, 0);
                         SendSvValues(obj, ids);
                     }
                 }
@@ -270,6 +302,16 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 _IsStoring = false;
             }
+        }
+
+        /// <summary>An attribute as ObjectZP reads it back: Type is the index of Val's type in InternalTypes.</summary>
+        private static ATTRIB_DATA Attribute(ushort id, byte type, object val)
+        {
+            ATTRIB_DATA a = new ATTRIB_DATA();
+            a.ID = id;
+            a.Type = type;
+            a.Val = val;
+            return a;
         }
 
         /// <summary>
@@ -438,7 +480,7 @@ namespace VALVAVEL.telvero.ZonePro
 
         /// <summary>
         /// The device's object list: objects with b3 1 make the program, the others the node
-        /// manager. Each object's values are then asked for.
+        /// manager. Each object's name, state variable ranges and values are then asked for.
         /// </summary>
         private void ReceiveGetObjectListInfo(OBJ_DATA[] Objs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
         {
@@ -467,8 +509,16 @@ namespace VALVAVEL.telvero.ZonePro
                     foreach (ObjectZP obj in vd.Objects)
                     {
                         ushort[] ids = new ushort[obj.StateVariables.Count];
+                        MULTI_ATTRIB_LIST_DATA[] ranges = new MULTI_ATTRIB_LIST_DATA[ids.Length];
                         for (int i = 0; i < ids.Length; i++)
+                        {
                             ids[i] = (ushort)i;
+                            ranges[i].ID = (ushort)i;
+                            ranges[i].AIDs = new ushort[] { 2, 3 };
+                        }
+                        _Messaging.SendGetAttributes(new ushort[] { 1 }, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
+                        if (ranges.Length > 0)
+                            _Messaging.SendMultiSvGetAttributes(ranges, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
                         _Messaging.SendMultiSvGet(ids, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
                     }
                 }

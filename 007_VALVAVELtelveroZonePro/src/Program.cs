@@ -43,6 +43,8 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 ObjectZP o = ObjectZP.CreateObject((ZoneProTables.eObjTypes)item.ClassID);
                 o.Address = item.Address;
+                if (new FourByte(item.Address).b3 == 1)
+                    o.Position = (ushort)(item.Address >> 8);     // a program object: b2 << 8 | b1, as the wizards place it
                 Objects.Add(o);
             }
         }

@@ -2,7 +2,8 @@
 // not a rebuilt device. It plays one or more nodes on the project's own transport (Network)
 // with the project's own messages (IQMessaging/telveroMessaging) and answers what the
 // flasher and the designer send: discovery, attributes, VD list, the flash sequence, set
-// address, blink, SV set/subscribe/unsubscribe and the schedule. It keeps what it receives,
+// address, blink, SV set/get/subscribe/unsubscribe, the schedule, and a node's program (object
+// list, object names, SV ranges), which it gives back when asked. It keeps what it receives,
 // writes flashed bytes to an image file and prints one line per message received and sent.
 //
 //   mono StandInDevice.exe [--nodes N] [--address 1,2] [--class 0x0A] [--two-stage]
@@ -190,8 +191,9 @@ namespace StandInDevice
 	}
 
 	/// <summary>
-	/// One node: its address, 16-byte id, VD list, version, SV values and subscriptions, what
-	/// it has received, and the image file that flash writes go to.
+	/// One node: its address, 16-byte id, VD list, version, object list, object and SV
+	/// attributes, SV values and subscriptions, what it has received, and the image file that
+	/// flash writes go to.
 	/// </summary>
 	class DeviceNode
 	{
@@ -214,6 +216,8 @@ namespace StandInDevice
 
 		Hashtable _Values = new Hashtable();			// "obj/sv" -> SV_DATA_VAL
 		Hashtable _Subscriptions = new Hashtable();		// obj -> ArrayList of SUBSCRIBE_DATA
+		OBJ_DATA[] _Objects = new OBJ_DATA[0];
+		Hashtable _Attributes = new Hashtable();		// "obj" or "obj/sv" -> Hashtable of attribute id -> ATTRIB_DATA
 		public Hashtable Received = new Hashtable();	// method -> last payload
 		public byte[] Schedule;
 		FileStream _ImageFile;
@@ -254,6 +258,12 @@ namespace StandInDevice
 			m.ReceiveFlashErase += ReceiveFlashErase;
 			m.ReceiveFlashWrite += ReceiveFlashWrite;
 			m.ReceiveMultiSvSet += ReceiveMultiSvSet;
+			m.ReceiveMultiSvGet += ReceiveMultiSvGet;
+			m.ReceiveSetObjectList += ReceiveSetObjectList;
+			m.ReceiveGetObjectList += ReceiveGetObjectList;
+			m.ReceiveSetAttributes += ReceiveSetAttributes;
+			m.ReceiveMultiSvSetAttributes += ReceiveMultiSvSetAttributes;
+			m.ReceiveMultiSvGetAttributes += ReceiveMultiSvGetAttributes;
 			m.ReceiveMultiSvSubscribe += ReceiveMultiSvSubscribe;
 			m.ReceiveMultiSvUnsubscribe += ReceiveMultiSvUnsubscribe;
 			m.ReceiveSetSchedule += ReceiveSetSchedule;
@@ -339,7 +349,9 @@ namespace StandInDevice
 				&& method != (ushort)METHODS.IQMSG_MULTISVSET && method != (ushort)METHODS.IQMSG_MULTISVSUBSCRIBE && method != (ushort)METHODS.IQMSG_MULTISVUNSUBSCRIBE
 				&& method != (ushort)telveroMessaging.MSGS.IQMSG_STARTFLASH && method != (ushort)telveroMessaging.MSGS.IQMSG_ENDFLASH
 				&& method != (ushort)telveroMessaging.MSGS.IQMSG_FLASHERASE && method != (ushort)telveroMessaging.MSGS.IQMSG_FLASHWRITE
-				&& method != (ushort)telveroMessaging.MSGS.IQMSG_SETSCHEDULE)
+				&& method != (ushort)telveroMessaging.MSGS.IQMSG_SETSCHEDULE && method != (ushort)METHODS.IQMSG_MULTISVGET
+				&& method != (ushort)METHODS.IQMSG_SETOBJECTLIST && method != (ushort)METHODS.IQMSG_GETOBJECTLIST && method != (ushort)METHODS.IQMSG_SETATTRIBUTES
+				&& method != (ushort)METHODS.IQMSG_MULTISVSETATTRIBUTES && method != (ushort)METHODS.IQMSG_MULTISVGETATTRIBUTES)
 				In(Messaging.Name(method), Frame.Header.Src, flags, string.Format("kept {0} bytes", Frame.Payload != null ? Frame.Payload.Length : 0));
 			return false;
 		}
@@ -369,8 +381,18 @@ namespace StandInDevice
 		{
 			In("GETATTRIBUTES", Src, Flags, "ids " + string.Join(",", Array.ConvertAll(Attributes, delegate(ushort a) { return a.ToString(); })));
 			List<ATTRIB_DATA> list = new List<ATTRIB_DATA>();
+			Hashtable kept = (Dest.obj != 0) ? Kept(Dest.obj.ToString()) : null;		// an object of the program
 			foreach (ushort id in Attributes)
 			{
+				if (kept != null)
+				{
+					lock (_Attributes)
+					{
+						if (kept.ContainsKey(id))
+							list.Add((ATTRIB_DATA)kept[id]);
+					}
+					continue;
+				}
 				ATTRIB_DATA a = new ATTRIB_DATA();
 				a.ID = id;
 				a.Type = (byte)eSvValueTypes.String;
@@ -503,6 +525,104 @@ namespace StandInDevice
 		{
 			In("SETSCHEDULE", Src, Flags, string.Format("{0} slots", Schedule != null ? Schedule.Length : 0));
 			this.Schedule = Schedule;
+		}
+
+		void ReceiveMultiSvGet(ushort[] SVs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("MULTISVGET", Src, Flags, string.Format("obj 0x{0:X8} svs {1}", Dest.obj, SVs.Length));
+			List<SV_DATA_VAL> list = new List<SV_DATA_VAL>();
+			lock (_Values)
+			{
+				foreach (ushort id in SVs)
+					if (_Values.ContainsKey(Dest.obj + "/" + id))
+						list.Add((SV_DATA_VAL)_Values[Dest.obj + "/" + id]);
+			}
+			IQNetAddress to = new IQNetAddress(Src);
+			Messaging.SendMultiSvGetInfo(list.ToArray(), to, Me(Dest.obj), 0);
+			Out("MULTISVGET+INFO", to, Values(list.ToArray()));
+		}
+
+		void ReceiveSetObjectList(OBJ_DATA[] Objs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("SETOBJECTLIST", Src, Flags, string.Format("{0} objects: {1}", Objs.Length,
+				string.Join(" ", Array.ConvertAll(Objs, delegate(OBJ_DATA o) { return string.Format("{0:X8}:{1}", o.Address, o.ClassID); }))));
+			_Objects = Objs;
+		}
+
+		void ReceiveGetObjectList(IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("GETOBJECTLIST", Src, Flags, "");
+			IQNetAddress to = new IQNetAddress(Src);
+			Messaging.SendGetObjectListInfo(_Objects, to, Me(Dest.obj), 0);
+			Out("GETOBJECTLIST+INFO", to, string.Format("{0} objects", _Objects.Length));
+		}
+
+		void ReceiveSetAttributes(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("SETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} {1}", Dest.obj, Attribs(Attributes)));
+			Keep(Dest.obj.ToString(), Attributes);
+		}
+
+		void ReceiveMultiSvSetAttributes(MULTI_ATTRIB_LIST_INFO[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("MULTISVSETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} {1}", Dest.obj,
+				string.Join("; ", Array.ConvertAll(Attributes, delegate(MULTI_ATTRIB_LIST_INFO a) { return a.ID + ": " + Attribs(a.AIDs); }))));
+			foreach (MULTI_ATTRIB_LIST_INFO a in Attributes)
+				Keep(Dest.obj + "/" + a.ID, a.AIDs);
+		}
+
+		void ReceiveMultiSvGetAttributes(MULTI_ATTRIB_LIST_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
+		{
+			In("MULTISVGETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} svs {1}", Dest.obj, Attributes.Length));
+			List<MULTI_ATTRIB_LIST_INFO> list = new List<MULTI_ATTRIB_LIST_INFO>();
+			lock (_Attributes)
+			{
+				foreach (MULTI_ATTRIB_LIST_DATA d in Attributes)
+				{
+					Hashtable kept = Kept(Dest.obj + "/" + d.ID);
+					List<ATTRIB_DATA> aids = new List<ATTRIB_DATA>();
+					foreach (ushort id in d.AIDs)
+						if (kept.ContainsKey(id))
+							aids.Add((ATTRIB_DATA)kept[id]);
+					if (aids.Count == 0)
+						continue;
+					MULTI_ATTRIB_LIST_INFO info = new MULTI_ATTRIB_LIST_INFO();
+					info.ID = d.ID;
+					info.AIDs = aids.ToArray();
+					list.Add(info);
+				}
+			}
+			IQNetAddress to = new IQNetAddress(Src);
+			Messaging.SendMultiSvGetAttributesInfo(list.ToArray(), to, Me(Dest.obj), 0);
+			Out("MULTISVGETATTRIBUTES+INFO", to, string.Format("{0} svs", list.Count));
+		}
+
+		/// <summary>The attributes kept for an object ("obj") or one of its SVs ("obj/sv").</summary>
+		Hashtable Kept(string key)
+		{
+			lock (_Attributes)
+			{
+				Hashtable kept = (Hashtable)_Attributes[key];
+				if (kept == null)
+					_Attributes[key] = kept = new Hashtable();
+				return kept;
+			}
+		}
+
+		void Keep(string key, ATTRIB_DATA[] Attributes)
+		{
+			Hashtable kept = Kept(key);
+			lock (_Attributes)
+			{
+				if (Attributes != null)
+					foreach (ATTRIB_DATA a in Attributes)
+						kept[a.ID] = a;
+			}
+		}
+
+		static string Attribs(ATTRIB_DATA[] Attributes)
+		{
+			return Attributes == null ? "" : string.Join(", ", Array.ConvertAll(Attributes, delegate(ATTRIB_DATA a) { return a.ID + "=" + a.Val; }));
 		}
 
 		ArrayList Subscriptions(uint obj)
