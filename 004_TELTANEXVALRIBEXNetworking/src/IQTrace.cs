@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -31,8 +32,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
 		private ListView	_List;
 		private TextBox		_Detail;
-
-		private delegate void AddMessageItemHandler(IQTraceMessageItem item);
+		private ArrayList	_Pending = new ArrayList();		// rows not yet in the list
 
 		public IQTrace()
 		{
@@ -63,16 +63,12 @@ namespace TELTANEX.VALRIBEX.Networking
 			ShowInTaskbar = false;
 		}
 
-		/// <summary>Adds a row; may be called from any thread.</summary>
+		/// <summary>Adds a row; may be called from any thread. Rows that come while the UI thread
+		/// is busy are added together, since each add lays the whole list out again.</summary>
 		public void AddMessageItem(IQTraceMessageItem item)
 		{
 			if (IsDisposed)
 				return;
-			if (InvokeRequired)
-			{
-				BeginInvoke(new AddMessageItemHandler(AddMessageItem), new object[] { item });
-				return;
-			}
 			ListViewItem row = new ListViewItem(new string[] {
 				item._Dir == IQDirection.SEND ? "Send" : "Receive",
 				item._sMessageName,
@@ -84,8 +80,30 @@ namespace TELTANEX.VALRIBEX.Networking
 				row.ForeColor = Color.Red;
 			else if (item._Dir == IQDirection.RECEIVE && !item._bDispatched)
 				row.ForeColor = Color.Gray;
-			_List.Items.Add(row);
-			row.EnsureVisible();
+			lock (_Pending)
+			{
+				_Pending.Add(row);
+				if (_Pending.Count > 1)
+					return;		// AddPendingRows is already on its way
+			}
+			if (InvokeRequired)
+				BeginInvoke(new MethodInvoker(AddPendingRows));
+			else
+				AddPendingRows();
+		}
+
+		private void AddPendingRows()
+		{
+			ListViewItem[] rows;
+			lock (_Pending)
+			{
+				rows = (ListViewItem[])_Pending.ToArray(typeof(ListViewItem));
+				_Pending.Clear();
+			}
+			if (IsDisposed)
+				return;
+			_List.Items.AddRange(rows);
+			rows[rows.Length - 1].EnsureVisible();
 		}
 
 		private void List_SelectedIndexChanged(object sender, EventArgs e)

@@ -909,7 +909,7 @@ namespace ZpFlash
                 if (_FlashResult == DialogResult.None)
                 {
                     _FlashResult = MessageBox.Show(this, "Found " + _DevName + " currently at V" + current_ver + ".\r\n" + "Would you like to update it to V" + new_ver + "?",  "Update to V" + new_ver + "?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-                
+                    Focus(); // under Mono the keys go nowhere after the box while Flash is disabled: Ctrl+Shift+T must work during the flash
                 }
                 if (_FlashResult == DialogResult.Yes)
 				{
