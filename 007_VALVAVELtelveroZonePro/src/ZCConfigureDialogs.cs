@@ -14,6 +14,9 @@ namespace VALVAVEL.telvero.ZonePro
         private TableLayoutPanel _table;
         private Button _ok;
         private Button _cancel;
+        protected IZCGain _gain;
+        private NumericUpDown _min;
+        private NumericUpDown _max;
 
         public ZCConfigureForm()
         {
@@ -76,9 +79,22 @@ namespace VALVAVEL.telvero.ZonePro
             ClientSize = new Size(Math.Max(260, _table.PreferredSize.Width + 16), y + 32);
         }
 
+        /// <summary>Shows the volume range of a gain control; Apply writes it back.</summary>
+        protected void AddGain(IZCGain gain)
+        {
+            _gain = gain;
+            _min = AddNumber("Minimum", 0, 255, gain.Min);
+            _max = AddNumber("Maximum", 0, 255, gain.Max);
+        }
+
         /// <summary>Writes the dialog's values to the object.</summary>
         protected virtual void Apply()
         {
+            if (_gain != null)
+            {
+                _gain.Min = (int)_min.Value;
+                _gain.Max = (int)_max.Value;
+            }
         }
 
         private void ok_Click(object sender, EventArgs e)
@@ -192,62 +208,24 @@ namespace VALVAVEL.telvero.ZonePro
     /// <summary>Volume range of a gain control (IZCGain).</summary>
     public class ZCGainConfigure : ZCConfigureForm
     {
-        private IZCGain _gain;
-        private NumericUpDown _min;
-        private NumericUpDown _max;
-
         public ZCGainConfigure() { Text = "Volume Configuration"; }
 
         public IZCGain Gain
         {
             get { return _gain; }
-            set
-            {
-                _gain = value;
-                _min = AddNumber("Minimum", 0, 255, _gain.Min);
-                _max = AddNumber("Maximum", 0, 255, _gain.Max);
-            }
-        }
-
-        protected override void Apply()
-        {
-            base.Apply();
-            if (_gain != null)
-            {
-                _gain.Min = (int)_min.Value;
-                _gain.Max = (int)_max.Value;
-            }
+            set { AddGain(value); }
         }
     }
 
     /// <summary>Source list and volume range of a ZC-8 (IZCGain and IZCList).</summary>
     public class ZC8Configure : ZCListConfigure
     {
-        private IZCGain _gain;
-        private NumericUpDown _min;
-        private NumericUpDown _max;
-
         public ZC8Configure() { Text = "ZC-8 Configuration"; }
 
         public IZCGain ZCGain
         {
             get { return _gain; }
-            set
-            {
-                _gain = value;
-                _min = AddNumber("Minimum", 0, 255, _gain.Min);
-                _max = AddNumber("Maximum", 0, 255, _gain.Max);
-            }
-        }
-
-        protected override void Apply()
-        {
-            base.Apply();
-            if (_gain != null)
-            {
-                _gain.Min = (int)_min.Value;
-                _gain.Max = (int)_max.Value;
-            }
+            set { AddGain(value); }
         }
     }
 
