@@ -211,51 +211,6 @@ namespace VALVAVEL.Tests
 		}
 
 		[Fact]
-		public void TheDevicesProgramReadsBackIntoANewNode()
-		{
-			NewNode(NodeZP.ZP_TYPE.ZP_651);
-			Wizard wiz = Open(node, false);
-			Field<TextBox>(wiz, "SourceNameTB1").Text = "Podium";
-			Select(wiz, "ZCTypeCB1", "ZC 1");
-			Select(wiz, "ZCOutSource1", "Input 2");
-			Press(wiz, "&Finish");
-			Pump(() => schedules.Count > 0);
-			NodeZP first = node;
-			first.Messaging = null;
-
-			// the device end answers with what Finish stored on it
-			dev.ReceiveGetObjectList += (Dest, Src, Flags) => dev.SendGetObjectListInfo(objectList, new IQNetAddress(Src), new IQNetAddress(DEV, 0));
-			dev.ReceiveGetAttributes += (List, Dest, Src, Flags) => dev.SendGetAttributesInfo(names[Dest.obj], new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj));
-			dev.ReceiveMultiSvGetAttributes += (List, Dest, Src, Flags) => dev.SendMultiSvGetAttributesInfo(ranges[Dest.obj], new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj));
-			dev.ReceiveMultiSvGet += (List, Dest, Src, Flags) => { lock (sets) dev.SendMultiSvGetInfo(sets.FindLast(s => s.Obj == Dest.obj).SVs, new IQNetAddress(Src), new IQNetAddress(DEV, Dest.obj)); };
-			NodeZP back = NewNode(NodeZP.ZP_TYPE.ZP_651);
-			Assert.True(back.RequestObjects());
-			Pump(() => back.Program.Objects.Count == first.Program.Objects.Count);
-			Settle();
-
-			foreach (ObjectZP o in first.Program.Objects.ToArray().Concat(first.NodeManager.Objects.ToArray()))
-			{
-				ObjectZP b = back.FindObject(o.Address);
-				Assert.Equal(o.ID, b.ID);
-				Assert.Equal(o.Name, b.Name);
-				Assert.Equal(o.Position, b.Position);
-				for (int i = 0; i < o.StateVariables.Count; i++)
-					Assert.Equal(new[] { o[i].Min, o[i].Max, o[i].Value }, new[] { b[i].Min, b[i].Max, b[i].Value });
-			}
-			Wizard again = Open(back, false);
-			try
-			{
-				Assert.Equal("Podium", Field<TextBox>(again, "SourceNameTB1").Text);
-				Assert.Equal("ZC 1", Selected(again, "ZCTypeCB1"));
-				Assert.Equal("Input 2", Selected(again, "ZCOutSource1"));
-			}
-			finally
-			{
-				again.Dispose();
-			}
-		}
-
-		[Fact]
 		public void SceneWizardSendsOnlyTheChanges()
 		{
 			NewNode(NodeZP.ZP_TYPE.ZP_651);

@@ -38,11 +38,6 @@ namespace VALVAVEL.telvero.ZonePro
             get { return _Node; }
         }
 
-        public ObjectZP EditedObject
-        {
-            get { return _Object; }
-        }
-
         protected override void OnLoad(EventArgs e)
         {
             if (_Object != null)

@@ -43,19 +43,6 @@ namespace VALVAVEL.telvero.ZonePro
             ResumeLayout(false);
         }
 
-        /// <summary>A node whose objects are not known yet asks its device for them.</summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            if (_Node.Program.Objects.Count == 0 && _Node.NodeManager.Objects.Count == 0)
-                _Node.RequestObjects();
-        }
-
-        public NodeZP Node
-        {
-            get { return _Node; }
-        }
-
         /// <summary>The list of the node's objects; each item's Tag is its ObjectZP.</summary>
         public ListView MainView
         {

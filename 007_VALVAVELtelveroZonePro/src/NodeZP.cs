@@ -9,8 +9,8 @@ namespace VALVAVEL.telvero.ZonePro
     /// <summary>
     /// One device of the project: its model, its program and node manager (object lists), its
     /// scenes and weekly schedule, and the messaging it is reached through (null while offline).
-    /// Values, attributes, subscriptions and object lists that the device sends are handed to the
-    /// object they name; SendVDs, SendSubscriptions and SendSvValues send the node's own to it.
+    /// Values, attributes and subscriptions that the device sends are handed to the object they
+    /// name; SendVDs, SendSubscriptions and SendSvValues send the node's own to it.
     /// Object addresses are FourByte: b0 the position in the list, b1 the output or wall
     /// controller, b2 the node manager's list (1 front-panel zones, 2 front-panel pages, 3 wall
     /// controllers), b3 1 for a program object.
@@ -167,25 +167,17 @@ namespace VALVAVEL.telvero.ZonePro
                 if (_Messaging != null)
                 {
                     _Messaging.ReceiveMultiSvSet -= new IQMessaging.ReceiveMultiSvSetHandler(ReceiveMultiSvSet);
-                    _Messaging.ReceiveMultiSvGetInfo -= new IQMessaging.ReceiveMultiSvGetInfoHandler(ReceiveMultiSvSet);
                     _Messaging.ReceiveSetAttributes -= new IQMessaging.ReceiveSetAttributesHandler(ReceiveSetAttributes);
                     _Messaging.ReceiveMultiSvSetAttributes -= new IQMessaging.ReceiveMultiSvSetAttributesHandler(ReceiveMultiSvSetAttributes);
                     _Messaging.ReceiveMultiSvSubscribe -= new IQMessaging.ReceiveMultiSvSubscribeHandler(ReceiveMultiSvSubscribe);
-                    _Messaging.ReceiveGetObjectListInfo -= new IQMessaging.ReceiveGetObjectListInfoHandler(ReceiveGetObjectListInfo);
-                    _Messaging.ReceiveGetAttributesInfo -= new IQMessaging.ReceiveGetAttributesInfoHandler(ReceiveSetAttributes);
-                    _Messaging.ReceiveMultiSvGetAttributesInfo -= new IQMessaging.ReceiveMultiSvGetAttributesInfoHandler(ReceiveMultiSvSetAttributes);
                 }
                 _Messaging = value;
                 if (_Messaging != null)
                 {
                     _Messaging.ReceiveMultiSvSet += new IQMessaging.ReceiveMultiSvSetHandler(ReceiveMultiSvSet);
-                    _Messaging.ReceiveMultiSvGetInfo += new IQMessaging.ReceiveMultiSvGetInfoHandler(ReceiveMultiSvSet);
                     _Messaging.ReceiveSetAttributes += new IQMessaging.ReceiveSetAttributesHandler(ReceiveSetAttributes);
                     _Messaging.ReceiveMultiSvSetAttributes += new IQMessaging.ReceiveMultiSvSetAttributesHandler(ReceiveMultiSvSetAttributes);
                     _Messaging.ReceiveMultiSvSubscribe += new IQMessaging.ReceiveMultiSvSubscribeHandler(ReceiveMultiSvSubscribe);
-                    _Messaging.ReceiveGetObjectListInfo += new IQMessaging.ReceiveGetObjectListInfoHandler(ReceiveGetObjectListInfo);
-                    _Messaging.ReceiveGetAttributesInfo += new IQMessaging.ReceiveGetAttributesInfoHandler(ReceiveSetAttributes);
-                    _Messaging.ReceiveMultiSvGetAttributesInfo += new IQMessaging.ReceiveMultiSvGetAttributesInfoHandler(ReceiveMultiSvSetAttributes);
                 }
             }
         }
@@ -211,13 +203,6 @@ namespace VALVAVEL.telvero.ZonePro
         public override string GetTypeString()
         {
             return _Type.ToString();
-        }
-
-        /// <summary>The object of the program or node manager at a transport address, or null.</summary>
-        public ObjectZP FindObject(uint addr)
-        {
-            ObjectZP o = _Program.Find(addr);
-            return (o != null) ? o : _NodeManager.Find(addr);
         }
 
         #region Sending
@@ -392,17 +377,6 @@ namespace VALVAVEL.telvero.ZonePro
                 0);
         }
 
-        /// <summary>
-        /// Asks the device for its object list; the answer replaces the program and node manager
-        /// objects, whose values are then asked for.
-        /// </summary>
-        public bool RequestObjects()
-        {
-            if (!CanSend)
-                return false;
-            return _Messaging.SendGetObjectList(new IQNetAddress(Address, 0), new IQNetAddress(_Messaging.MyNode, 0));
-        }
-
         #endregion
 
         /// <summary>
@@ -476,53 +450,6 @@ namespace VALVAVEL.telvero.ZonePro
         {
             if (FromDevice(Src))
                 ListOf(Src.obj).MultiSvSubscribe(List, Address, Src.obj);
-        }
-
-        /// <summary>
-        /// The device's object list: objects with b3 1 make the program, the others the node
-        /// manager. Each object's name, state variable ranges and values are then asked for.
-        /// </summary>
-        private void ReceiveGetObjectListInfo(OBJ_DATA[] Objs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
-        {
-            if (!FromDevice(Src))
-                return;
-
-            ArrayList prog = new ArrayList();
-            ArrayList mgr = new ArrayList();
-            foreach (OBJ_DATA o in Objs)
-            {
-                if (new FourByte(o.Address).b3 == 1)
-                    prog.Add(o);
-                else
-                    mgr.Add(o);
-            }
-            _Program.SetObjectList(prog.ToArray(typeof(OBJ_DATA)));
-            _NodeManager.SetObjectList(mgr.ToArray(typeof(OBJ_DATA)));
-
-            if (_NodeView != null)
-                _NodeView.RefreshObjects();
-
-            if (CanSend)
-            {
-                foreach (VirtualDeviceZP vd in new VirtualDeviceZP[] { _NodeManager, _Program })
-                {
-                    foreach (ObjectZP obj in vd.Objects)
-                    {
-                        ushort[] ids = new ushort[obj.StateVariables.Count];
-                        MULTI_ATTRIB_LIST_DATA[] ranges = new MULTI_ATTRIB_LIST_DATA[ids.Length];
-                        for (int i = 0; i < ids.Length; i++)
-                        {
-                            ids[i] = (ushort)i;
-                            ranges[i].ID = (ushort)i;
-                            ranges[i].AIDs = new ushort[] { 2, 3 };
-                        }
-                        _Messaging.SendGetAttributes(new ushort[] { 1 }, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
-                        if (ranges.Length > 0)
-                            _Messaging.SendMultiSvGetAttributes(ranges, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
-                        _Messaging.SendMultiSvGet(ids, new IQNetAddress(Address, obj.Address), new IQNetAddress(_Messaging.MyNode, obj.Address));
-                    }
-                }
-            }
         }
 
         #endregion

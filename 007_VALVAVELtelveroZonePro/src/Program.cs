@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Runtime.InteropServices;
 using TELTANEX.VALRIBEX.Networking;
 using VALVAVEL.telvero.Storage;
 
@@ -9,21 +8,13 @@ namespace VALVAVEL.telvero.ZonePro
     /// <summary>
     /// An object list of a node (its program or its node manager). Values, attributes and
     /// subscriptions that the node's device sends for an object address are handed to the object
-    /// at that address; SetObjectList builds the list from the objects the device reports.
+    /// at that address.
     /// </summary>
     [Serializable]
     public class VirtualDeviceZP : VirtualDevice
     {
-        private NodeZP.ZP_TYPE _Type;
-
         public VirtualDeviceZP(NodeZP.ZP_TYPE type)
         {
-            _Type = type;
-        }
-
-        public NodeZP.ZP_TYPE Type
-        {
-            get { return _Type; }
         }
 
         /// <summary>The object at a transport address, or null.</summary>
@@ -33,20 +24,6 @@ namespace VALVAVEL.telvero.ZonePro
                 if (o.Address == addr)
                     return o;
             return null;
-        }
-
-        public override void SetObjectList(object Objs)
-        {
-            OBJ_DATA[] items = (OBJ_DATA[])Objs;
-            Objects.Clear();
-            foreach (OBJ_DATA item in items)
-            {
-                ObjectZP o = ObjectZP.CreateObject((ZoneProTables.eObjTypes)item.ClassID);
-                o.Address = item.Address;
-                if (new FourByte(item.Address).b3 == 1)
-                    o.Position = (ushort)(item.Address >> 8);     // a program object: b2 << 8 | b1, as the wizards place it
-                Objects.Add(o);
-            }
         }
 
         public override void MultiSvSet(object List, uint addr)
@@ -82,8 +59,7 @@ namespace VALVAVEL.telvero.ZonePro
     /// The processing program of a node: its DSP objects (ObjectZP) in signal order.
     /// </summary>
     [Serializable]
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class Program : VirtualDeviceZP, IProgram
+    public class Program : VirtualDeviceZP
     {
         public Program(NodeZP.ZP_TYPE type)
             : base(type)
@@ -107,44 +83,5 @@ namespace VALVAVEL.telvero.ZonePro
             foreach (int i in order)
                 Objects.Add(objs[i]);
         }
-
-        #region IProgram
-        public IObjectZP NewObjectZP(ushort type)
-        {
-            return ObjectZP.CreateObject((ZoneProTables.eObjTypes)type);
-        }
-
-        public void AddObjectZP(IObjectZP po)
-        {
-            Objects.Add((ObjectZP)po);
-        }
-
-        public IObjectZP RetrieveObjectZP(short num)
-        {
-            if (num >= 0 && num < Objects.Count)
-                return (IObjectZP)Objects[num];
-            return null;
-        }
-
-        public bool ReplaceObjectZP(IObjectZP po, short num)
-        {
-            if (num >= 0 && num < Objects.Count)
-            {
-                Objects[num] = (ObjectZP)po;
-                return true;
-            }
-            return false;
-        }
-
-        public bool RemoveObjectZP(short num)
-        {
-            if (num >= 0 && num < Objects.Count)
-            {
-                Objects.RemoveAt(num);
-                return true;
-            }
-            return false;
-        }
-        #endregion
     }
 }

@@ -91,23 +91,6 @@ namespace VALVAVEL.telvero.ZonePro
         public Router6xObject(ZoneProTables.eObjTypes type) : base(type) { }
 
         public override int PageID { get { return 3; } }
-        public override int PageLevelID { get { return 6; } }
-        public override int PageThresholdID { get { return 7; } }
-        public override int PageAttackID { get { return 8; } }
-        public override int PageHoldID { get { return 9; } }
-        public override int PageReleaseID { get { return 10; } }
-        public override int PageDepthID { get { return 11; } }
-        public override int PageMeterID { get { return 12; } }
-        public override int PriorityID { get { return 13; } }
-        public override int PriorityLevelID { get { return 14; } }
-        public override int PriorityThresholdID { get { return 15; } }
-        public override int PriorityAttackID { get { return 16; } }
-        public override int PriorityHoldID { get { return 17; } }
-        public override int PriorityReleaseID { get { return 18; } }
-        public override int PriorityDepthID { get { return 19; } }
-        public override int PriorityMeterID { get { return 20; } }
-        public override int ZoneGainID { get { return 1; } }
-        public override int ZoneMuteID { get { return 2; } }
 
         protected override CBItem.InputType MaxPage { get { return CBItem.InputType.Input2; } }
     }
@@ -119,24 +102,6 @@ namespace VALVAVEL.telvero.ZonePro
         public Router6xPrePostObject(ZoneProTables.eObjTypes type) : base(type) { }
 
         public override int PageID { get { return 3; } }
-        public override int PageLevelID { get { return 8; } }
-        public override int PageThresholdID { get { return 9; } }
-        public override int PageAttackID { get { return 10; } }
-        public override int PageHoldID { get { return 11; } }
-        public override int PageReleaseID { get { return 12; } }
-        public override int PageDepthID { get { return 13; } }
-        public override int PageMeterID { get { return 14; } }
-        public override int PriorityID { get { return 15; } }
-        public override int PriorityLevelID { get { return 16; } }
-        public override int PriorityThresholdID { get { return 17; } }
-        public override int PriorityAttackID { get { return 18; } }
-        public override int PriorityHoldID { get { return 19; } }
-        public override int PriorityReleaseID { get { return 20; } }
-        public override int PriorityDepthID { get { return 21; } }
-        public override int PriorityMeterID { get { return 22; } }
-        public override int ZoneGainID { get { return 1; } }
-        public override int ZoneMuteID { get { return 2; } }
-        public override int ZoneMasterID { get { return 23; } }
     }
 
     /// <summary>6x1/6x2 pre/post mixer: faders 0-5, zone gain 6, mute 7, page 8-19, priority 20-27, master 28.</summary>
@@ -146,27 +111,6 @@ namespace VALVAVEL.telvero.ZonePro
         public Mixer6xPrePostObject(ZoneProTables.eObjTypes type) : base(type) { }
 
         public override int PageID { get { return 8; } }
-        public override int PageLevelID { get { return 13; } }
-        public override int PageThresholdID { get { return 14; } }
-        public override int PageAttackID { get { return 15; } }
-        public override int PageHoldID { get { return 16; } }
-        public override int PageReleaseID { get { return 17; } }
-        public override int PageDepthID { get { return 18; } }
-        public override int PageMeterID { get { return 19; } }
-        public override int PriorityID { get { return 20; } }
-        public override int PriorityLevelID { get { return 21; } }
-        public override int PriorityThresholdID { get { return 22; } }
-        public override int PriorityAttackID { get { return 23; } }
-        public override int PriorityHoldID { get { return 24; } }
-        public override int PriorityReleaseID { get { return 25; } }
-        public override int PriorityDepthID { get { return 26; } }
-        public override int PriorityMeterID { get { return 27; } }
-        public override int ZoneGainID { get { return 6; } }
-        public override int ZoneMuteID { get { return 7; } }
-        public override int ZoneMasterID { get { return 28; } }
-
-        public override bool IsMixer { get { return true; } }
-        public override bool IsRouter { get { return false; } }
     }
 
     /// <summary>12x1/12x2 crosspoint router: input select 0, zone gain 1, mute 2, page 3-14, priority 15-22.</summary>
@@ -176,23 +120,6 @@ namespace VALVAVEL.telvero.ZonePro
         public Router12xObject(ZoneProTables.eObjTypes type) : base(type) { }
 
         public override int PageID { get { return 3; } }
-        public override int PageLevelID { get { return 8; } }
-        public override int PageThresholdID { get { return 9; } }
-        public override int PageAttackID { get { return 10; } }
-        public override int PageHoldID { get { return 11; } }
-        public override int PageReleaseID { get { return 12; } }
-        public override int PageDepthID { get { return 13; } }
-        public override int PageMeterID { get { return 14; } }
-        public override int PriorityID { get { return 15; } }
-        public override int PriorityLevelID { get { return 16; } }
-        public override int PriorityThresholdID { get { return 17; } }
-        public override int PriorityAttackID { get { return 18; } }
-        public override int PriorityHoldID { get { return 19; } }
-        public override int PriorityReleaseID { get { return 20; } }
-        public override int PriorityDepthID { get { return 21; } }
-        public override int PriorityMeterID { get { return 22; } }
-        public override int ZoneGainID { get { return 1; } }
-        public override int ZoneMuteID { get { return 2; } }
     }
 
     /// <summary>12x1/12x2 pre/post router: six page masks (4-9), page 3-16, priority 17-24, master 25.</summary>
@@ -202,24 +129,6 @@ namespace VALVAVEL.telvero.ZonePro
         public Router12xPrePostObject(ZoneProTables.eObjTypes type) : base(type) { }
 
         public override int PageID { get { return 3; } }
-        public override int PageLevelID { get { return 10; } }
-        public override int PageThresholdID { get { return 11; } }
-        public override int PageAttackID { get { return 12; } }
-        public override int PageHoldID { get { return 13; } }
-        public override int PageReleaseID { get { return 14; } }
-        public override int PageDepthID { get { return 15; } }
-        public override int PageMeterID { get { return 16; } }
-        public override int PriorityID { get { return 17; } }
-        public override int PriorityLevelID { get { return 18; } }
-        public override int PriorityThresholdID { get { return 19; } }
-        public override int PriorityAttackID { get { return 20; } }
-        public override int PriorityHoldID { get { return 21; } }
-        public override int PriorityReleaseID { get { return 22; } }
-        public override int PriorityDepthID { get { return 23; } }
-        public override int PriorityMeterID { get { return 24; } }
-        public override int ZoneGainID { get { return 1; } }
-        public override int ZoneMuteID { get { return 2; } }
-        public override int ZoneMasterID { get { return 25; } }
 
         protected override CBItem.InputType MaxPage { get { return CBItem.InputType.Input6; } }
     }

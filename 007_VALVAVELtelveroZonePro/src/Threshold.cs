@@ -12,9 +12,7 @@ namespace VALVAVEL.telvero.ZonePro
     {
         public enum Types
         {
-            Auto_Warmth,
-            Compressor,
-            Gate
+            Auto_Warmth
         }
 
         private byte _thresh;

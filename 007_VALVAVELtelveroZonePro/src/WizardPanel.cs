@@ -41,11 +41,6 @@ namespace VALVAVEL.telvero.ZonePro
             InitializePanel();
         }
 
-        public OutputLine[] OutputLines
-        {
-            get { return _outputLines; }
-        }
-
         protected virtual void InitializePanel()
         {
         }
