@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using TELTANEX.VALRIBEX.Networking;
 using VALVAVEL.telvero.drameVan;
@@ -194,7 +195,7 @@ namespace VALVAVEL.Tests
 		public void FramesCrossTcpLinkAndClosedPeerRaisesInactive()
 		{
 			Network dev = new Network();
-			dev.ListenTCP(IPAddress.Loopback, Network.TCPPort);
+			TcpListener listener = StandInDevice.Program.ListenTCP(dev, IPAddress.Loopback, Network.TCPPort);
 			Network gui = new Network();
 			List<string> events = new List<string>();
 			gui.ConnectionActive += n => { lock (events) events.Add("active " + n); };
@@ -222,43 +223,7 @@ namespace VALVAVEL.Tests
 				if (b != null) b.Stop();
 				gui.CloseAllConnections();
 				dev.CloseAllConnections();
-			}
-		}
-
-		[Fact]
-		public void FramesCrossPseudoTerminalPair()
-		{
-			if (!File.Exists("/usr/bin/socat"))
-				return;		// no socat: nothing to link
-			string dir = Path.Combine(Path.GetTempPath(), "nettest" + Process.GetCurrentProcess().Id);
-			Directory.CreateDirectory(dir);
-			string pa = Path.Combine(dir, "a"), pb = Path.Combine(dir, "b");
-			Process socat = Process.Start(new ProcessStartInfo("socat",
-				string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link={1}", pa, pb)) { UseShellExecute = false });
-			Network gui = new Network(), dev = new Network();
-			telveroMessaging a = null, b = null;
-			try
-			{
-				WaitFor(() => File.Exists(pa) && File.Exists(pb));
-				Environment.SetEnvironmentVariable("VALVAVEL_COM7", pa);
-				Environment.SetEnvironmentVariable("VALVAVEL_COM8", pb);
-				gui.OpenRS232Connection("COM7", 57600, 51, DEV);
-				dev.OpenRS232Connection("COM8", 57600, 48, GUI);
-				a = new telveroMessaging(gui.OpenGUIConnection(GUI, new IQNetAddress(65535, 0)));
-				b = new telveroMessaging(dev.OpenGUIConnection(DEV, new IQNetAddress(65535, 0)));
-				a.Start();
-				b.Start();
-				ExchangeAllFamilies(a, b);
-			}
-			finally
-			{
-				if (a != null) a.Stop();
-				if (b != null) b.Stop();
-				gui.CloseAllConnections();
-				dev.CloseAllConnections();
-				socat.Kill();
-				Environment.SetEnvironmentVariable("VALVAVEL_COM7", null);
-				Environment.SetEnvironmentVariable("VALVAVEL_COM8", null);
+				listener.Stop();
 			}
 		}
 

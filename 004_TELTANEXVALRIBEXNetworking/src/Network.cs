@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -41,7 +40,6 @@ namespace TELTANEX.VALRIBEX.Networking
 		private object		_Lock = new object();
 		private ArrayList	_Links = new ArrayList();
 		private ArrayList	_GUIConnections = new ArrayList();
-		private ArrayList	_Listeners = new ArrayList();
 		private Hashtable	_Routes = new Hashtable();		// node -> Link
 		private ushort		_NextLinkNum = 1;
 
@@ -172,23 +170,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			return link.Num;
 		}
 
-		/// <summary>Accepts TCP connections on address:port, each one a link. Returns the port listened on.</summary>
-		public int ListenTCP(IPAddress address, int port)
-		{
-			TcpListener listener = new TcpListener(address, port);
-			listener.Start();
-			lock (_Lock)
-			{
-				_Listeners.Add(listener);
-			}
-			Thread t = new Thread(new ParameterizedThreadStart(AcceptLoop));
-			t.Name = "NetworkAccept";
-			t.IsBackground = true;
-			t.Start(listener);
-			return ((IPEndPoint)listener.LocalEndpoint).Port;
-		}
-
-		/// <summary>Attaches an open stream (e.g. a serial device already opened) as a link.</summary>
+		/// <summary>Attaches an open stream (e.g. an accepted TCP connection) as a link.</summary>
 		public ushort OpenStreamConnection(Stream stream)
 		{
 			Link link = AddLink(stream, stream, stream);
@@ -198,16 +180,12 @@ namespace TELTANEX.VALRIBEX.Networking
 
 		public void CloseAllConnections()
 		{
-			ArrayList links, listeners;
+			ArrayList links;
 			lock (_Lock)
 			{
 				links = new ArrayList(_Links);
-				listeners = new ArrayList(_Listeners);
-				_Listeners.Clear();
 				_GUIConnections.Clear();
 			}
-			foreach (TcpListener l in listeners)
-				l.Stop();
 			foreach (Link link in links)
 				CloseLink(link);
 		}
@@ -239,26 +217,6 @@ namespace TELTANEX.VALRIBEX.Networking
 			catch (System.ComponentModel.Win32Exception)
 			{
 				// no stty: the device keeps its mode
-			}
-		}
-
-		private void AcceptLoop(object o)
-		{
-			TcpListener listener = (TcpListener)o;
-			while (true)
-			{
-				TcpClient client;
-				try
-				{
-					client = listener.AcceptTcpClient();
-				}
-				catch (Exception)
-				{
-					return;		// listener stopped
-				}
-				client.NoDelay = true;
-				NetworkStream s = client.GetStream();
-				FireActive(AddLink(s, s, client));
 			}
 		}
 

@@ -2,22 +2,22 @@
 // not a rebuilt device. It plays one or more nodes on the project's own transport (Network)
 // with the project's own messages (IQMessaging/telveroMessaging) and answers what the
 // flasher and the designer send: discovery, attributes, VD list, the flash sequence, set
-// address, blink, SV set/get/subscribe/unsubscribe, the schedule, and a node's program (object
-// list, object names, SV ranges), which it gives back when asked. It keeps what it receives,
+// address, blink, SV set/subscribe/unsubscribe and the schedule; the node's program (object
+// list, object names, SV ranges) is logged. It keeps the values and subscriptions it receives,
 // writes flashed bytes to an image file and prints one line per message received and sent.
 //
 //   mono StandInDevice.exe [--nodes N] [--address 1,2] [--class 0x0A] [--two-stage]
 //        [--version 0x110003] [--serial /dev/pts/N] [--image image.bin] [--rs232]
-//        [--write-time ms]
 //
-// Console: "set <node> <obj> <sv> <value>" changes a value and sends it to its subscribers
-// (or, with none, to the last node that spoke to it); "quit" ends.
+// Console: "set <node> <obj> <sv> <value>" changes a value and sends it to its subscribers;
+// "quit" ends.
 
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 
 using TELTANEX.VALRIBEX.Networking;
@@ -25,7 +25,7 @@ using VALVAVEL.telvero.drameVan;
 
 namespace StandInDevice
 {
-	class Program
+	public class Program
 	{
 		static object _Out = new object();
 
@@ -47,7 +47,6 @@ namespace StandInDevice
 			string serial = null;
 			string image = "standin-image.bin";
 			bool rs232 = false;
-			int writeTime = 0;
 
 			for (int i = 0; i < args.Length; i++)
 			{
@@ -66,9 +65,8 @@ namespace StandInDevice
 					case "--serial": serial = args[++i]; break;
 					case "--image": image = args[++i]; break;
 					case "--rs232": rs232 = true; break;
-					case "--write-time": writeTime = int.Parse(args[++i]); break;
 					default:
-						Console.Error.WriteLine("usage: StandInDevice [--nodes N] [--address a,b] [--class id] [--two-stage] [--version 0x110003] [--serial path] [--image file] [--rs232] [--write-time ms]");
+						Console.Error.WriteLine("usage: StandInDevice [--nodes N] [--address a,b] [--class id] [--two-stage] [--version 0x110003] [--serial path] [--image file] [--rs232]");
 						return 2;
 				}
 			}
@@ -80,10 +78,10 @@ namespace StandInDevice
 			net.ConnectionInactive += delegate(ushort n) { Print("link {0} closed", n); };
 			try
 			{
-				net.ListenTCP(IPAddress.Loopback, Network.TCPPort);
+				ListenTCP(net, IPAddress.Loopback, Network.TCPPort);
 				Print("listening on 127.0.0.1:{0}", Network.TCPPort);
 			}
-			catch (System.Net.Sockets.SocketException e)
+			catch (SocketException e)
 			{
 				Print("not listening on 127.0.0.1:{0}: {1}", Network.TCPPort, e.Message);
 			}
@@ -99,7 +97,6 @@ namespace StandInDevice
 				ushort address = (addresses != null && i < addresses.Length) ? addresses[i] : (ushort)(i + 1);
 				string file = count > 1 ? image + "." + address : image;
 				DeviceNode node = new DeviceNode(net, i, address, classId, twoStage, version, file, rs232);
-				node.WriteTime = writeTime;
 				nodes.Add(node);
 				Print("node {0} id {1} class 0x{2:X2}{3} version {4} image {5}", address, BitConverter.ToString(node.Guid), classId, twoStage ? " two-stage" : "", version, file);
 			}
@@ -132,6 +129,32 @@ namespace StandInDevice
 			return 0;
 		}
 
+		/// <summary>Accepts TCP connections on address:port, each one a link of net.</summary>
+		public static TcpListener ListenTCP(Network net, IPAddress address, int port)
+		{
+			TcpListener listener = new TcpListener(address, port);
+			listener.Start();
+			Thread t = new Thread(delegate()
+			{
+				try
+				{
+					while (true)
+					{
+						TcpClient client = listener.AcceptTcpClient();
+						client.NoDelay = true;
+						net.OpenStreamConnection(client.GetStream());
+					}
+				}
+				catch (Exception)
+				{
+					// listener stopped
+				}
+			});
+			t.IsBackground = true;
+			t.Start();
+			return listener;
+		}
+
 		public static long ParseNumber(string s)
 		{
 			if (s.StartsWith("0x") || s.StartsWith("0X"))
@@ -142,7 +165,7 @@ namespace StandInDevice
 
 	/// <summary>
 	/// Messaging of one node: the project's telveroMessaging, with the frames it has no event
-	/// for (flash start, blink, set address) handed to the node, and every frame kept.
+	/// for (flash start, blink, set address) handed to the node.
 	/// </summary>
 	class NodeMessaging : telveroMessaging
 	{
@@ -167,7 +190,6 @@ namespace StandInDevice
 		{
 			if (Node.Messaging != this)
 				return true;		// the node has moved to another address
-			Node.Keep(Frame);
 			if (Node.ProcessOther(Frame))
 				return true;
 			return base.ProcessExtendedMessages(Frame, ti);
@@ -191,9 +213,8 @@ namespace StandInDevice
 	}
 
 	/// <summary>
-	/// One node: its address, 16-byte id, VD list, version, object list, object and SV
-	/// attributes, SV values and subscriptions, what it has received, and the image file that
-	/// flash writes go to.
+	/// One node: its address, 16-byte id, VD list, version, SV values and subscriptions, and
+	/// the image file that flash writes go to.
 	/// </summary>
 	class DeviceNode
 	{
@@ -211,14 +232,9 @@ namespace StandInDevice
 		string _Image;
 		bool _RS232;
 		TCPIPNetworkInfo _NetInfo = new TCPIPNetworkInfo();
-		ushort _LastPeer = 0xFFFF;
-		public int WriteTime;		// ms an erase or write takes before its ACK, as on a real part
 
 		Hashtable _Values = new Hashtable();			// "obj/sv" -> SV_DATA_VAL
 		Hashtable _Subscriptions = new Hashtable();		// obj -> ArrayList of SUBSCRIBE_DATA
-		OBJ_DATA[] _Objects = new OBJ_DATA[0];
-		Hashtable _Attributes = new Hashtable();		// "obj" or "obj/sv" -> Hashtable of attribute id -> ATTRIB_DATA
-		public Hashtable Received = new Hashtable();	// method -> last payload
 		public byte[] Schedule;
 		FileStream _ImageFile;
 
@@ -258,12 +274,9 @@ namespace StandInDevice
 			m.ReceiveFlashErase += ReceiveFlashErase;
 			m.ReceiveFlashWrite += ReceiveFlashWrite;
 			m.ReceiveMultiSvSet += ReceiveMultiSvSet;
-			m.ReceiveMultiSvGet += ReceiveMultiSvGet;
 			m.ReceiveSetObjectList += ReceiveSetObjectList;
-			m.ReceiveGetObjectList += ReceiveGetObjectList;
 			m.ReceiveSetAttributes += ReceiveSetAttributes;
 			m.ReceiveMultiSvSetAttributes += ReceiveMultiSvSetAttributes;
-			m.ReceiveMultiSvGetAttributes += ReceiveMultiSvGetAttributes;
 			m.ReceiveMultiSvSubscribe += ReceiveMultiSvSubscribe;
 			m.ReceiveMultiSvUnsubscribe += ReceiveMultiSvUnsubscribe;
 			m.ReceiveSetSchedule += ReceiveSetSchedule;
@@ -281,21 +294,12 @@ namespace StandInDevice
 
 		void In(string method, IQNetAddress Src, ushort Flags, string values)
 		{
-			_LastPeer = Src.node;
 			Program.Print("node {0} <- {1} from {2} flags 0x{3:X4} {4}", Address, method, Src, Flags, values);
 		}
 
 		void Out(string method, IQNetAddress Dest, string values)
 		{
 			Program.Print("node {0} -> {1} to {2} {3}", Address, method, Dest, values);
-		}
-
-		public void Keep(IQFRAME Frame)
-		{
-			lock (Received)
-			{
-				Received[Frame.Header.Method] = Frame.Payload;
-			}
 		}
 
 		/// <summary>Frames that the messaging classes have no event for.</summary>
@@ -349,10 +353,10 @@ namespace StandInDevice
 				&& method != (ushort)METHODS.IQMSG_MULTISVSET && method != (ushort)METHODS.IQMSG_MULTISVSUBSCRIBE && method != (ushort)METHODS.IQMSG_MULTISVUNSUBSCRIBE
 				&& method != (ushort)telveroMessaging.MSGS.IQMSG_STARTFLASH && method != (ushort)telveroMessaging.MSGS.IQMSG_ENDFLASH
 				&& method != (ushort)telveroMessaging.MSGS.IQMSG_FLASHERASE && method != (ushort)telveroMessaging.MSGS.IQMSG_FLASHWRITE
-				&& method != (ushort)telveroMessaging.MSGS.IQMSG_SETSCHEDULE && method != (ushort)METHODS.IQMSG_MULTISVGET
-				&& method != (ushort)METHODS.IQMSG_SETOBJECTLIST && method != (ushort)METHODS.IQMSG_GETOBJECTLIST && method != (ushort)METHODS.IQMSG_SETATTRIBUTES
-				&& method != (ushort)METHODS.IQMSG_MULTISVSETATTRIBUTES && method != (ushort)METHODS.IQMSG_MULTISVGETATTRIBUTES)
-				In(Messaging.Name(method), Frame.Header.Src, flags, string.Format("kept {0} bytes", Frame.Payload != null ? Frame.Payload.Length : 0));
+				&& method != (ushort)telveroMessaging.MSGS.IQMSG_SETSCHEDULE
+				&& method != (ushort)METHODS.IQMSG_SETOBJECTLIST && method != (ushort)METHODS.IQMSG_SETATTRIBUTES
+				&& method != (ushort)METHODS.IQMSG_MULTISVSETATTRIBUTES)
+				In(Messaging.Name(method), Frame.Header.Src, flags, string.Format("{0} bytes", Frame.Payload != null ? Frame.Payload.Length : 0));
 			return false;
 		}
 
@@ -381,32 +385,14 @@ namespace StandInDevice
 		{
 			In("GETATTRIBUTES", Src, Flags, "ids " + string.Join(",", Array.ConvertAll(Attributes, delegate(ushort a) { return a.ToString(); })));
 			List<ATTRIB_DATA> list = new List<ATTRIB_DATA>();
-			Hashtable kept = (Dest.obj != 0) ? Kept(Dest.obj.ToString()) : null;		// an object of the program
 			foreach (ushort id in Attributes)
 			{
-				if (kept != null)
-				{
-					lock (_Attributes)
-					{
-						if (kept.ContainsKey(id))
-							list.Add((ATTRIB_DATA)kept[id]);
-					}
+				if (id != (ushort)eNmAttributes.SoftwareVersion)
 					continue;
-				}
 				ATTRIB_DATA a = new ATTRIB_DATA();
 				a.ID = id;
 				a.Type = (byte)eSvValueTypes.String;
-				if (id == (ushort)eNmAttributes.SoftwareVersion)
-					a.Val = _Version;
-				else if (id == (ushort)eNmAttributes.ClassName)
-					a.Val = string.Format("0x{0:X2}", _ClassId);
-				else if (id == (ushort)eNmAttributes.SerialNumber)
-				{
-					a.Type = (byte)eSvValueTypes.Block;
-					a.Val = Guid.Clone();
-				}
-				else
-					continue;
+				a.Val = _Version;
 				list.Add(a);
 			}
 			IQNetAddress to = new IQNetAddress(Src);
@@ -430,8 +416,6 @@ namespace StandInDevice
 		{
 			if ((Flags & (ushort)Flag.REQACK) == 0)
 				return;
-			if (WriteTime > 0)
-				Thread.Sleep(WriteTime);
 			IQNetAddress to = new IQNetAddress(Src);
 			Messaging.Send(IQMessaging.CreateFrame((ushort)method, to, Me(0), (ushort)Flag.ACK), null);
 			Out(Messaging.Name((ushort)method).Replace("IQMSG_", "") + "+ACK", to, "");
@@ -527,97 +511,21 @@ namespace StandInDevice
 			this.Schedule = Schedule;
 		}
 
-		void ReceiveMultiSvGet(ushort[] SVs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
-		{
-			In("MULTISVGET", Src, Flags, string.Format("obj 0x{0:X8} svs {1}", Dest.obj, SVs.Length));
-			List<SV_DATA_VAL> list = new List<SV_DATA_VAL>();
-			lock (_Values)
-			{
-				foreach (ushort id in SVs)
-					if (_Values.ContainsKey(Dest.obj + "/" + id))
-						list.Add((SV_DATA_VAL)_Values[Dest.obj + "/" + id]);
-			}
-			IQNetAddress to = new IQNetAddress(Src);
-			Messaging.SendMultiSvGetInfo(list.ToArray(), to, Me(Dest.obj), 0);
-			Out("MULTISVGET+INFO", to, Values(list.ToArray()));
-		}
-
 		void ReceiveSetObjectList(OBJ_DATA[] Objs, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			In("SETOBJECTLIST", Src, Flags, string.Format("{0} objects: {1}", Objs.Length,
 				string.Join(" ", Array.ConvertAll(Objs, delegate(OBJ_DATA o) { return string.Format("{0:X8}:{1}", o.Address, o.ClassID); }))));
-			_Objects = Objs;
-		}
-
-		void ReceiveGetObjectList(IQNetAddress Dest, IQNetAddress Src, ushort Flags)
-		{
-			In("GETOBJECTLIST", Src, Flags, "");
-			IQNetAddress to = new IQNetAddress(Src);
-			Messaging.SendGetObjectListInfo(_Objects, to, Me(Dest.obj), 0);
-			Out("GETOBJECTLIST+INFO", to, string.Format("{0} objects", _Objects.Length));
 		}
 
 		void ReceiveSetAttributes(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			In("SETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} {1}", Dest.obj, Attribs(Attributes)));
-			Keep(Dest.obj.ToString(), Attributes);
 		}
 
 		void ReceiveMultiSvSetAttributes(MULTI_ATTRIB_LIST_INFO[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			In("MULTISVSETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} {1}", Dest.obj,
 				string.Join("; ", Array.ConvertAll(Attributes, delegate(MULTI_ATTRIB_LIST_INFO a) { return a.ID + ": " + Attribs(a.AIDs); }))));
-			foreach (MULTI_ATTRIB_LIST_INFO a in Attributes)
-				Keep(Dest.obj + "/" + a.ID, a.AIDs);
-		}
-
-		void ReceiveMultiSvGetAttributes(MULTI_ATTRIB_LIST_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
-		{
-			In("MULTISVGETATTRIBUTES", Src, Flags, string.Format("obj 0x{0:X8} svs {1}", Dest.obj, Attributes.Length));
-			List<MULTI_ATTRIB_LIST_INFO> list = new List<MULTI_ATTRIB_LIST_INFO>();
-			lock (_Attributes)
-			{
-				foreach (MULTI_ATTRIB_LIST_DATA d in Attributes)
-				{
-					Hashtable kept = Kept(Dest.obj + "/" + d.ID);
-					List<ATTRIB_DATA> aids = new List<ATTRIB_DATA>();
-					foreach (ushort id in d.AIDs)
-						if (kept.ContainsKey(id))
-							aids.Add((ATTRIB_DATA)kept[id]);
-					if (aids.Count == 0)
-						continue;
-					MULTI_ATTRIB_LIST_INFO info = new MULTI_ATTRIB_LIST_INFO();
-					info.ID = d.ID;
-					info.AIDs = aids.ToArray();
-					list.Add(info);
-				}
-			}
-			IQNetAddress to = new IQNetAddress(Src);
-			Messaging.SendMultiSvGetAttributesInfo(list.ToArray(), to, Me(Dest.obj), 0);
-			Out("MULTISVGETATTRIBUTES+INFO", to, string.Format("{0} svs", list.Count));
-		}
-
-		/// <summary>The attributes kept for an object ("obj") or one of its SVs ("obj/sv").</summary>
-		Hashtable Kept(string key)
-		{
-			lock (_Attributes)
-			{
-				Hashtable kept = (Hashtable)_Attributes[key];
-				if (kept == null)
-					_Attributes[key] = kept = new Hashtable();
-				return kept;
-			}
-		}
-
-		void Keep(string key, ATTRIB_DATA[] Attributes)
-		{
-			Hashtable kept = Kept(key);
-			lock (_Attributes)
-			{
-				if (Attributes != null)
-					foreach (ATTRIB_DATA a in Attributes)
-						kept[a.ID] = a;
-			}
 		}
 
 		static string Attribs(ATTRIB_DATA[] Attributes)
@@ -706,15 +614,7 @@ namespace StandInDevice
 			else
 				sv.Val = Program.ParseNumber(text);
 			Program.Print("node {0} set obj 0x{1:X8} {2}", Address, obj, Values(new SV_DATA_VAL[] { sv }));
-
-			bool subscribed;
-			lock (_Subscriptions)
-			{
-				subscribed = Subscriptions(obj).Count > 0;
-			}
 			Store(obj, sv, 0xFFFF);
-			if (!subscribed && _LastPeer != 0xFFFF)
-				SendValue(new IQNetAddress(_LastPeer, obj), obj, sv);
 		}
 	}
 }
