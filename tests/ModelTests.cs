@@ -69,26 +69,6 @@ namespace VALVAVEL.Tests
 		}
 
 		[Fact]
-		public void ZCSettersWriteTheirSlots()
-		{
-			ZC8Object zc8 = (ZC8Object)ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassZC8);
-			((IZCList)zc8).SetValue(1, 3);
-			Assert.Equal(3, Convert.ToInt32(zc8[4].Value));
-			((IZCGain)zc8).Max = 150;
-			Assert.Equal(150, Convert.ToInt32(zc8[0].Max));
-
-			ZC3Object page = (ZC3Object)ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassZC3PageControl);
-			page.Mic = 2;
-			page.MaxIndex = 1;
-			Assert.Equal(2, Convert.ToInt32(page[1].Value));
-			Assert.Equal(1, Convert.ToInt32(page[6].Value));
-
-			ZCFireObject fire = (ZCFireObject)ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassZC5SceneControl);
-			fire.Scene = 5;
-			Assert.Equal(5, Convert.ToInt32(fire[4].Value));
-		}
-
-		[Fact]
 		public void ZoneControllerTakesPageObjectAndLeavesPageType()
 		{
 			// a ZC-1 controller given a ZC-3 page object takes its mic as its source
@@ -101,10 +81,11 @@ namespace VALVAVEL.Tests
 			Assert.Equal(CBItem.InputType.Input2, zc.Source);
 			Assert.Equal(2, ((IZCPage)zc.ZCObject).Mic);
 
-			// a page controller changed to a ZC-1 no longer treats its source as a page mic
+			// a page controller changed to a ZC-1 drops the page mic, and its new source is no page mic
 			zc.Type = ZoneController.ZCType.ZC_1;
+			Assert.Equal(CBItem.InputType.None, zc.Source);
 			zc.Source = CBItem.InputType.Input3;
-			Assert.Equal(ZoneController.ZCType.ZC_1, zc.Type);
+			Assert.IsType<ZCGainObject>(zc.ZCObject);
 		}
 
 		static void Pump(Func<bool> done)

@@ -269,7 +269,7 @@ namespace VALVAVEL.Tests
 		}
 
 		[Fact]
-		public void TheSceneWizardSendsOnlyTheChangedSelections()
+		public void TheSceneWizardSendsEveryZonesSelectionsButNoProgramOrSchedule()
 		{
 			using (DeviceEnd dev = new DeviceEnd(NodeZP.ZP_TYPE.ZP_1060))
 			{
