@@ -5,5 +5,5 @@ set -e
 cd "$(dirname "$0")"
 dotnet build VALVAVEL.slnx -nologo -v q
 if [ "$1" = test ]; then
-	MONO_IOMAP=all xvfb-run -a dotnet test tests/Tests.csproj --no-build -nologo
+	xvfb-run -a dotnet test tests/Tests.csproj --no-build -nologo
 fi

@@ -161,7 +161,7 @@ namespace TELTANEX.VALRIBEX.Networking
 	public class FourByte
 	{
 		[FieldOffset(0)] public uint	uval;
-		[FieldOffset(0)] public uint	val;
+		[FieldOffset(0)] public int	val;
 		[FieldOffset(0)] public byte	b0;
 		[FieldOffset(1)] public byte	b1;
 		[FieldOffset(2)] public byte	b2;

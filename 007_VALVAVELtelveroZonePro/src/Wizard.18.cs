@@ -31,7 +31,7 @@ namespace VALVAVEL.telvero.ZonePro {
                     // Address is cast to int and split by FourByte. Only b1 is used as the
                     // object's index, so two objects whose addresses share b1 match the same
                     // wizard rows.
-                    tmpOutputFB.val = (uint)o.Address;
+                    tmpOutputFB.val = (int)o.Address;
                     byte outputAddressByte = tmpOutputFB.b1;
                     // Each of the six output level combos is tested on its own, not as an else
                     // chain. If several rows select the same index, this mixer output is linked to
@@ -224,7 +224,7 @@ namespace VALVAVEL.telvero.ZonePro {
                         FourByte tmpInputFB = new FourByte();
                         // The mixer inputs are matched against the ZCOutSource combos rather than
                         // ZCOutLevel, as the comment above says.
-                        tmpInputFB.val = (uint)o.Address;
+                        tmpInputFB.val = (int)o.Address;
                         byte inputAddressByte = tmpInputFB.b1;
                         // IsWizardCBTypeZC is checked before the index comparison, so a source
                         // choice that is not a ZC type never links, even if
@@ -338,7 +338,7 @@ namespace VALVAVEL.telvero.ZonePro {
                         System.Windows.Forms.CheckBox TmpCheckbox1 = null;
                         System.Windows.Forms.CheckBox TmpCheckbox2 = null;
                         FourByte tmpMicFB = new FourByte();
-                        tmpMicFB.val = (uint)o.Address;
+                        tmpMicFB.val = (int)o.Address;
                         byte MicAddressByte = tmpMicFB.b1;
                         // b1 values 0–11 map to the twelve checkbox pairs, where _N is b1 + 1. For
                         // example, b1 = 4 uses ZCSetupCBMic1_5 and ZCSetupCBMic2_5.
@@ -437,7 +437,7 @@ namespace VALVAVEL.telvero.ZonePro {
                         // Alarm tone objects (ID 61) are only decoded here. No subscriptions are
                         // created for them.
                         FourByte tmpMicFB = new FourByte();
-                        tmpMicFB.val = (uint)o.Address;
+                        tmpMicFB.val = (int)o.Address;
                         byte atAddressByte = tmpMicFB.b1;
                     }//Alarm Tone
 
@@ -448,7 +448,7 @@ namespace VALVAVEL.telvero.ZonePro {
                         if (o.ID == 64)
                         {
                             FourByte ZoneFB = new FourByte();
-                            ZoneFB.val = (uint)o.Address;
+                            ZoneFB.val = (int)o.Address;
                             byte ZoneAddressByte = ZoneFB.b1;
                             // Zone controls are linked twice, once for each source row that
                             // chooses this zone and once for each level row. The link from
@@ -645,7 +645,7 @@ namespace VALVAVEL.telvero.ZonePro {
                                 // through any combo. The combo choices play no part in source
                                 // links.
                                 FourByte OutSelFB = new FourByte();
-                                OutSelFB.val = (uint)o.Address;
+                                OutSelFB.val = (int)o.Address;
                                 byte OutSelAddressByte = OutSelFB.b1;
                                 foreach (ObjectZP tmpObj in _Node.Program.Objects)
                                 {
@@ -699,7 +699,7 @@ namespace VALVAVEL.telvero.ZonePro {
                                 // 4, and with b1 = 1 with its variable 5. Any other b1 gets no
                                 // link.
                                 FourByte OutSelFB = new FourByte();
-                                OutSelFB.val = (uint)o.Address;
+                                OutSelFB.val = (int)o.Address;
                                 byte OutSelAddressByte = OutSelFB.b1;
                                 foreach (ObjectZP tmpObj in _Node.Program.Objects)
                                 {

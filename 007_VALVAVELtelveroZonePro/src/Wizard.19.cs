@@ -26,7 +26,7 @@ namespace VALVAVEL.telvero.ZonePro
 					ObjTyp.ID == 62)
 				{
 					FourByte FB = new FourByte();
-					FB.val = (uint)ObjTyp.Address;
+					FB.val = (int)ObjTyp.Address;
 					byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 					// The object is linked only when the level combo for this slot points at the
@@ -196,7 +196,7 @@ namespace VALVAVEL.telvero.ZonePro
 					if(ObjTyp.ID == 55 || ObjTyp.ID == 58)
 					{
 						FourByte FB = new FourByte();
-						FB.val = (uint)ObjTyp.Address;
+						FB.val = (int)ObjTyp.Address;
 						byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 						// Unlike the level combos above, the source combos are first checked with
@@ -308,7 +308,7 @@ namespace VALVAVEL.telvero.ZonePro
 							ObjTyp.ID == 63)
 						{
 							FourByte FB = new FourByte();
-							FB.val = (uint)ObjTyp.Address;
+							FB.val = (int)ObjTyp.Address;
 							byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 							CheckBox LowPageMic = null;
@@ -398,7 +398,7 @@ namespace VALVAVEL.telvero.ZonePro
 							if(ObjTyp.ID == 64)
 							{
 								FourByte FB = new FourByte();
-								FB.val = (uint)ObjTyp.Address;
+								FB.val = (int)ObjTyp.Address;
 								// s1Val is the owning controller index, taken the same way as
 								// ObjZCIndex above.
 								byte s1Val = FB.b1;
@@ -595,7 +595,7 @@ namespace VALVAVEL.telvero.ZonePro
 								if(ObjTyp.ID == 51)
 								{
 									FourByte FB = new FourByte();
-									FB.val = (uint)ObjTyp.Address;
+									FB.val = (int)ObjTyp.Address;
 									// Here b1 is compared directly with the zone number, so the
 									// object links only to the zone whose low Position byte equals
 									// it.
@@ -646,7 +646,7 @@ namespace VALVAVEL.telvero.ZonePro
 									if(ObjTyp.ID == 52)
 									{
 										FourByte FB = new FourByte();
-										FB.val = (uint)ObjTyp.Address;
+										FB.val = (int)ObjTyp.Address;
 										byte s2WhichOut = FB.b1;
 										foreach(ObjectZP Objs in _Node.Program.Objects)//For all program objects
 										{

@@ -22,7 +22,7 @@ namespace VALVAVEL.telvero.ZonePro
 			{
 				ObjectZP objNM = (ObjectZP)_Node.NodeManager.Objects[ixx];
 				FourByte addr = new FourByte();
-				addr.val = objNM.Address;
+				addr.val = (int)objNM.Address;
 				// All three bytes are read from addr.b1, so nodeaddr, objClass and instance always
 				// hold the same value here.
 				byte nodeaddr = addr.b1; byte objClass = addr.b1; byte instance = addr.b1;

@@ -72,7 +72,6 @@ namespace ScbSoftware.Windows.Forms
 			_NextButton.Click += new EventHandler( NextButton_Click );
 			_FinishButton.Click += new EventHandler( FinishButton_Click );
 			_CancelButton.Click += new EventHandler( CancelButton_Click );
-			_HelpButton.Click += new EventHandler( HelpButton_Click );
 
 			UpdateButtons();
 			ResumeLayout( false );
@@ -209,8 +208,8 @@ namespace ScbSoftware.Windows.Forms
 		}
 
 		/// <summary>
-		/// When true, Enter moves to the next page (or finishes on the last one) and Escape
-		/// cancels, as the buttons would.
+		/// Whether Enter and Escape drive the wizard; every caller sets false, so the keys are
+		/// left to the form.
 		/// </summary>
 		public bool ProcessKeys
 		{
@@ -341,37 +340,6 @@ namespace ScbSoftware.Windows.Forms
 		private void CancelButton_Click( object sender, EventArgs e )
 		{
 			OnCancel( EventArgs.Empty );
-		}
-
-		private void HelpButton_Click( object sender, EventArgs e )
-		{
-			OnHelpRequested( new HelpEventArgs( Control.MousePosition ) );
-		}
-
-		protected override bool ProcessDialogKey( Keys keyData )
-		{
-			if ( _ProcessKeys )
-			{
-				if ( keyData == Keys.Escape && _CancelButtonEnabled )
-				{
-					OnCancel( EventArgs.Empty );
-					return true;
-				}
-				if ( keyData == Keys.Enter )
-				{
-					if ( _NextButtonEnabled && SelectedWizardPage < _WizardPages.Count - 1 )
-					{
-						MoveNext();
-						return true;
-					}
-					if ( _FinishButtonVisible && _FinishButtonEnabled )
-					{
-						OnFinish( EventArgs.Empty );
-						return true;
-					}
-				}
-			}
-			return base.ProcessDialogKey( keyData );
 		}
 		#endregion
 
