@@ -2,11 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using ScbSoftware.Windows.Forms;
 using TELTANEX.VALRIBEX.Networking;
+using VALVAVEL.telvero.drameVan;
 using VALVAVEL.telvero.ZonePro;
 using VALVAVEL.telvero.ZoneProLoader;
 using Xunit;
@@ -201,6 +204,52 @@ namespace VALVAVEL.Tests
 					main.DisconnectNetwork();
 				}
 			});
+		}
+
+		[Fact]
+		public void ADroppedLinkTakesTheNodesOfflineAndOffersGoOnlineAgain()
+		{
+			Network dev = new Network();
+			TcpListener listener = StandInDevice.Program.ListenTCP(dev, IPAddress.Loopback, Network.TCPPort);
+			telveroMessaging device = new telveroMessaging(dev.OpenGUIConnection(new IQNetAddress(5, 0), new IQNetAddress(0xFFFF, 0)));
+			device.ReceiveDisco += (n, c, g, m, id, d, s, f, ni) => device.SendDiscoInfo(s, new IQNetAddress(5, 0), 0);
+			device.Start();
+			Environment.SetEnvironmentVariable(Network.TCPAddressSetting, "127.0.0.1");
+			WithEmptySettings(() =>
+			{
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(SettingsKey))
+				{
+					key.SetValue("GoOnline", "True");
+					key.SetValue("UseSerial", "False");
+					key.SetValue("UseIP", "True");
+				}
+				using (MainForm main = new MainForm())
+				{
+					NodeZP node = new NodeZP(5, NodeZP.ZP_TYPE.ZP_651);
+					((ArrayList)Field(main, "_Nodes")).Add(node);
+					IntPtr h = main.Handle;
+					Call(main, "MainForm_Load", null, EventArgs.Empty);		// goes online and discovers
+					Pump(() => node.Online);
+					Assert.True(node.Online);
+
+					dev.CloseAllConnections();
+					Pump(() => main.Messaging == null);
+					Assert.False(node.Online);
+					Assert.True(((MenuItem)Field(main, "GoOnlineMenuItem")).Enabled);
+				}
+			});
+			Environment.SetEnvironmentVariable(Network.TCPAddressSetting, null);
+			device.Stop();
+			listener.Stop();
+		}
+
+		static void Pump(Func<bool> done)
+		{
+			for (int i = 0; i < 500 && !done(); i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
 		}
 
 		[Fact]

@@ -25,7 +25,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private System.Windows.Forms.MenuItem NetworkMenu;
 		private System.Windows.Forms.MenuItem NetworkSetupMenuItem;
 		private System.Windows.Forms.MenuItem GoOnlineMenuItem;
-		private System.Windows.Forms.MenuItem GoOfflineMenuItem;
 		private System.Windows.Forms.MenuItem ExitMenuItem;
 		private System.Windows.Forms.MenuItem NodeMenu;
 		private System.Windows.Forms.MenuItem OpenNodeMenuItem;
@@ -49,7 +48,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private Network _Network;
 		private telveroMessaging _Messaging;
 		/// <summary>
-		/// The project's nodes, in the order the enumerator and the indexer give them.
+		/// The project's nodes, in the order the enumerator gives them.
 		/// </summary>
 		private ArrayList _Nodes = new ArrayList();
 
@@ -77,11 +76,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		public telveroMessaging Messaging
 		{
 			get { return _Messaging; }
-		}
-
-		public NodeZP this[ int index ]
-		{
-			get { return ( NodeZP )_Nodes[ index ]; }
 		}
 
 		public IEnumerator GetEnumerator()
@@ -247,6 +241,18 @@ namespace VALVAVEL.telvero.ZoneProLoader
 
 		private void NetworkConnectionInactive( ushort ConnectionNum )
 		{
+			BeginInvoke( new NetworkLostHandler( NetworkLost ), new object[] { _Network } );
+		}
+
+		private delegate void NetworkLostHandler( Network network );
+		/// <summary>
+		/// A link of the current connection has dropped: the connection is closed, so its nodes
+		/// show offline and Go Online is offered again. Links closed by a disconnect are ignored.
+		/// </summary>
+		private void NetworkLost( Network network )
+		{
+			if ( network != null && network == _Network )
+				GoOffline();
 		}
 
 		private void ReceiveDiscoInfo( ushort Node, byte Cost, GUID_BLOCK_TYPE Guid,
@@ -293,8 +299,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private delegate void NodeModelHandler( ushort address, ushort classID );
 		/// <summary>
 		/// Adds a project node for a newly found device, of the model its first virtual device
-		/// names, and asks the device for the node's program; a device whose class names no model
-		/// is left out.
+		/// names; a device whose class names no model is left out.
 		/// </summary>
 		private void NodeModel( ushort address, ushort classID )
 		{
@@ -306,7 +311,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			node.Online = true;
 			_Nodes.Add( node );
 			UpdateNodeList();
-			node.RequestObjects();
 		}
 
 		private NodeZP FindNode( ushort address )
@@ -336,7 +340,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			NodeListView.EndUpdate();
 
 			GoOnlineMenuItem.Enabled = ( _Messaging == null );
-			GoOfflineMenuItem.Enabled = ( _Messaging != null );
 			NodeListView_SelectedIndexChanged( null, null );
 		}
 
@@ -376,11 +379,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private void GoOnlineMenuItem_Click( object sender, System.EventArgs e )
 		{
 			GoOnline();
-		}
-
-		private void GoOfflineMenuItem_Click( object sender, System.EventArgs e )
-		{
-			GoOffline();
 		}
 
 		private void ExitMenuItem_Click( object sender, System.EventArgs e )
@@ -485,7 +483,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			this.NetworkMenu = new System.Windows.Forms.MenuItem();
 			this.NetworkSetupMenuItem = new System.Windows.Forms.MenuItem();
 			this.GoOnlineMenuItem = new System.Windows.Forms.MenuItem();
-			this.GoOfflineMenuItem = new System.Windows.Forms.MenuItem();
 			this.ExitMenuItem = new System.Windows.Forms.MenuItem();
 			this.NodeMenu = new System.Windows.Forms.MenuItem();
 			this.OpenNodeMenuItem = new System.Windows.Forms.MenuItem();
@@ -505,7 +502,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			// 
 			this.NetworkMenu.Index = 0;
 			this.NetworkMenu.MenuItems.AddRange( new System.Windows.Forms.MenuItem[] {
-				this.NetworkSetupMenuItem, this.GoOnlineMenuItem, this.GoOfflineMenuItem, this.ExitMenuItem } );
+				this.NetworkSetupMenuItem, this.GoOnlineMenuItem, this.ExitMenuItem } );
 			this.NetworkMenu.Text = "&Network";
 			this.NetworkSetupMenuItem.Index = 0;
 			this.NetworkSetupMenuItem.Text = "Network &Setup...";
@@ -513,10 +510,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			this.GoOnlineMenuItem.Index = 1;
 			this.GoOnlineMenuItem.Text = "Go &Online";
 			this.GoOnlineMenuItem.Click += new System.EventHandler( this.GoOnlineMenuItem_Click );
-			this.GoOfflineMenuItem.Index = 2;
-			this.GoOfflineMenuItem.Text = "Go O&ffline";
-			this.GoOfflineMenuItem.Click += new System.EventHandler( this.GoOfflineMenuItem_Click );
-			this.ExitMenuItem.Index = 3;
+			this.ExitMenuItem.Index = 2;
 			this.ExitMenuItem.Text = "E&xit";
 			this.ExitMenuItem.Click += new System.EventHandler( this.ExitMenuItem_Click );
 			// 
