@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,15 +51,34 @@ namespace VALVAVEL.Tests
 			Assert.True(done());
 		}
 
-		[Fact]
-		public void FlashSendsErasesAndRelocatedWritesToTheDeviceOverACOMPort()
+		// The device end's messaging, which has no event for FLASH_START.
+		class DeviceMessaging : telveroMessaging
 		{
-			if (!File.Exists("/usr/bin/socat"))
-				return;		// no socat: no port to flash over
-			string fw = Temp("fw1200.s19", "r100000\r\ne00110000\r\nS30900110000DEADBEEFAD\r\nS30900110004CAFEBABEA1\r\nr0\r\nS20800200001020304CD\r\nS70500000000FA\r\n");
-			string pa = Path.Combine(Path.GetDirectoryName(fw), "gui"), pb = Path.Combine(Path.GetDirectoryName(fw), "dev");
+			List<string> _Seen;
+
+			public DeviceMessaging(Network.GUIConnection gc, List<string> seen) : base(gc) { _Seen = seen; }
+
+			public override bool ProcessExtendedMessages(IQFRAME Frame, IQTrace.IQTraceMessageItem ti)
+			{
+				if (Frame.Header.Method == (ushort)MSGS.IQMSG_FLASH_START)
+					lock (_Seen) _Seen.Add("FLASH_START");
+				return base.ProcessExtendedMessages(Frame, ti);
+			}
+		}
+
+		static readonly string[] Flashed = { "start", "erase 0 10000", "write 1 10000 DE-AD-BE-EF-CA-FE-BA-BE", "write 2 2000 01-02-03-04", "end" };
+
+		// Presses Flash (Start) with a device on COM6 over a socat pair, answers the "Update to V...?"
+		// question, and gives what the device received. The device: node 1, software 1.100,
+		// hardware 03, one ACK per request; class 0x0A, or class 1 listing two VDs until FLASH_START.
+		static string[] Flash(bool twoStage, DialogResult answer)
+		{
+			// Files of their own each time: ReadFile leaves the one it read open, a killed socat its links.
+			string fw = Temp(Guid.NewGuid() + ".s19", "r100000\r\ne00110000\r\nS30900110000DEADBEEFAD\r\nS30900110004CAFEBABEA1\r\nr0\r\nS20800200001020304CD\r\nS70500000000FA\r\n");
+			string pa = fw + ".gui", pb = fw + ".dev";
 			Process socat = Process.Start(new ProcessStartInfo("socat",
 				string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link={1}", pa, pb)) { UseShellExecute = false });
+			ushort classId = (ushort)(twoStage ? 1 : 0x0A);
 			Network dev = new Network();
 			telveroMessaging device = null;
 			ZpFlash.ZpFlash form = new ZpFlash.ZpFlash();
@@ -68,14 +88,14 @@ namespace VALVAVEL.Tests
 				WaitFor(() => File.Exists(pa) && File.Exists(pb));
 				Environment.SetEnvironmentVariable("VALVAVEL_COM6", pa);
 
-				// The device end: node 1, class 0x0A, software 1.100, hardware 03; one ACK per request.
 				IQNetAddress me = new IQNetAddress(1, 0);
 				dev.OpenRS232Connection(pb, 57600, 1, new IQNetAddress(51, 0));
-				device = new telveroMessaging(dev.OpenGUIConnection(me, new IQNetAddress(65535, 0)));
+				device = new DeviceMessaging(dev.OpenGUIConnection(me, new IQNetAddress(65535, 0)), seen);
 				device.ReceiveDisco += (n, c, g, m, id, d, s, f, ni) => device.SendDiscoInfo(s, me, 0);
 				device.ReceiveGetAttributes += (ids, d, s, f) => device.SendGetAttributesInfo(
 					new ATTRIB_DATA[] { new ATTRIB_DATA { ID = 4, Type = (byte)eSvValueTypes.String, Val = "0x110003" } }, s, me, 0);
-				device.ReceiveGetVdList += (path, d, s, f) => device.SendGetVDListInfo(path, new VD_DATA[] { new VD_DATA { ClassID = 0x0A } }, s, me, 0);
+				device.ReceiveGetVdList += (path, d, s, f) => device.SendGetVDListInfo(path, Enumerable.Repeat(new VD_DATA { ClassID = classId },
+					twoStage && !seen.Contains("FLASH_START") ? 2 : 1).ToArray(), s, me, 0);	// FLASH_START is seen on this same thread
 				device.ReceiveStartFlash += (d, s, f) => { lock (seen) seen.Add("start"); };
 				device.ReceiveFlashErase += (block, address, d, s, f) =>
 				{
@@ -93,7 +113,7 @@ namespace VALVAVEL.Tests
 				// The table entry that OnLoad would have read, and COM6 chosen.
 				Type entryType = typeof(ZpFlash.ZpFlash).GetNestedType("IniVDList", BindingFlags.NonPublic);
 				object entry = Activator.CreateInstance(entryType, true);
-				Set(entry, "vd_id", (ushort)0x0A);
+				Set(entry, "vd_id", classId);
 				Set(entry, "file_name", fw);
 				Set(entry, "dev_name", "Unit");
 				Set(entry, "hardwareVersion", "03");
@@ -101,17 +121,32 @@ namespace VALVAVEL.Tests
 				((ComboBox)Get(form, "COMPort")).SelectedIndex = 5;
 				IntPtr handle = form.Handle;	// StartFlash reports through BeginInvoke
 
-				Assert.True((bool)Call(form, "ConnectNetwork"));
-				Assert.Equal((uint)0x1100, (uint)Get(form, "_SwVersion"));
-				Assert.Equal(fw, (string)Get(form, "_FileName"));
+				// The user: answers the question, and any other box so that none holds the test up.
+				bool asked = false;
+				System.Windows.Forms.Timer user = new System.Windows.Forms.Timer();
+				user.Interval = 100;
+				user.Tick += delegate
+				{
+					foreach (Form f in new ArrayList(Application.OpenForms))
+						if (f != form)
+						{
+							asked |= f.Text.StartsWith("Update to V");
+							f.DialogResult = answer;
+						}
+				};
+				user.Start();
+				Call(form, "Start");
+				user.Stop();
+				Assert.True(asked);
 
-				Type update = typeof(ZpFlash.ZpFlash).GetNestedType("updateProgressBar", BindingFlags.NonPublic);
-				Set(form, "myupdate", Delegate.CreateDelegate(update, form, "updateFlashProgress"));
-				Call(form, "StartFlash");
-
-				Assert.True((bool)Get(form, "_flashSuccess"));
-				WaitFor(() => { lock (seen) return seen.Contains("end"); });
-				Assert.Equal(new string[] { "start", "erase 0 10000", "write 1 10000 DE-AD-BE-EF-CA-FE-BA-BE", "write 2 2000 01-02-03-04", "end" }, seen.ToArray());
+				Thread flash = (Thread)Get(form, "_Thread");
+				if (flash != null)
+				{
+					flash.Join();
+					Assert.True((bool)Get(form, "_flashSuccess"));
+					WaitFor(() => { lock (seen) return seen.Contains("end"); });
+				}
+				lock (seen) return seen.ToArray();
 			}
 			finally
 			{
@@ -122,6 +157,24 @@ namespace VALVAVEL.Tests
 				socat.Kill();
 				Environment.SetEnvironmentVariable("VALVAVEL_COM6", null);
 			}
+		}
+
+		[Fact]
+		public void FlashSendsErasesAndRelocatedWritesToTheDeviceOverACOMPort()
+		{
+			Assert.Equal(Flashed, Flash(false, DialogResult.Yes));
+		}
+
+		[Fact]
+		public void ATwoStageDeviceIsSentFlashStartAndFlashedOnceItListsOneVD()
+		{
+			Assert.Equal(new[] { "FLASH_START" }.Concat(Flashed), Flash(true, DialogResult.Yes));
+		}
+
+		[Fact]
+		public void AnsweringNoToTheUpdateQuestionSendsNothingToFlash()
+		{
+			Assert.Empty(Flash(false, DialogResult.No));
 		}
 
 		[Fact]
