@@ -93,6 +93,23 @@ namespace VALVAVEL.Tests
 			return wiz;
 		}
 
+		// The wizard over a designer online on no links, and an end on the same network that
+		// receives what the designer broadcasts.
+		static void Online(Action<NetworkingWizard, Network.GUIConnection> body)
+		{
+			WithEmptySettings(() =>
+			{
+				NoLinks();
+				using (MainForm main = new MainForm())
+				using (NetworkingWizard wiz = Wizard(main))
+				{
+					main.ConnectNetworkWithEvents(null, null, null, null, null, false);
+					body(wiz, ((Network)Field(main, "_Network")).OpenGUIConnection(new IQNetAddress(5, 0), new IQNetAddress(0xFFFF, 0)));
+					main.DisconnectNetwork();
+				}
+			});
+		}
+
 		// Changes the address of the selected row to newNode, answering the dialogs it opens.
 		static void ChangeSelectedAddress(NetworkingWizard wiz, ushort newNode)
 		{
@@ -141,36 +158,54 @@ namespace VALVAVEL.Tests
 		[Fact]
 		public void ChangingADiscoveredDevicesAddressSendsSetAddressWithItsIdAndTheNewNode()
 		{
-			WithEmptySettings(() =>
+			Online((wiz, device) =>
 			{
-				NoLinks();
-				using (MainForm main = new MainForm())
-				using (NetworkingWizard wiz = Wizard(main))
+				Disco(wiz, 5, Id(1));
+				ListView rows = (ListView)Field(wiz, "NodeListView");
+				rows.Items[1].Selected = true;
+				ChangeSelectedAddress(wiz, 7);
+
+				IQFRAME frame;
+				do
+					frame = device.ReceiveFrame();
+				while (frame != null && frame.Header.Method != (ushort)METHODS.IQMSG_SETADDRESS);
+				Assert.NotNull(frame);
+				Assert.Equal(0xFFFF, frame.Header.Dest.node);
+				M_IQDATA_SETADDRESS payload = new M_IQDATA_SETADDRESS();
+				payload.FromByteArray(frame.Payload);
+				payload.Twiddle();
+				Assert.Equal(Id(1), payload.SerialNumber);
+				Assert.Equal(7, payload.Node);
+				Assert.Equal("7", rows.Items[1].Text);
+			});
+		}
+
+		[Fact]
+		public void LocatingTheChosenDeviceSendsBlinkNodeWithItsId()
+		{
+			Online((wiz, device) =>
+			{
+				Disco(wiz, 5, Id(1));
+				Disco(wiz, 6, Id(2));
+				((ListView)Field(wiz, "NodeListView")).Items[2].Selected = true;
+				Timer close = new Timer();
+				close.Interval = 50;
+				close.Tick += delegate
 				{
-					main.ConnectNetworkWithEvents(null, null, null, null, null, false);
-					Network network = (Network)Field(main, "_Network");
-					Network.GUIConnection device = network.OpenGUIConnection(new IQNetAddress(5, 0), new IQNetAddress(0xFFFF, 0));
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+						if (f is LocateNode)
+							f.Close();
+				};
+				close.Start();
+				Call(wiz, "LocateNodeButton_Click", null, null);
+				close.Stop();
 
-					Disco(wiz, 5, Id(1));
-					ListView rows = (ListView)Field(wiz, "NodeListView");
-					rows.Items[1].Selected = true;
-					ChangeSelectedAddress(wiz, 7);
-
-					IQFRAME frame;
-					do
-						frame = device.ReceiveFrame();
-					while (frame != null && frame.Header.Method != (ushort)METHODS.IQMSG_SETADDRESS);
-					Assert.NotNull(frame);
-					Assert.Equal(0xFFFF, frame.Header.Dest.node);
-					M_IQDATA_SETADDRESS payload = new M_IQDATA_SETADDRESS();
-					payload.FromByteArray(frame.Payload);
-					payload.Twiddle();
-					Assert.Equal(Id(1), payload.SerialNumber);
-					Assert.Equal(7, payload.Node);
-					Assert.Equal("7", rows.Items[1].Text);
-
-					main.DisconnectNetwork();
-				}
+				IQFRAME frame;
+				do
+					frame = device.ReceiveFrame();
+				while (frame != null && frame.Header.Method != (ushort)telveroMessaging.MSGS.IQMSG_BLINKNODE);
+				Assert.NotNull(frame);
+				Assert.Equal(Id(2).Concat(new byte[] { 1, 30 }), frame.Payload.Skip(2));	// after the id's length: start, 30 s
 			});
 		}
 

@@ -1,8 +1,8 @@
 /*
  * Makes one device show itself: on opening, sends a blink-node request (command 1 = start, for
  * BlinkSeconds seconds) addressed by the device's unique ID, so that its LCD flashes or its
- * "PC Conn" LED blinks; "Blink Again" repeats it and Close sends command 0 (stop). Like the
- * address change, the request goes to every node (0xFFFF) and only the device with that ID acts.
+ * "PC Conn" LED blinks; Close sends command 0 (stop). Like the address change, the request goes
+ * to every node (0xFFFF) and only the device with that ID acts.
  */
 using System;
 using System.Drawing;
@@ -20,7 +20,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private const byte BlinkSeconds = 30;
 
 		private System.Windows.Forms.Label MessageLabel;
-		private System.Windows.Forms.Button BlinkButton;
 		private System.Windows.Forms.Button CloseButton;
 
 		private telveroMessaging _Messaging;
@@ -53,11 +52,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			SendBlink( BlinkStart );
 		}
 
-		private void BlinkButton_Click( object sender, System.EventArgs e )
-		{
-			SendBlink( BlinkStart );
-		}
-
 		private void LocateNode_Closed( object sender, System.EventArgs e )
 		{
 			SendBlink( BlinkStop );
@@ -66,7 +60,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		private void InitializeComponent()
 		{
 			this.MessageLabel = new System.Windows.Forms.Label();
-			this.BlinkButton = new System.Windows.Forms.Button();
 			this.CloseButton = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
@@ -75,15 +68,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			this.MessageLabel.Location = new System.Drawing.Point( 12, 12 );
 			this.MessageLabel.Name = "MessageLabel";
 			this.MessageLabel.Size = new System.Drawing.Size( 316, 44 );
-			// 
-			// BlinkButton
-			// 
-			this.BlinkButton.Location = new System.Drawing.Point( 167, 64 );
-			this.BlinkButton.Name = "BlinkButton";
-			this.BlinkButton.Size = new System.Drawing.Size( 80, 23 );
-			this.BlinkButton.TabIndex = 0;
-			this.BlinkButton.Text = "Blink Again";
-			this.BlinkButton.Click += new System.EventHandler( this.BlinkButton_Click );
 			// 
 			// CloseButton
 			// 
@@ -100,7 +84,6 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			this.CancelButton = this.CloseButton;
 			this.ClientSize = new System.Drawing.Size( 340, 96 );
 			this.Controls.Add( this.MessageLabel );
-			this.Controls.Add( this.BlinkButton );
 			this.Controls.Add( this.CloseButton );
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
