@@ -178,6 +178,27 @@ namespace VALVAVEL.Tests
 			again.Close();
 		}
 
+		// With mute all the scene is not loaded back, so a second Finish must send the same scene slot.
+		[Fact]
+		public void AZCFireWithMuteAllSendsTheSameSceneSlotAfterReload()
+		{
+			NodeZP node = NewNode(NodeZP.ZP_TYPE.ZP_1060);
+			Wizard1260 w = Open(node, false);
+			Select(Find<ComboBox>(w, "ZCTypeCB2"), Wizard1260.eWizCBType.ZC5);
+			Configure(w, "ZCButton2", delegate (ZCConfigure d)
+			{
+				Find<CheckBox>(d, "ZC5MuteAllCB").Checked = true;
+				Find<ComboBox>(d, "ZC5SceneCB").SelectedIndex = 3;
+			});
+			Press(w, "Finish");
+			ObjectZP fire = (ObjectZP)node.NodeManager.Objects[node.NodeManager.Objects.Count - 1];
+			Assert.Equal((int)ZoneProTables.eObjTypes.ObjClassZC5SceneControl, fire.ID);
+
+			Press(Open(node, false), "Finish");
+			ObjectZP again = (ObjectZP)node.NodeManager.Objects[node.NodeManager.Objects.Count - 1];
+			Assert.Equal(fire[4].Value, again[4].Value);
+		}
+
 		// A 640 has six inputs and no RCA paging: its lists offer neither inputs 7-12 nor RCA/All.
 		[Fact]
 		public void OnA640TheRoutingListsOfferOnlyItsOwnSources()

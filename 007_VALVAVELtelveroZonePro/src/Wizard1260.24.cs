@@ -186,7 +186,8 @@ namespace VALVAVEL.telvero.ZonePro
 					// 1 in state variable 0 means active low, as the loader reads it.
 					SetZCValue(ZC, 0, _ZC5ActiveHigh ? 0 : 1);
 					SetZCValue(ZC, 1, _ZC5MuteAllCB ? 1 : 0);
-					SetZCValue(ZC, 4, _ZC5SceneSelect);
+					if (!_ZC5MuteAllCB)
+						SetZCValue(ZC, 4, _ZC5SceneSelect);
 					break;
 				case eWizCBType.ZC7:
 					ZC = NewZCObject(ZoneProTables.eObjTypes.ObjClassZC7PageControl, nAddress, ZCNameTBArray[nAddress].Text);
