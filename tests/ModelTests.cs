@@ -69,6 +69,16 @@ namespace VALVAVEL.Tests
 		}
 
 		[Fact]
+		public void TheEditorShowsAQPastTheSlopeStringsAsItIs()
+		{
+			// a bell band's Q (17 of 0-39) is held where a shelf keeps its slope (5 strings)
+			ObjectZP peq = ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassPEQ2BandMono);
+			peq.Edit(null);
+			Assert.Equal("17", peq.Editor.Controls["sv5"].Text);
+			peq.Editor.Close();
+		}
+
+		[Fact]
 		public void ZoneControllerTakesPageObjectAndLeavesPageType()
 		{
 			// a ZC-1 controller given a ZC-3 page object takes its mic as its source

@@ -68,7 +68,7 @@ namespace VALVAVEL.telvero.ZonePro
                     meter.Size = new Size(195, 16);
                     c = meter;
                 }
-                else if (strings != null)
+                else if (strings != null && strings.Length > Convert.ToInt32(sv.Max))
                 {
                     Slider slider = new Slider();
                     slider.Size = new Size(195, 22);
