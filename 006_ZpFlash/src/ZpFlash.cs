@@ -518,7 +518,7 @@ namespace ZpFlash
             this.label1.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.label1.Location = new System.Drawing.Point(111, 27);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(59, 12);
+            this.label1.Size = new System.Drawing.Size(59, 16);
             this.label1.TabIndex = 1;
             this.label1.Text = "COM Port:";
             // 
@@ -553,7 +553,7 @@ namespace ZpFlash
             this.Device.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.Device.Location = new System.Drawing.Point(172, 87);
             this.Device.Name = "Device";
-            this.Device.Size = new System.Drawing.Size(44, 12);
+            this.Device.Size = new System.Drawing.Size(44, 16);
             this.Device.TabIndex = 4;
             this.Device.Text = "Device:";
             // 
@@ -563,7 +563,7 @@ namespace ZpFlash
             this.DevName.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.DevName.Location = new System.Drawing.Point(219, 87);
             this.DevName.Name = "DevName";
-            this.DevName.Size = new System.Drawing.Size(148, 12);
+            this.DevName.Size = new System.Drawing.Size(148, 16);
             this.DevName.TabIndex = 5;
             this.DevName.Text = "None";
             // 
@@ -606,7 +606,7 @@ namespace ZpFlash
             this.Status.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.Status.Location = new System.Drawing.Point(21, 108);
             this.Status.Name = "Status";
-            this.Status.Size = new System.Drawing.Size(394, 12);
+            this.Status.Size = new System.Drawing.Size(394, 16);
             this.Status.TabIndex = 9;
             this.Status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

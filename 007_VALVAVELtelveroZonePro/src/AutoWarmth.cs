@@ -166,7 +166,7 @@ namespace VALVAVEL.telvero.ZonePro
 			this.lblOnOff.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.lblOnOff.Location = new System.Drawing.Point(46, 19);
 			this.lblOnOff.Name = "lblOnOff";
-			this.lblOnOff.Size = new System.Drawing.Size(51, 13);
+			this.lblOnOff.Size = new System.Drawing.Size(51, 16);
 			this.lblOnOff.TabIndex = 2;
 			this.lblOnOff.Text = "On / Off";
 			// 
@@ -176,7 +176,7 @@ namespace VALVAVEL.telvero.ZonePro
 			this.label3.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.label3.Location = new System.Drawing.Point(193, 19);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(58, 13);
+			this.label3.Size = new System.Drawing.Size(58, 16);
 			this.label3.TabIndex = 3;
 			this.label3.Text = "Threshold:";
 			// 
