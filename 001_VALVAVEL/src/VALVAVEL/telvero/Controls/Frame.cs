@@ -71,10 +71,10 @@ namespace VALVAVEL.telvero.Controls
 		}
 		private void Draw(Graphics g)
 		{
-			Pen pen = new Pen(new SolidBrush(Color.FromArgb(192, 192, 192)));
-			Pen penDarkGray = new Pen(new SolidBrush(Color.FromArgb(134, 134, 134)));
-			Pen penBlack = new Pen(new SolidBrush(Color.FromArgb(51, 51, 51)));
-			Pen penWhite = new Pen(new SolidBrush(Color.White));
+			Pen pen = new Pen(Color.FromArgb(192, 192, 192));
+			Pen penDarkGray = new Pen(Color.FromArgb(134, 134, 134));
+			Pen penBlack = new Pen(Color.FromArgb(51, 51, 51));
+			Pen penWhite = new Pen(Color.White);
 
 			// Pixel ring 0 is light grey and ring 3 is near-black; DrawRectangle with Width-1 by
 			// Height-1 puts the outline on the last column and row, e.g. x 111 and y 95 at the
@@ -87,6 +87,11 @@ namespace VALVAVEL.telvero.Controls
 			g.DrawLines(penDarkGray, new Point[] {new Point(2, Height-3), new Point(2, 2), new Point(Width-2, 2)});
 			g.DrawLines(penWhite, new Point[] {new Point(2, Height-2), new Point(Width-2, Height-2), new Point(Width-2, 1)});
 			g.DrawLines(penWhite, new Point[] {new Point(3, Height-3), new Point(Width-3, Height-3), new Point(Width-3, 2)});
+
+			pen.Dispose();
+			penDarkGray.Dispose();
+			penBlack.Dispose();
+			penWhite.Dispose();
 		}
 	}
 }
