@@ -32,9 +32,9 @@ namespace VALVAVEL.telvero.Controls
 		/// from here.
 		/// </summary>
 		private int			_nSliderStart = 10;
-		private int			_nSliderWidth;
+		private int			_nSliderWidth = 106;
 		private string[]	_Values;
-		private Color		_cValueColor;
+		private Color		_cValueColor = Color.White;
 		private int			_nSelectedIndex;
 		private int			_nStateVariable;
 		#endregion
@@ -134,7 +134,7 @@ namespace VALVAVEL.telvero.Controls
 					return;
 				}
 				_nSliderWidth = value;
-				Draw(CreateGraphics());
+				using(Graphics g = CreateGraphics()) Draw(g);
 			}
 		}
 		[
@@ -152,8 +152,9 @@ namespace VALVAVEL.telvero.Controls
 				if(_Values != null && SelectedIndex > _Values.Length-1)
 				{
 					SelectedIndex = _Values.Length-1;
+					_nSelectedIndex = Math.Min(_nSelectedIndex, Math.Max(_Values.Length-1, 0));
 				}
-				Draw(CreateGraphics());
+				using(Graphics g = CreateGraphics()) Draw(g);
 			}
 		}
 
@@ -164,7 +165,7 @@ namespace VALVAVEL.telvero.Controls
 		public Color ValueColor
 		{
 			get {return _cValueColor;}
-			set {_cValueColor=value; Draw(CreateGraphics());}
+			set {_cValueColor=value; using(Graphics g = CreateGraphics()) Draw(g);}
 		}
 		[
 		Category("telvero Slider"),
@@ -196,7 +197,7 @@ namespace VALVAVEL.telvero.Controls
 					if(bChange == true)
 					{
 						_nSelectedIndex = value;
-						Draw(CreateGraphics());
+						using(Graphics g = CreateGraphics()) Draw(g);
 					}
 				}
 			}
@@ -225,14 +226,14 @@ namespace VALVAVEL.telvero.Controls
 		protected override void OnResize(EventArgs e)
 		{
 			base.OnResize (e);
-			Draw(CreateGraphics());
+			using(Graphics g = CreateGraphics()) Draw(g);
 		}
 
 		private void Draw(Graphics g)
 		{
 			Bitmap bmp = new Bitmap(Width, Height);
 			Graphics big = Graphics.FromImage(bmp);
-			big.FillRectangle(new SolidBrush(BackColor), 0, 0, Width, Height);
+			using(SolidBrush br = new SolidBrush(BackColor)) big.FillRectangle(br, 0, 0, Width, Height);
 
 			int nTop = this.Height/2-4;
 
@@ -280,7 +281,7 @@ namespace VALVAVEL.telvero.Controls
 					// The fader sits at index over last index along the track, e.g. index 2 of
 					// five values on a 106-pixel track gives 0.5, offset 52 and x 52; the second
 					// fader image marks focus.
-					float fRatio = (float)_nSelectedIndex/(float)(_Values.GetUpperBound(0));
+					float fRatio = _Values.GetUpperBound(0) > 0 ? (float)_nSelectedIndex/(float)(_Values.GetUpperBound(0)) : 0;
 					int nOffset = (int)((_nSliderWidth-2) * fRatio);
 					big.DrawImage(imgFader.Images[_bHasFocus?1:0], nOffset+_nSliderStart-12+2, nTop);
 				}
@@ -290,13 +291,16 @@ namespace VALVAVEL.telvero.Controls
 				}
 			}
 
-			if(_Values != null && Enabled)
+			if(_Values != null && _Values.Length > 0 && Enabled)
 			{
-				big.DrawString(_Values[_nSelectedIndex], Font, new SolidBrush(_cValueColor),
-					_nSliderStart+_nSliderWidth+15, nTop-3);
+				using(SolidBrush brText = new SolidBrush(_cValueColor))
+					big.DrawString(_Values[_nSelectedIndex], Font, brText,
+						_nSliderStart+_nSliderWidth+15, nTop-3);
 			}
 
 			g.DrawImageUnscaled(bmp, 0, 0, Width, Height);
+			big.Dispose();
+			bmp.Dispose();
 		}
 
 		protected override bool IsInputKey(Keys keyData)
@@ -336,7 +340,7 @@ namespace VALVAVEL.telvero.Controls
 						_textBox.AcceptsReturn = true;
 						_textBox.Location = new Point(_nSliderStart+_nSliderWidth+17, nTop-3);
 						_textBox.Size = new Size(Width - (_nSliderStart+_nSliderWidth+15), 13);
-						_textBox.Text = Values[SelectedIndex];
+						_textBox.Text = (Values == null || Values.Length == 0) ? "" : Values[SelectedIndex];
 						_textBox.Visible = true;
 						_textBox.KeyPress += new KeyPressEventHandler(TbKeyPress);
 						_textBox.Leave += new EventHandler(TbLeave);
@@ -354,6 +358,7 @@ namespace VALVAVEL.telvero.Controls
 						_textBox.KeyPress -= new KeyPressEventHandler(TbKeyPress);
 						_textBox.Leave -= new EventHandler(TbLeave);
 						_textBox.Hide();
+						BeginInvoke(new MethodInvoker(_textBox.Dispose));
 						_textBox = null;
 					}
 
@@ -432,7 +437,7 @@ namespace VALVAVEL.telvero.Controls
 				int nTop = this.Height/2 - 4;
 				// Uses the same position formula as Draw, so the hand cursor appears exactly over
 				// the fader.
-				float fRatio = (float)_nSelectedIndex/(float)(_Values.GetUpperBound(0));
+				float fRatio = _Values.GetUpperBound(0) > 0 ? (float)_nSelectedIndex/(float)(_Values.GetUpperBound(0)) : 0;
 				int nOffset = (int)((_nSliderWidth-2) * fRatio);
 				Rectangle rect = new Rectangle(nOffset+_nSliderStart-12, nTop, 24, 8);
 				return rect.Contains(pt);
@@ -454,13 +459,13 @@ namespace VALVAVEL.telvero.Controls
 		private void OnEnter(object sender, EventArgs e)
 		{
 			_bHasFocus = true;
-			Draw(CreateGraphics());
+			using(Graphics g = CreateGraphics()) Draw(g);
 		}
 
 		private void OnLeave(object sender, EventArgs e)
 		{
 			_bHasFocus = false;
-			Draw(CreateGraphics());
+			using(Graphics g = CreateGraphics()) Draw(g);
 		}
 
 		private void OnKeyDown(object sender, KeyEventArgs e)
@@ -471,22 +476,22 @@ namespace VALVAVEL.telvero.Controls
 					// Stepping past either end gives an out-of-range index, which the setter
 					// ignores.
 					--SelectedIndex;
-					Draw(CreateGraphics());
+					using(Graphics g = CreateGraphics()) Draw(g);
 					e.Handled = true;
 					break;
 				case Keys.Right:
 					++SelectedIndex;
-					Draw(CreateGraphics());
+					using(Graphics g = CreateGraphics()) Draw(g);
 					e.Handled = true;
 					break;
 				case Keys.Home:
 					SelectedIndex = 0;
-					Draw(CreateGraphics());
+					using(Graphics g = CreateGraphics()) Draw(g);
 					e.Handled = true;
 					break;
 				case Keys.End:
 					SelectedIndex = _Values == null ? 0 : _Values.Length-1;
-					Draw(CreateGraphics());
+					using(Graphics g = CreateGraphics()) Draw(g);
 					e.Handled = true;
 					break;
 			}
@@ -499,6 +504,7 @@ namespace VALVAVEL.telvero.Controls
 				_textBox.KeyPress -= new KeyPressEventHandler(TbKeyPress);
 				_textBox.Leave -= new EventHandler(TbLeave);
 				_textBox.Hide();
+				BeginInvoke(new MethodInvoker(_textBox.Dispose));
 				_textBox = null;
 			}
 
@@ -521,11 +527,12 @@ namespace VALVAVEL.telvero.Controls
 					_textBox.KeyPress -= new KeyPressEventHandler(TbKeyPress);
 					_textBox.Leave -= new EventHandler(TbLeave);
 					_textBox.Hide();
+					BeginInvoke(new MethodInvoker(_textBox.Dispose));
 					_textBox = null;
 					// Focus goes back to the slider once the edit box is gone, so the arrow keys
 					// work again.
 					Focus();
-					Draw(CreateGraphics());
+					using(Graphics g = CreateGraphics()) Draw(g);
 				}
 				e.Handled = true;
 			}
