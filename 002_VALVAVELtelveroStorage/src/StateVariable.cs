@@ -51,6 +51,7 @@ namespace VALVAVEL.telvero.Storage
       this._ValueString = sv._ValueString;
       this._Value = sv._Value;
 
+      this._Subscriptions.Clear();
       foreach(object o in sv._Subscriptions)
         this._Subscriptions.Add(this.CopySubscription(o));
     }
