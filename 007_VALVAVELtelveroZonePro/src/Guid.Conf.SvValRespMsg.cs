@@ -307,10 +307,11 @@ namespace VALVAVEL.telvero.ZonePro {
 								}
 							}
 						} else {
+							bool isOut = text.Trim() == "out";
 							text = RemoveAlphaChars(text);
 							for (int i = 0; i < strs.Length; ++i) {
 								if (strs[i].ToLower() == "out") {
-									if (text.ToLower() != "out") continue;
+									if (!isOut) continue;
 									return i;
 								}
 								string s = RemoveAlphaChars(strs[i]);
