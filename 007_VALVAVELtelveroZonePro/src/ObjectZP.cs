@@ -128,6 +128,7 @@ namespace VALVAVEL.telvero.ZonePro {
 			get { return base.ID; }
 			set {
 				base.ID = value;
+				_index = -1;
 				CreateStateVars();
 			}
 		}
