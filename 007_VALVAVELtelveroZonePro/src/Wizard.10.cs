@@ -842,12 +842,12 @@ namespace VALVAVEL.telvero.ZonePro
 			// Cleared only after loading finishes, so handlers that check bLoadWizard can tell the
 			// setup changes above from the user's own edits.
 			bLoadWizard = false;
-			// The scene mute panel is hidden in both modes; in scene mode the two front panel page
-			// switches are also disabled.
+			// The scene mute panel is hidden by default and shown only in scene mode; in scene mode
+			// the two front panel page switches are also disabled.
 			SceneMutePanel.Visible = false;
 			if (_bSceneWizard)
 			{
-				SceneMutePanel.Visible = false;
+				SceneMutePanel.Visible = true;
 				FPPage1Enable.Enabled = false;
 				FPPage2Enable.Enabled = false;
 			}
