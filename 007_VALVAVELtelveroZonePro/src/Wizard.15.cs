@@ -130,13 +130,13 @@ namespace VALVAVEL.telvero.ZonePro
             this.cbOutput4.Name = this.ZoneConfigNameTB4.Text;
             this.cbOutput5.Name = this.ZoneConfigNameTB5.Text;
             this.cbOutput6.Name = this.ZoneConfigNameTB6.Text;
-            // Only five zone labels are refreshed here. The sixth zone name is still copied into
-            // cbOutput6 above.
+            // All six zone labels are refreshed here from the names copied above.
             this.ZCOutputText1.Text = this.cbOutput1.Name;
             this.ZCOutputText2.Text = this.cbOutput2.Name;
             this.ZCOutputText3.Text = this.cbOutput3.Name;
             this.ZCOutputText4.Text = this.cbOutput4.Name;
             this.ZCOutputText5.Text = this.cbOutput5.Name;
+            this.ZCOutputText6.Text = this.cbOutput6.Name;
             // The front panel mute, page and name controls cover zones 1 to 4 only.
             this.FPMuteZ1Mirror.Text = this.cbOutput1.Name;
             this.FPMuteZ2Mirror.Text = this.cbOutput2.Name;
