@@ -743,9 +743,10 @@ namespace VALVAVEL.telvero.ZonePro
 								((IQMessaging)_Node.Messaging).SendMultiSvUnSubscribe(IQDest,Sv,
 									new IQNetAddress(_Node.Address,SVSub._fromObj),new IQNetAddress(((IQMessaging)_Node.Messaging).MyNode,SVSub._fromObj),0);
 							}
-							// After RemoveAt, d is not stepped back, so the entry that shifts into
-							// slot d is not compared on this pass.
+							// After RemoveAt, d is stepped back, so the entry that shifts into
+							// slot d is compared on this pass.
 							SVZp.Subscriptions.RemoveAt(d);
+							d--;
 						}
 					}
 				}
@@ -771,6 +772,7 @@ namespace VALVAVEL.telvero.ZonePro
 									new IQNetAddress(_Node.Address,SVSub._fromObj),new IQNetAddress(((IQMessaging)_Node.Messaging).MyNode,SVSub._fromObj),0);
 							}
 							SVZp.Subscriptions.RemoveAt(d);
+							d--;
 						}
 					}
 				}
