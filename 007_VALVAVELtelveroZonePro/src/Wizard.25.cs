@@ -136,8 +136,8 @@ namespace VALVAVEL.telvero.ZonePro
                         if (ZCSetupCBMic1_7.Checked || ZCSetupCBMic2_7.Checked)
                         {
                             ZCSetupZoneCBPanel7.Visible = true;
-                            ZCSetupCBB7.Visible = true;
-                            ZCSetupCBB7.Enabled = true;
+                            ZCSetupCBB7.Visible = false;
+                            ZCSetupCBB7.Enabled = false;
                         }
                         //otherwise hide the setting panel
                         else
