@@ -697,7 +697,7 @@ namespace VALVAVEL.telvero.ZonePro
 		ZCSetupMax1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 		ZCSetupMax1.Location = new System.Drawing.Point(32, 24);
 		ZCSetupMax1.Name = "ZCSetupMax1";
-		ZCSetupMax1.Size = new System.Drawing.Size(192, 8);
+		ZCSetupMax1.Size = new System.Drawing.Size(176, 8);
 		ZCSetupMax1.SliderWidth = 80;
 		ZCSetupMax1.TabIndex = 181;
 		ZCSetupMax1.ValueColor = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
