@@ -47,6 +47,7 @@ namespace VALVAVEL.telvero.ZonePro
                                 }
 
                             sv.Subscriptions.RemoveAt(i);
+                            i--;
                             }
                         }
                     }
@@ -77,6 +78,7 @@ namespace VALVAVEL.telvero.ZonePro
                                 }
 
                             sv.Subscriptions.RemoveAt(i);
+                            i--;
                             }
                         }
                     }
