@@ -626,13 +626,14 @@ namespace VALVAVEL.telvero.ZonePro
         /// </summary>
         private void ZCButton1_Click(object sender, System.EventArgs e)
         {
-            // The dialog is not disposed here after ShowDialog returns.
+            // The dialog is disposed here once ShowDialog returns and its results are read.
             ZCConfigure __ZCConfig = new ZCConfigure();
             SetZCArrayLists(__ZCConfig, 0);
             if (__ZCConfig.ShowDialog() == DialogResult.OK)
             {
                 RetrieveZCArrayLists(__ZCConfig, 0);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -646,6 +647,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 1);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -659,6 +661,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 2);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -672,6 +675,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 3);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -685,6 +689,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 4);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -698,6 +703,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 5);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -711,6 +717,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 6);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -724,6 +731,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 7);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -737,6 +745,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 8);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -750,6 +759,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 9);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -763,6 +773,7 @@ namespace VALVAVEL.telvero.ZonePro
             {
                 RetrieveZCArrayLists(__ZCConfig, 10);
             }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
@@ -775,7 +786,8 @@ namespace VALVAVEL.telvero.ZonePro
             if (__ZCConfig.ShowDialog() == DialogResult.OK)
             {
                 RetrieveZCArrayLists(__ZCConfig, 11);
-            }            
+            }
+            __ZCConfig.Dispose();
         }
 
         /// <summary>
