@@ -150,7 +150,6 @@ namespace VALVAVEL.telvero.ZonePro
             this.FrontPanelSetup.SubTitleFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Italic);
             this.FrontPanelSetup.TabIndex = 6;
             this.FrontPanelSetup.Text = "Front Panel Setup";
-            this.FrontPanelSetup.Click += new System.EventHandler(this.Finish_Click);
             this.FPZonePanel5.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(92)), ((System.Byte)(101)), ((System.Byte)(113)));
             this.FPZonePanel5.Controls.Add(this.FrontPanelTB5);
             this.FPZonePanel5.Controls.Add(this.FPZone5SourceCB1);
