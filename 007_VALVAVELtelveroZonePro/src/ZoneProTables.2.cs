@@ -2727,7 +2727,7 @@ namespace VALVAVEL.telvero.ZonePro
                 (object) (byte) 18,
                 (object) (byte) 18,
                 (object) (byte) 60,
-                (object) (byte) 0,
+                (object) (byte) 1,
                 (object) (byte) 2,
                 (object) (byte) 43,
                 (object) (byte) 1,
