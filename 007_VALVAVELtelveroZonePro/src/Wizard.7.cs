@@ -215,7 +215,6 @@ namespace VALVAVEL.telvero.ZonePro
 			this.FrontPanelSetup.SubTitleFont = new System.Drawing.Font("Tahoma", (System.Single)8);
 			this.FrontPanelSetup.TabIndex = 6;
 			this.FrontPanelSetup.Text = "Front Panel Setup";
-			this.FrontPanelSetup.Click += new EventHandler(this.Finish_Click);
 			this.FPPageFP2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(92)), ((System.Byte)(101)), ((System.Byte)(113)));
 			this.FPPageFP2.BorderStyle = BorderStyle.Fixed3D;
 			this.FPPageFP2.Controls.Add(this.label31);
