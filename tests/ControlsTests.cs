@@ -61,6 +61,12 @@ namespace VALVAVEL.Tests
 			Assert.Equal(1, slider.SelectedIndex);
 			slider.Press(Keys.Left);
 			Assert.Equal(0, slider.SelectedIndex);
+
+			// a shorter list whose last index the handler refuses still leaves an index in it
+			slider.Values = new string[] { "A", "B", "C", "D" };
+			slider.SelectedIndex = 3;
+			slider.Values = new string[] { "A", "B", "C" };
+			Assert.Equal(2, slider.SelectedIndex);
 		}
 
 		[Fact]

@@ -51,6 +51,10 @@ namespace VALVAVEL.Tests
 			ZCGainObject zc1 = (ZCGainObject)ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassZC1);
 			Assert.Equal(41, zc1.Min);
 			Assert.Equal(gain.ValueStrings, zc1[0].ValueStrings);
+
+			// typed "Out" finds a crossover frequency's Out entry
+			StateVariableZP lowPass = ObjectZP.CreateObject(ZoneProTables.eObjTypes.ObjClassXover1x1)[0];
+			Assert.Equal(lowPass.ValueStrings.Length - 1, lowPass.FindValue("Out"));
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Networking;
@@ -328,6 +329,8 @@ namespace VALVAVEL.Tests
 			{
 				Wizard1260 w = Open(dev.Node, false);
 				Select(Find<ComboBox>(w, "ZCTypeCB4"), Wizard1260.eWizCBType.ZC1);
+				// a click on an empty spot of the front panel page does not finish the wizard
+				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(w, "FrontPanelSetup"), new object[] { EventArgs.Empty });
 				Press(w, "Cancel");
 				dev.Settle();
 				Assert.True(w.IsDisposed);

@@ -226,6 +226,8 @@ namespace VALVAVEL.Tests
 			schedules.Clear();
 
 			Wizard scene = Open(node, true);
+			// the front panel mutes are entered on the routing page, the scene wizard's only page
+			Assert.True(Field<Panel>(scene, "SceneMutePanel").Visible);
 			Select(scene, "ZCOutSource1", "Input 3");
 			Select(scene, "ZCOutLevel1", "None");
 			Press(scene, "&Finish");
@@ -252,6 +254,8 @@ namespace VALVAVEL.Tests
 			NewNode(NodeZP.ZP_TYPE.ZP_651);
 			Wizard wiz = Open(node, false);
 			Select(wiz, "ZCTypeCB1", "ZC 1");
+			// a click on an empty spot of the front panel page does not finish the wizard
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(wiz, "FrontPanelSetup"), new object[] { EventArgs.Empty });
 			Press(wiz, "&Cancel");
 			Settle();
 			Assert.True(wiz.IsDisposed);
