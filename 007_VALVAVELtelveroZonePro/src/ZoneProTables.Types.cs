@@ -1,5 +1,5 @@
 /*
- * The object and state-variable type enums that the tables in ZoneProTables.2.cs are keyed by.
+ * The object and state-variable type enums that the tables in ZoneProTables.Tables.cs are keyed by.
  * Each eObjTypes member's value is its position in ObjTypes, and each eSvTypes member's value is
  * its position in SvTypes, so (int)type indexes the parallel tables directly.
  */
