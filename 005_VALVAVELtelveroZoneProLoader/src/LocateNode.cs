@@ -43,7 +43,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		{
 			if ( _Messaging != null )
 				_Messaging.SendBlinkNode( _Guid, command, BlinkSeconds,
-					new IQNetAddress( 0xFFFF, 0 ),
+					new IQNetAddress( Network.Broadcast, 0 ),
 					new IQNetAddress( _Messaging.MyNode, 0 ) );
 		}
 

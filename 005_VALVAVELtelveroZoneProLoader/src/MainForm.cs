@@ -112,7 +112,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 				{
 					try
 					{
-						_Network.OpenRS232Connection( "COM" + comPort, 57600, _GUIAddress, new IQNetAddress( 0xFFFF, 0 ) );
+						_Network.OpenRS232Connection( "COM" + comPort, 57600, _GUIAddress, new IQNetAddress( Network.Broadcast, 0 ) );
 					}
 					catch ( Exception e )
 					{
@@ -138,7 +138,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 				}
 			}
 
-			_Messaging = new telveroMessaging( _Network.OpenGUIConnection( new IQNetAddress( _GUIAddress, 0 ), new IQNetAddress( 0xFFFF, 0 ) ) );
+			_Messaging = new telveroMessaging( _Network.OpenGUIConnection( new IQNetAddress( _GUIAddress, 0 ), new IQNetAddress( Network.Broadcast, 0 ) ) );
 			_Messaging.ReceiveDiscoInfo += discoInfo;
 			_Messaging.ReceiveDiscoFailSafe += discoFailSafe;
 			_Messaging.ReceiveGetVdListInfo += getVDListInfo;
@@ -152,7 +152,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 					"ZonePRO GUI", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 
 			if ( bDiscover )
-				_Messaging.SendDisco( new IQNetAddress( 0xFFFF, 0 ), new IQNetAddress( _Messaging.MyNode, 0 ), 0 );
+				_Messaging.SendDisco( new IQNetAddress( Network.Broadcast, 0 ), new IQNetAddress( _Messaging.MyNode, 0 ), 0 );
 
 			UpdateNodeList();
 		}

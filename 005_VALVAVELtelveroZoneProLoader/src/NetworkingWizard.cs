@@ -907,7 +907,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 				// Sends the first discovery request at once; the timer started next repeats it
 				// every 10 s.
 				_MainForm.Messaging.SendDisco( 
-					new IQNetAddress( ( ushort )0xFFFF, 0 ),
+					new IQNetAddress( Network.Broadcast, 0 ),
 					new IQNetAddress( _MainForm.Messaging.MyNode, 0 ),
 					0	);
 
@@ -1230,7 +1230,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 
 						_MainForm.Messaging.SendSetAddressTCPIP( 
 							nodeInfo.Guid, changeAddress.NodeAddress, tcpipInfo,
-							new IQNetAddress( 0xFFFF, 0 ),
+							new IQNetAddress( Network.Broadcast, 0 ),
 							new IQNetAddress( _MainForm.Messaging.MyNode, 0 ),
 							0
 						);
@@ -1241,7 +1241,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 
 						_MainForm.Messaging.SendSetAddress( 
 							nodeInfo.Guid, changeAddress.NodeAddress, 0, 
-							new IQNetAddress( 0xFFFF, 0 ),
+							new IQNetAddress( Network.Broadcast, 0 ),
 							new IQNetAddress( _MainForm.Messaging.MyNode, 0 ),
 							0
 						);
@@ -1380,7 +1380,7 @@ namespace VALVAVEL.telvero.ZoneProLoader
 			if ( _MainForm.Messaging != null )
 			{
 				_MainForm.Messaging.SendDisco( 
-					new IQNetAddress( 0xFFFF, 0 ),
+					new IQNetAddress( Network.Broadcast, 0 ),
 					new IQNetAddress( _MainForm.Messaging.MyNode, 0 ),
 					0
 				);

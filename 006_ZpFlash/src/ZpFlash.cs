@@ -1043,7 +1043,7 @@ namespace ZpFlash
                 return (false);
             }
 
-			_Messaging = new VALVAVEL.telvero.drameVan.telveroMessaging( _Network.OpenGUIConnection(new IQNetAddress(_GUIAddress, 0), new IQNetAddress(65535, 0))) ;
+			_Messaging = new VALVAVEL.telvero.drameVan.telveroMessaging( _Network.OpenGUIConnection(new IQNetAddress(_GUIAddress, 0), new IQNetAddress(Network.Broadcast, 0))) ;
             _Messaging.NetworkTrace = NetworkTraceVisible;
 
 			_Messaging.ReceiveDiscoInfo += new TELTANEX.VALRIBEX.Networking.IQMessaging.ReceiveDiscoInfoHandler(this.ReceiveDiscoInfo) ;
@@ -1053,7 +1053,7 @@ namespace ZpFlash
 			_Messaging.ReceiveFlashErase += new VALVAVEL.telvero.drameVan.telveroMessaging.ReceiveFlashEraseHandler(this.ReceiveFlashErase) ;
 
 			_Messaging.Start() ;
-			_Messaging.SendDisco(new IQNetAddress(65535, 0), new IQNetAddress(_GUIAddress, 0), 0);			
+			_Messaging.SendDisco(new IQNetAddress(Network.Broadcast, 0), new IQNetAddress(_GUIAddress, 0), 0);			
 			if ( _Event.WaitOne(_ConnectionTimout, false) == false )
 			{
 				DisconnectNetwork();

@@ -87,7 +87,7 @@ namespace StandInDevice
 			}
 			if (serial != null)
 			{
-				net.OpenRS232Connection(serial, 57600, 0, new IQNetAddress(0xFFFF, 0));
+				net.OpenRS232Connection(serial, 57600, 0, new IQNetAddress(Network.Broadcast, 0));
 				Print("serial {0} open", serial);
 			}
 
@@ -264,7 +264,7 @@ namespace StandInDevice
 		/// <summary>Opens this node's end of the network at its address and wires the handlers.</summary>
 		void Bind()
 		{
-			NodeMessaging m = new NodeMessaging(_Network.OpenGUIConnection(new IQNetAddress(Address, 0), new IQNetAddress(0xFFFF, 0)), this);
+			NodeMessaging m = new NodeMessaging(_Network.OpenGUIConnection(new IQNetAddress(Address, 0), new IQNetAddress(Network.Broadcast, 0)), this);
 			m.ReceiveDisco += ReceiveDisco;
 			m.ReceiveDiscoInfo += ReceiveDiscoInfo;
 			m.ReceiveGetAttributes += ReceiveGetAttributes;
