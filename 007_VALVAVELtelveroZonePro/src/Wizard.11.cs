@@ -781,9 +781,9 @@ namespace VALVAVEL.telvero.ZonePro
 				//and finally clear the schedule
 				_Node.Schedule.Clear();
 				// The schedule is rebuilt as 7 days of 24 slots, each holding a fresh TimeScene.
-				for (int yp = 0; yp < 7; yp++)
+				for (int yp = 0; yp < NodeZP.DAYS; yp++)
 				{
-					NodeZP.TimeScene[] Day = new NodeZP.TimeScene[24];
+					NodeZP.TimeScene[] Day = new NodeZP.TimeScene[NodeZP.HOURS];
 					for (int w = 0; w < Day.Length; w++)
 					{
 						Day[w] = new NodeZP.TimeScene();

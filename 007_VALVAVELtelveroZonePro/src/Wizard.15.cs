@@ -626,7 +626,7 @@ namespace VALVAVEL.telvero.ZonePro
                 if (this.ZCSceneCH1.Checked)
                 {
                     this.ZCSetupCBB1.Items.Add(this.cbDoNothing);
-                    for (int i = 0; i < 50; i++)
+                    for (int i = 0; i < NodeZP.SCENES; i++)
                     {
                         this.ZCSetupCBB1.Items.Add(this.cbZCScene[i]);
                     }

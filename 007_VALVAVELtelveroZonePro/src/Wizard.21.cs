@@ -346,8 +346,8 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB1.Items.Clear();
 						ZCSetupCBB1.Items.Add( cbDoNothing );
 
-						for(int i = 0; i < 50; ++i)
-							ZCSetupCBB1.Items.Add( (object)cbZCScene[i] );
+						for(int i = 0; i < NodeZP.SCENES; ++i)
+							ZCSetupCBB1.Items.Add( cbZCScene[i] );
 
 						// Associations held by the position control are cleared before the new
 						// default selection is made, so no position keeps pointing at an item from
@@ -427,8 +427,8 @@ namespace VALVAVEL.telvero.ZonePro
 						ZCSetupCBB1.Items.Clear();
 						ZCSetupCBB1.Items.Add( cbDoNothing );
 
-						for(int i = 0; i < 50; ++i)
-							ZCSetupCBB1.Items.Add( (object)cbZCScene[i] );
+						for(int i = 0; i < NodeZP.SCENES; ++i)
+							ZCSetupCBB1.Items.Add( cbZCScene[i] );
 
 						ClearCBAssociations(ZCSetupUDBA1);
 						ZCSetupCBB1.SelectedIndex = 0;

@@ -340,7 +340,7 @@ namespace VALVAVEL.telvero.ZonePro
           ZCSetupCBB1.Items.Add(cbDoNothing);
           // The scene list has DoNothing at 0 and scenes at 1 to 50. It has no None entry, so
           // stored associations are cleared.
-          for (int i = 0; i < 50; i++)
+          for (int i = 0; i < NodeZP.SCENES; i++)
             ZCSetupCBB1.Items.Add(cbZCScene[i]);
 
           ClearCBAssociations(ZCSetupUDBA1);

@@ -858,9 +858,9 @@ namespace VALVAVEL.telvero.ZonePro
 				_Node.Schedule.Clear();
 				// The new schedule has 7 days with 24 fresh TimeScene entries each, one per hour,
 				// which leaves the weekly schedule blank.
-				for(int j = 0; j < 7; j++)
+				for(int j = 0; j < NodeZP.DAYS; j++)
 				{
-					NodeZP.TimeScene[] aDay = new NodeZP.TimeScene[24];
+					NodeZP.TimeScene[] aDay = new NodeZP.TimeScene[NodeZP.HOURS];
 					for (i2 = 0; i2 < aDay.Length; i2 ++)
 						aDay[i2] = new NodeZP.TimeScene();
 					_Node.Schedule.Add(aDay);

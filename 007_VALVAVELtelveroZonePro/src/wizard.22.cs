@@ -261,7 +261,7 @@ namespace VALVAVEL.telvero.ZonePro {
 					ZCSetupCBB2.Items.Clear();
 					// The scene list always has exactly 50 entries, so cbZCScene must hold at
 					// least 50 items.
-					for(int i = 0; i < 50; i++) {
+					for(int i = 0; i < NodeZP.SCENES; i++) {
 						ZCSetupCBB2.Items.Add(cbZCScene[i]);
 					}
 
