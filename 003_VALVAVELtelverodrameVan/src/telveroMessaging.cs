@@ -429,7 +429,7 @@ namespace VALVAVEL.telvero.drameVan
 
 					break;
 				case MSGS.IQMSG_PING:
-					if ((Frame.Header.Flags & 0x0004) != 0)
+					if ((Frame.Header.Flags & (ushort)TELTANEX.VALRIBEX.Networking.Flag.INFO) != 0)
 					{
 						if (ReceivePingInfo != null)
 						{
@@ -513,7 +513,7 @@ namespace VALVAVEL.telvero.drameVan
 
 					break;
 				case MSGS.IQMSG_FIRE:
-					if ((Frame.Header.Flags & 0x0004) != 0)
+					if ((Frame.Header.Flags & (ushort)TELTANEX.VALRIBEX.Networking.Flag.INFO) != 0)
 					{
 						M_IQINFO_FIRE Message = new M_IQINFO_FIRE();
 						Message.FromByteArray(Frame.Payload);

@@ -1516,7 +1516,7 @@ namespace ZpFlash
 		{
 			try
 			{
-				if ((Flags & 2) != 0)
+				if ((Flags & (ushort)Flag.ACK) != 0)
 				{
 					_Event.Set();
 				}
@@ -1535,7 +1535,7 @@ namespace ZpFlash
         {
             try
             {
-                if ((Flags & 2) != 0)
+                if ((Flags & (ushort)Flag.ACK) != 0)
                 {
                     _Event.Set();
                 }
