@@ -407,10 +407,10 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					FourByte ObjectType = new FourByte();
 
-					ComboBox zcll_typeBox;
-					Slider zcll_minSlider;
-					Slider zcll_maxSlider;
-					TextBox zcll_nameBox;
+					ComboBox typeBox;
+					Slider minSlider;
+					Slider maxSlider;
+					TextBox nameBox;
 
 					ObjectType.uval = zoneLoop.Address;
 
@@ -420,10 +420,10 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (ObjectType.b1)
 					{
 						case 0:
-							zcll_typeBox = ZCTypeCB1;
-							zcll_maxSlider = ZCSetupMax1;
-							zcll_minSlider = ZCSetupMin1;
-							zcll_nameBox = ZCNameTB1;
+							typeBox = ZCTypeCB1;
+							maxSlider = ZCSetupMax1;
+							minSlider = ZCSetupMin1;
+							nameBox = ZCNameTB1;
 
 							// The items are added with no check for duplicates. Calling this
 							// method again, or having two level objects in one slot, lists the
@@ -437,10 +437,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress1);
 							break;
 						case 1:
-							zcll_typeBox = ZCTypeCB2;
-							zcll_maxSlider = ZCSetupMax2;
-							zcll_minSlider = ZCSetupMin2;
-							zcll_nameBox = ZCNameTB2;
+							typeBox = ZCTypeCB2;
+							maxSlider = ZCSetupMax2;
+							minSlider = ZCSetupMin2;
+							nameBox = ZCNameTB2;
 
 							ZCOutLevel1.Items.Add(cbZCAddress2);
 							ZCOutLevel2.Items.Add(cbZCAddress2);
@@ -450,10 +450,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress2);
 							break;
 						case 2:
-							zcll_typeBox = ZCTypeCB3;
-							zcll_maxSlider = ZCSetupMax3;
-							zcll_minSlider = ZCSetupMin3;
-							zcll_nameBox = ZCNameTB3;
+							typeBox = ZCTypeCB3;
+							maxSlider = ZCSetupMax3;
+							minSlider = ZCSetupMin3;
+							nameBox = ZCNameTB3;
 
 							ZCOutLevel1.Items.Add(cbZCAddress3);
 							ZCOutLevel2.Items.Add(cbZCAddress3);
@@ -463,10 +463,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress3);
 							break;
 						case 3:
-							zcll_typeBox = ZCTypeCB4;
-							zcll_maxSlider = ZCSetupMax4;
-							zcll_minSlider = ZCSetupMin4;
-							zcll_nameBox = ZCNameTB4;
+							typeBox = ZCTypeCB4;
+							maxSlider = ZCSetupMax4;
+							minSlider = ZCSetupMin4;
+							nameBox = ZCNameTB4;
 
 							ZCOutLevel1.Items.Add(cbZCAddress4);
 							ZCOutLevel2.Items.Add(cbZCAddress4);
@@ -476,10 +476,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress4);
 							break;
 						case 4:
-							zcll_typeBox = ZCTypeCB5;
-							zcll_maxSlider = ZCSetupMax5;
-							zcll_minSlider = ZCSetupMin5;
-							zcll_nameBox = ZCNameTB5;
+							typeBox = ZCTypeCB5;
+							maxSlider = ZCSetupMax5;
+							minSlider = ZCSetupMin5;
+							nameBox = ZCNameTB5;
 
 							ZCOutLevel1.Items.Add(cbZCAddress5);
 							ZCOutLevel2.Items.Add(cbZCAddress5);
@@ -489,10 +489,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress5);
 							break;
 						case 5:
-							zcll_typeBox = ZCTypeCB6;
-							zcll_maxSlider = ZCSetupMax6;
-							zcll_minSlider = ZCSetupMin6;
-							zcll_nameBox = ZCNameTB6;
+							typeBox = ZCTypeCB6;
+							maxSlider = ZCSetupMax6;
+							minSlider = ZCSetupMin6;
+							nameBox = ZCNameTB6;
 
 							ZCOutLevel1.Items.Add(cbZCAddress6);
 							ZCOutLevel2.Items.Add(cbZCAddress6);
@@ -502,10 +502,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress6);
 							break;
 						case 6:
-							zcll_typeBox = ZCTypeCB7;
-							zcll_maxSlider = ZCSetupMax7;
-							zcll_minSlider = ZCSetupMin7;
-							zcll_nameBox = ZCNameTB7;
+							typeBox = ZCTypeCB7;
+							maxSlider = ZCSetupMax7;
+							minSlider = ZCSetupMin7;
+							nameBox = ZCNameTB7;
 
 							ZCOutLevel1.Items.Add(cbZCAddress7);
 							ZCOutLevel2.Items.Add(cbZCAddress7);
@@ -515,10 +515,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress7);
 							break;
 						case 7:
-							zcll_typeBox = ZCTypeCB8;
-							zcll_maxSlider = ZCSetupMax8;
-							zcll_minSlider = ZCSetupMin8;
-							zcll_nameBox = ZCNameTB8;
+							typeBox = ZCTypeCB8;
+							maxSlider = ZCSetupMax8;
+							minSlider = ZCSetupMin8;
+							nameBox = ZCNameTB8;
 
 							ZCOutLevel1.Items.Add(cbZCAddress8);
 							ZCOutLevel2.Items.Add(cbZCAddress8);
@@ -528,10 +528,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress8);
 							break;
 						case 8:
-							zcll_typeBox = ZCTypeCB9;
-							zcll_maxSlider = ZCSetupMax9;
-							zcll_minSlider = ZCSetupMin9;
-							zcll_nameBox = ZCNameTB9;
+							typeBox = ZCTypeCB9;
+							maxSlider = ZCSetupMax9;
+							minSlider = ZCSetupMin9;
+							nameBox = ZCNameTB9;
 
 							ZCOutLevel1.Items.Add(cbZCAddress9);
 							ZCOutLevel2.Items.Add(cbZCAddress9);
@@ -541,10 +541,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress9);
 							break;
 						case 9:
-							zcll_typeBox = ZCTypeCB10;
-							zcll_maxSlider = ZCSetupMax10;
-							zcll_minSlider = ZCSetupMin10;
-							zcll_nameBox = ZCNameTB10;
+							typeBox = ZCTypeCB10;
+							maxSlider = ZCSetupMax10;
+							minSlider = ZCSetupMin10;
+							nameBox = ZCNameTB10;
 
 							ZCOutLevel1.Items.Add(cbZCAddress10);
 							ZCOutLevel2.Items.Add(cbZCAddress10);
@@ -554,10 +554,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress10);
 							break;
 						case 10:
-							zcll_typeBox = ZCTypeCB11;
-							zcll_maxSlider = ZCSetupMax11;
-							zcll_minSlider = ZCSetupMin11;
-							zcll_nameBox = ZCNameTB11;
+							typeBox = ZCTypeCB11;
+							maxSlider = ZCSetupMax11;
+							minSlider = ZCSetupMin11;
+							nameBox = ZCNameTB11;
 
 							ZCOutLevel1.Items.Add(cbZCAddress11);
 							ZCOutLevel2.Items.Add(cbZCAddress11);
@@ -567,10 +567,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress11);
 							break;
 						case 11:
-							zcll_typeBox = ZCTypeCB12;
-							zcll_maxSlider = ZCSetupMax12;
-							zcll_minSlider = ZCSetupMin12;
-							zcll_nameBox = ZCNameTB12;
+							typeBox = ZCTypeCB12;
+							maxSlider = ZCSetupMax12;
+							minSlider = ZCSetupMin12;
+							nameBox = ZCNameTB12;
 
 							ZCOutLevel1.Items.Add(cbZCAddress12);
 							ZCOutLevel2.Items.Add(cbZCAddress12);
@@ -580,22 +580,22 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress12);
 							break;
 						default:
-							zcll_typeBox = null;
-							zcll_maxSlider = null;
-							zcll_minSlider = null;
-							zcll_nameBox = null;
+							typeBox = null;
+							maxSlider = null;
+							minSlider = null;
+							nameBox = null;
 							break;
 					}
 
-					if (zcll_typeBox != null && 
-						zcll_minSlider != null && zcll_maxSlider != null && zcll_nameBox != null)
+					if (typeBox != null && 
+						minSlider != null && maxSlider != null && nameBox != null)
 					{
-						zcll_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zcll_typeBox, eWizCBType.ZC1);
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC1);
 						// The Max and Min of state variable 0 are used as slider indices, not as
 						// levels. Each slider's scale must start at the device's lowest step.
-						zcll_maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
-						zcll_minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
-						zcll_nameBox.Text = zoneLoop.Name;
+						maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
+						minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
+						nameBox.Text = zoneLoop.Name;
 					}
 				}
 
@@ -603,20 +603,20 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					FourByte ObjectType = new FourByte();
 
-					ComboBox zcdl_typeBox;
-					Slider zcdl_minSlider;
-					Slider zcdl_maxSlider;
-					TextBox zcdl_nameBox;
+					ComboBox typeBox;
+					Slider minSlider;
+					Slider maxSlider;
+					TextBox nameBox;
 
 					ObjectType.uval = zoneLoop.Address;
 
 					switch (ObjectType.b1)
 					{
 						case 0:
-							zcdl_typeBox = ZCTypeCB1;
-							zcdl_maxSlider = ZCSetupMax1;
-							zcdl_minSlider = ZCSetupMin1;
-							zcdl_nameBox = ZCNameTB1;
+							typeBox = ZCTypeCB1;
+							maxSlider = ZCSetupMax1;
+							minSlider = ZCSetupMin1;
+							nameBox = ZCNameTB1;
 
 							ZCOutLevel1.Items.Add(cbZCAddress1);
 							ZCOutLevel2.Items.Add(cbZCAddress1);
@@ -626,10 +626,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress1);
 							break;
 						case 1:
-							zcdl_typeBox = ZCTypeCB2;
-							zcdl_maxSlider = ZCSetupMax2;
-							zcdl_minSlider = ZCSetupMin2;
-							zcdl_nameBox = ZCNameTB2;
+							typeBox = ZCTypeCB2;
+							maxSlider = ZCSetupMax2;
+							minSlider = ZCSetupMin2;
+							nameBox = ZCNameTB2;
 
 							ZCOutLevel1.Items.Add(cbZCAddress2);
 							ZCOutLevel2.Items.Add(cbZCAddress2);
@@ -639,10 +639,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress2);
 							break;
 						case 2:
-							zcdl_typeBox = ZCTypeCB3;
-							zcdl_maxSlider = ZCSetupMax3;
-							zcdl_minSlider = ZCSetupMin3;
-							zcdl_nameBox = ZCNameTB3;
+							typeBox = ZCTypeCB3;
+							maxSlider = ZCSetupMax3;
+							minSlider = ZCSetupMin3;
+							nameBox = ZCNameTB3;
 
 							ZCOutLevel1.Items.Add(cbZCAddress3);
 							ZCOutLevel2.Items.Add(cbZCAddress3);
@@ -652,10 +652,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress3);
 							break;
 						case 3:
-							zcdl_typeBox = ZCTypeCB4;
-							zcdl_maxSlider = ZCSetupMax4;
-							zcdl_minSlider = ZCSetupMin4;
-							zcdl_nameBox = ZCNameTB4;
+							typeBox = ZCTypeCB4;
+							maxSlider = ZCSetupMax4;
+							minSlider = ZCSetupMin4;
+							nameBox = ZCNameTB4;
 
 							ZCOutLevel1.Items.Add(cbZCAddress4);
 							ZCOutLevel2.Items.Add(cbZCAddress4);
@@ -665,10 +665,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress4);
 							break;
 						case 4:
-							zcdl_typeBox = ZCTypeCB5;
-							zcdl_maxSlider = ZCSetupMax5;
-							zcdl_minSlider = ZCSetupMin5;
-							zcdl_nameBox = ZCNameTB5;
+							typeBox = ZCTypeCB5;
+							maxSlider = ZCSetupMax5;
+							minSlider = ZCSetupMin5;
+							nameBox = ZCNameTB5;
 
 							ZCOutLevel1.Items.Add(cbZCAddress5);
 							ZCOutLevel2.Items.Add(cbZCAddress5);
@@ -678,10 +678,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress5);
 							break;
 						case 5:
-							zcdl_typeBox = ZCTypeCB6;
-							zcdl_maxSlider = ZCSetupMax6;
-							zcdl_minSlider = ZCSetupMin6;
-							zcdl_nameBox = ZCNameTB6;
+							typeBox = ZCTypeCB6;
+							maxSlider = ZCSetupMax6;
+							minSlider = ZCSetupMin6;
+							nameBox = ZCNameTB6;
 
 							ZCOutLevel1.Items.Add(cbZCAddress6);
 							ZCOutLevel2.Items.Add(cbZCAddress6);
@@ -691,10 +691,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress6);
 							break;
 						case 6:
-							zcdl_typeBox = ZCTypeCB7;
-							zcdl_maxSlider = ZCSetupMax7;
-							zcdl_minSlider = ZCSetupMin7;
-							zcdl_nameBox = ZCNameTB7;
+							typeBox = ZCTypeCB7;
+							maxSlider = ZCSetupMax7;
+							minSlider = ZCSetupMin7;
+							nameBox = ZCNameTB7;
 
 							ZCOutLevel1.Items.Add(cbZCAddress7);
 							ZCOutLevel2.Items.Add(cbZCAddress7);
@@ -704,10 +704,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress7);
 							break;
 						case 7:
-							zcdl_typeBox = ZCTypeCB8;
-							zcdl_maxSlider = ZCSetupMax8;
-							zcdl_minSlider = ZCSetupMin8;
-							zcdl_nameBox = ZCNameTB8;
+							typeBox = ZCTypeCB8;
+							maxSlider = ZCSetupMax8;
+							minSlider = ZCSetupMin8;
+							nameBox = ZCNameTB8;
 
 							ZCOutLevel1.Items.Add(cbZCAddress8);
 							ZCOutLevel2.Items.Add(cbZCAddress8);
@@ -717,10 +717,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress8);
 							break;
 						case 8:
-							zcdl_typeBox = ZCTypeCB9;
-							zcdl_maxSlider = ZCSetupMax9;
-							zcdl_minSlider = ZCSetupMin9;
-							zcdl_nameBox = ZCNameTB9;
+							typeBox = ZCTypeCB9;
+							maxSlider = ZCSetupMax9;
+							minSlider = ZCSetupMin9;
+							nameBox = ZCNameTB9;
 
 							ZCOutLevel1.Items.Add(cbZCAddress9);
 							ZCOutLevel2.Items.Add(cbZCAddress9);
@@ -730,10 +730,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress9);
 							break;
 						case 9:
-							zcdl_typeBox = ZCTypeCB10;
-							zcdl_maxSlider = ZCSetupMax10;
-							zcdl_minSlider = ZCSetupMin10;
-							zcdl_nameBox = ZCNameTB10;
+							typeBox = ZCTypeCB10;
+							maxSlider = ZCSetupMax10;
+							minSlider = ZCSetupMin10;
+							nameBox = ZCNameTB10;
 
 							ZCOutLevel1.Items.Add(cbZCAddress10);
 							ZCOutLevel2.Items.Add(cbZCAddress10);
@@ -743,10 +743,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress10);
 							break;
 						case 10:
-							zcdl_typeBox = ZCTypeCB11;
-							zcdl_maxSlider = ZCSetupMax11;
-							zcdl_minSlider = ZCSetupMin11;
-							zcdl_nameBox = ZCNameTB11;
+							typeBox = ZCTypeCB11;
+							maxSlider = ZCSetupMax11;
+							minSlider = ZCSetupMin11;
+							nameBox = ZCNameTB11;
 
 							ZCOutLevel1.Items.Add(cbZCAddress11);
 							ZCOutLevel2.Items.Add(cbZCAddress11);
@@ -756,10 +756,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress11);
 							break;
 						case 11:
-							zcdl_typeBox = ZCTypeCB12;
-							zcdl_maxSlider = ZCSetupMax12;
-							zcdl_minSlider = ZCSetupMin12;
-							zcdl_nameBox = ZCNameTB12;
+							typeBox = ZCTypeCB12;
+							maxSlider = ZCSetupMax12;
+							minSlider = ZCSetupMin12;
+							nameBox = ZCNameTB12;
 
 							ZCOutLevel1.Items.Add(cbZCAddress12);
 							ZCOutLevel2.Items.Add(cbZCAddress12);
@@ -769,20 +769,20 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress12);
 							break;
 						default:
-							zcdl_typeBox = null;
-							zcdl_maxSlider = null;
-							zcdl_minSlider = null;
-							zcdl_nameBox = null;
+							typeBox = null;
+							maxSlider = null;
+							minSlider = null;
+							nameBox = null;
 							break;
 					}
 
-					if (zcdl_typeBox != null && 
-						zcdl_minSlider != null && zcdl_maxSlider != null && zcdl_nameBox != null)
+					if (typeBox != null && 
+						minSlider != null && maxSlider != null && nameBox != null)
 					{
-						zcdl_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zcdl_typeBox, eWizCBType.ZC2);
-						zcdl_maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
-						zcdl_minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
-						zcdl_nameBox.Text = zoneLoop.Name;
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC2);
+						maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
+						minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
+						nameBox.Text = zoneLoop.Name;
 					}
 				}
 
@@ -790,9 +790,9 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					FourByte ObjectType = new FourByte();
 
-					ComboBox zcvcl_typeBox;
+					ComboBox typeBox;
 					DomainUpDown zcvcl_setupUDB;
-					TextBox zcvcl_nameBox;
+					TextBox nameBox;
 
 					ObjectType.uval = zoneLoop.Address;
 
@@ -804,75 +804,75 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							zcvcl_typeBox = ZCTypeCB1;
+							typeBox = ZCTypeCB1;
 							zcvcl_setupUDB = ZCSetupUDBA1;
-							zcvcl_nameBox = ZCNameTB1;
+							nameBox = ZCNameTB1;
 							break;
 						case 1:
-							zcvcl_typeBox = ZCTypeCB2;
+							typeBox = ZCTypeCB2;
 							zcvcl_setupUDB = ZCSetupUDBA2;
-							zcvcl_nameBox = ZCNameTB2;
+							nameBox = ZCNameTB2;
 							break;
 						case 2:
-							zcvcl_typeBox = ZCTypeCB3;
+							typeBox = ZCTypeCB3;
 							zcvcl_setupUDB = ZCSetupUDBA3;
-							zcvcl_nameBox = ZCNameTB3;
+							nameBox = ZCNameTB3;
 							break;
 						case 3:
-							zcvcl_typeBox = ZCTypeCB4;
+							typeBox = ZCTypeCB4;
 							zcvcl_setupUDB = ZCSetupUDBA4;
-							zcvcl_nameBox = ZCNameTB4;
+							nameBox = ZCNameTB4;
 							break;
 						case 4:
-							zcvcl_typeBox = ZCTypeCB5;
+							typeBox = ZCTypeCB5;
 							zcvcl_setupUDB = ZCSetupUDBA5;
-							zcvcl_nameBox = ZCNameTB5;
+							nameBox = ZCNameTB5;
 							break;
 						case 5:
-							zcvcl_typeBox = ZCTypeCB6;
+							typeBox = ZCTypeCB6;
 							zcvcl_setupUDB = ZCSetupUDBA6;
-							zcvcl_nameBox = ZCNameTB6;
+							nameBox = ZCNameTB6;
 							break;
 						case 6:
-							zcvcl_typeBox = ZCTypeCB7;
+							typeBox = ZCTypeCB7;
 							zcvcl_setupUDB = ZCSetupUDBA7;
-							zcvcl_nameBox = ZCNameTB7;
+							nameBox = ZCNameTB7;
 							break;
 						case 7:
-							zcvcl_typeBox = ZCTypeCB8;
+							typeBox = ZCTypeCB8;
 							zcvcl_setupUDB = ZCSetupUDBA8;
-							zcvcl_nameBox = ZCNameTB8;
+							nameBox = ZCNameTB8;
 							break;
 						case 8:
-							zcvcl_typeBox = ZCTypeCB9;
+							typeBox = ZCTypeCB9;
 							zcvcl_setupUDB = ZCSetupUDBA9;
-							zcvcl_nameBox = ZCNameTB9;
+							nameBox = ZCNameTB9;
 							break;
 						case 9:
-							zcvcl_typeBox = ZCTypeCB10;
+							typeBox = ZCTypeCB10;
 							zcvcl_setupUDB = ZCSetupUDBA10;
-							zcvcl_nameBox = ZCNameTB10;
+							nameBox = ZCNameTB10;
 							break;
 						case 10:
-							zcvcl_typeBox = ZCTypeCB11;
+							typeBox = ZCTypeCB11;
 							zcvcl_setupUDB = ZCSetupUDBA11;
-							zcvcl_nameBox = ZCNameTB11;
+							nameBox = ZCNameTB11;
 							break;
 						case 11:
-							zcvcl_typeBox = ZCTypeCB12;
+							typeBox = ZCTypeCB12;
 							zcvcl_setupUDB = ZCSetupUDBA12;
-							zcvcl_nameBox = ZCNameTB12;
+							nameBox = ZCNameTB12;
 							break;
 						default:
-							zcvcl_typeBox = null;
+							typeBox = null;
 							zcvcl_setupUDB = null;
-							zcvcl_nameBox = null;
+							nameBox = null;
 							break;
 					}
 					
-					if (zcvcl_typeBox != null && zcvcl_setupUDB != null && zcvcl_nameBox != null)
+					if (typeBox != null && zcvcl_setupUDB != null && nameBox != null)
 					{
-						zcvcl_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zcvcl_typeBox, eWizCBType.ZC3);
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC3);
 						// State variables 2 to 5 hold the four button positions as combo indices.
 						// The true argument is passed through to ReturnIOTypeFromCBIndex as it
 						// stands.
@@ -880,7 +880,7 @@ namespace VALVAVEL.telvero.ZonePro
 						cbZCPosB[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
 						cbZCPosC[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
 						cbZCPosD[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
-						zcvcl_nameBox.Text = zoneLoop.Name;
+						nameBox.Text = zoneLoop.Name;
 					}
 					
 					//config the names..must be done last
@@ -891,9 +891,9 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					FourByte ObjectType = new FourByte();
 
-					ComboBox zcvcl_typeBox;
+					ComboBox typeBox;
 					DomainUpDown zcvcl_setupUDB;
-					TextBox zcvcl_nameBox;
+					TextBox nameBox;
 
 					ObjectType.uval = zoneLoop.Address;
 
@@ -902,75 +902,75 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							zcvcl_typeBox = ZCTypeCB1;
+							typeBox = ZCTypeCB1;
 							zcvcl_setupUDB = ZCSetupUDBA1;
-							zcvcl_nameBox = ZCNameTB1;
+							nameBox = ZCNameTB1;
 							break;
 						case 1:
-							zcvcl_typeBox = ZCTypeCB2;
+							typeBox = ZCTypeCB2;
 							zcvcl_setupUDB = ZCSetupUDBA2;
-							zcvcl_nameBox = ZCNameTB2;
+							nameBox = ZCNameTB2;
 							break;
 						case 2:
-							zcvcl_typeBox = ZCTypeCB3;
+							typeBox = ZCTypeCB3;
 							zcvcl_setupUDB = ZCSetupUDBA3;
-							zcvcl_nameBox = ZCNameTB3;
+							nameBox = ZCNameTB3;
 							break;
 						case 3:
-							zcvcl_typeBox = ZCTypeCB4;
+							typeBox = ZCTypeCB4;
 							zcvcl_setupUDB = ZCSetupUDBA4;
-							zcvcl_nameBox = ZCNameTB4;
+							nameBox = ZCNameTB4;
 							break;
 						case 4:
-							zcvcl_typeBox = ZCTypeCB5;
+							typeBox = ZCTypeCB5;
 							zcvcl_setupUDB = ZCSetupUDBA5;
-							zcvcl_nameBox = ZCNameTB5;
+							nameBox = ZCNameTB5;
 							break;
 						case 5:
-							zcvcl_typeBox = ZCTypeCB6;
+							typeBox = ZCTypeCB6;
 							zcvcl_setupUDB = ZCSetupUDBA6;
-							zcvcl_nameBox = ZCNameTB6;
+							nameBox = ZCNameTB6;
 							break;
 						case 6:
-							zcvcl_typeBox = ZCTypeCB7;
+							typeBox = ZCTypeCB7;
 							zcvcl_setupUDB = ZCSetupUDBA7;
-							zcvcl_nameBox = ZCNameTB7;
+							nameBox = ZCNameTB7;
 							break;
 						case 7:
-							zcvcl_typeBox = ZCTypeCB8;
+							typeBox = ZCTypeCB8;
 							zcvcl_setupUDB = ZCSetupUDBA8;
-							zcvcl_nameBox = ZCNameTB8;
+							nameBox = ZCNameTB8;
 							break;
 						case 8:
-							zcvcl_typeBox = ZCTypeCB9;
+							typeBox = ZCTypeCB9;
 							zcvcl_setupUDB = ZCSetupUDBA9;
-							zcvcl_nameBox = ZCNameTB9;
+							nameBox = ZCNameTB9;
 							break;
 						case 9:
-							zcvcl_typeBox = ZCTypeCB10;
+							typeBox = ZCTypeCB10;
 							zcvcl_setupUDB = ZCSetupUDBA10;
-							zcvcl_nameBox = ZCNameTB10;
+							nameBox = ZCNameTB10;
 							break;
 						case 10:
-							zcvcl_typeBox = ZCTypeCB11;
+							typeBox = ZCTypeCB11;
 							zcvcl_setupUDB = ZCSetupUDBA11;
-							zcvcl_nameBox = ZCNameTB11;
+							nameBox = ZCNameTB11;
 							break;
 						case 11:
-							zcvcl_typeBox = ZCTypeCB12;
+							typeBox = ZCTypeCB12;
 							zcvcl_setupUDB = ZCSetupUDBA12;
-							zcvcl_nameBox = ZCNameTB12;
+							nameBox = ZCNameTB12;
 							break;
 						default:
-							zcvcl_typeBox = null;
+							typeBox = null;
 							zcvcl_setupUDB = null;
-							zcvcl_nameBox = null;
+							nameBox = null;
 							break;
 					}
 					
-					if (zcvcl_typeBox != null && zcvcl_setupUDB != null && zcvcl_nameBox != null)
+					if (typeBox != null && zcvcl_setupUDB != null && nameBox != null)
 					{
-						zcvcl_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zcvcl_typeBox, eWizCBType.ZC4);
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC4);
 						// The 16-position version reads state variables 2 to 17 in the same order
 						// as the 4-position one.
 						cbZCPos1[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[2].Value), true);
@@ -989,7 +989,7 @@ namespace VALVAVEL.telvero.ZonePro
 						cbZCPos14[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[15].Value), true);
 						cbZCPos15[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[16].Value), true);
 						cbZCPos16[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[17].Value), true);
-						zcvcl_nameBox.Text = zoneLoop.Name;
+						nameBox.Text = zoneLoop.Name;
 					}
 
 					//config name..must be done last
@@ -1001,8 +1001,8 @@ namespace VALVAVEL.telvero.ZonePro
 					// This object always fills zone 1, whatever its slot, while the scene
 					// associations use the slot from b1. A b1 of 12 or more indexes past the
 					// arrays, since nothing checks it here.
-					ComboBox zchl_typeBox = ZCTypeCB1;
-					TextBox zchl_nameBox = ZCNameTB1;
+					ComboBox typeBox = ZCTypeCB1;
+					TextBox nameBox = ZCNameTB1;
 
 					FourByte hlObjectType = new FourByte();
 					hlObjectType.uval = zoneLoop.Address;
@@ -1011,7 +1011,7 @@ namespace VALVAVEL.telvero.ZonePro
 
 					// The scene form reuses the ZC3 type and marks the scene checkbox, so it shows
 					// as a scene panel, not an input selector.
-					zchl_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zchl_typeBox, eWizCBType.ZC3);
+					typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC3);
 					ZCSceneCH1.Checked = true;
 						
 					cbZCPosA[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[2].Value));
@@ -1019,7 +1019,7 @@ namespace VALVAVEL.telvero.ZonePro
 					cbZCPosC[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[4].Value));
 					cbZCPosD[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[5].Value));
 
-					zchl_nameBox.Text = zoneLoop.Name;
+					nameBox.Text = zoneLoop.Name;
 				}
 
 				if (zoneLoop.ID == 59)
@@ -1059,12 +1059,12 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 57)
 				{
-					CheckBox PortsAssignedSpill = null;
-					CheckBox PortsAssignedFilter = null;
-					ComboBox micToObjectFirstBox = null;
+					CheckBox mic1CB = null;
+					CheckBox mic2CB = null;
+					ComboBox typeBox = null;
 					// This starts as zone 1's name box, but every switch branch sets it, and the
 					// default sets it to null.
-					TextBox zm43Box = ZCNameTB1;
+					TextBox nameBox = ZCNameTB1;
 					
 					DomainUpDown setupUDB = null;
 
@@ -1076,100 +1076,100 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							micToObjectFirstBox = ZCTypeCB1;
+							typeBox = ZCTypeCB1;
 							setupUDB = ZCSetupUDBA1;
-							zm43Box = ZCNameTB1;
-							PortsAssignedSpill = ZCSetupCBMic1_1;
-							PortsAssignedFilter = ZCSetupCBMic2_1;
+							nameBox = ZCNameTB1;
+							mic1CB = ZCSetupCBMic1_1;
+							mic2CB = ZCSetupCBMic2_1;
 							break;
 						case 1:
-							micToObjectFirstBox = ZCTypeCB2;
+							typeBox = ZCTypeCB2;
 							setupUDB = ZCSetupUDBA2;
-							zm43Box = ZCNameTB2;
-							PortsAssignedSpill = ZCSetupCBMic1_2;
-							PortsAssignedFilter = ZCSetupCBMic2_2;
+							nameBox = ZCNameTB2;
+							mic1CB = ZCSetupCBMic1_2;
+							mic2CB = ZCSetupCBMic2_2;
 							break;
 						case 2:
-							micToObjectFirstBox = ZCTypeCB3;
+							typeBox = ZCTypeCB3;
 							setupUDB = ZCSetupUDBA3;
-							zm43Box = ZCNameTB3;
-							PortsAssignedSpill = ZCSetupCBMic1_3;
-							PortsAssignedFilter = ZCSetupCBMic2_3;
+							nameBox = ZCNameTB3;
+							mic1CB = ZCSetupCBMic1_3;
+							mic2CB = ZCSetupCBMic2_3;
 							break;
 						case 3:
-							micToObjectFirstBox = ZCTypeCB4;
+							typeBox = ZCTypeCB4;
 							setupUDB = ZCSetupUDBA4;
-							zm43Box = ZCNameTB4;
-							PortsAssignedSpill = ZCSetupCBMic1_4;
-							PortsAssignedFilter = ZCSetupCBMic2_4;
+							nameBox = ZCNameTB4;
+							mic1CB = ZCSetupCBMic1_4;
+							mic2CB = ZCSetupCBMic2_4;
 							break;
 						case 4:
-							micToObjectFirstBox = ZCTypeCB5;
+							typeBox = ZCTypeCB5;
 							setupUDB = ZCSetupUDBA5;
-							zm43Box = ZCNameTB5;
-							PortsAssignedSpill = ZCSetupCBMic1_5;
-							PortsAssignedFilter = ZCSetupCBMic2_5;
+							nameBox = ZCNameTB5;
+							mic1CB = ZCSetupCBMic1_5;
+							mic2CB = ZCSetupCBMic2_5;
 							break;
 						case 5:
-							micToObjectFirstBox = ZCTypeCB6;
+							typeBox = ZCTypeCB6;
 							setupUDB = ZCSetupUDBA6;
-							zm43Box = ZCNameTB6;
-							PortsAssignedSpill = ZCSetupCBMic1_6;
-							PortsAssignedFilter = ZCSetupCBMic2_6;
+							nameBox = ZCNameTB6;
+							mic1CB = ZCSetupCBMic1_6;
+							mic2CB = ZCSetupCBMic2_6;
 							break;
 						case 6:
-							micToObjectFirstBox = ZCTypeCB7;
+							typeBox = ZCTypeCB7;
 							setupUDB = ZCSetupUDBA7;
-							zm43Box = ZCNameTB7;
-							PortsAssignedSpill = ZCSetupCBMic1_7;
-							PortsAssignedFilter = ZCSetupCBMic2_7;
+							nameBox = ZCNameTB7;
+							mic1CB = ZCSetupCBMic1_7;
+							mic2CB = ZCSetupCBMic2_7;
 							break;
 						case 7:
-							micToObjectFirstBox = ZCTypeCB8;
+							typeBox = ZCTypeCB8;
 							setupUDB = ZCSetupUDBA8;
-							zm43Box = ZCNameTB8;
-							PortsAssignedSpill = ZCSetupCBMic1_8;
-							PortsAssignedFilter = ZCSetupCBMic2_8;
+							nameBox = ZCNameTB8;
+							mic1CB = ZCSetupCBMic1_8;
+							mic2CB = ZCSetupCBMic2_8;
 							break;
 						case 8:
-							micToObjectFirstBox = ZCTypeCB9;
+							typeBox = ZCTypeCB9;
 							setupUDB = ZCSetupUDBA9;
-							zm43Box = ZCNameTB9;
-							PortsAssignedSpill = ZCSetupCBMic1_9;
-							PortsAssignedFilter = ZCSetupCBMic2_9;
+							nameBox = ZCNameTB9;
+							mic1CB = ZCSetupCBMic1_9;
+							mic2CB = ZCSetupCBMic2_9;
 							break;
 						case 9:
-							micToObjectFirstBox = ZCTypeCB10;
+							typeBox = ZCTypeCB10;
 							setupUDB = ZCSetupUDBA10;
-							zm43Box = ZCNameTB10;
-							PortsAssignedSpill = ZCSetupCBMic1_10;
-							PortsAssignedFilter = ZCSetupCBMic2_10;
+							nameBox = ZCNameTB10;
+							mic1CB = ZCSetupCBMic1_10;
+							mic2CB = ZCSetupCBMic2_10;
 							break;
 						case 10:
-							micToObjectFirstBox = ZCTypeCB11;
+							typeBox = ZCTypeCB11;
 							setupUDB = ZCSetupUDBA11;
-							zm43Box = ZCNameTB11;
-							PortsAssignedSpill = ZCSetupCBMic1_11;
-							PortsAssignedFilter = ZCSetupCBMic2_11;
+							nameBox = ZCNameTB11;
+							mic1CB = ZCSetupCBMic1_11;
+							mic2CB = ZCSetupCBMic2_11;
 							break;
 						case 11:
-							micToObjectFirstBox = ZCTypeCB12;
+							typeBox = ZCTypeCB12;
 							setupUDB = ZCSetupUDBA12;
-							zm43Box = ZCNameTB12;
-							PortsAssignedSpill = ZCSetupCBMic1_12;
-							PortsAssignedFilter = ZCSetupCBMic2_12;
+							nameBox = ZCNameTB12;
+							mic1CB = ZCSetupCBMic1_12;
+							mic2CB = ZCSetupCBMic2_12;
 							break;
 						default:
-							micToObjectFirstBox = null;
+							typeBox = null;
 							setupUDB = null;
-							zm43Box = null;
+							nameBox = null;
 							break;
 					}
 					
-					if (micToObjectFirstBox != null)
+					if (typeBox != null)
 					{
 						// If b1 is out of range, the null check above skips this block.
-						micToObjectFirstBox.SelectedIndex = ReturnCBIndexFromCBType(micToObjectFirstBox, eWizCBType.ZC3);
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC3);
 						
 						//assign the output ports
 						for (int opcount = 2; opcount <= 5; opcount++)
@@ -1205,10 +1205,10 @@ namespace VALVAVEL.telvero.ZonePro
 						// Both checkboxes are cleared here. The subscription pass near the end of
 						// the method sets them again from the object's actual links, so that pass
 						// must come after this.
-						PortsAssignedSpill.Checked = false;
-						PortsAssignedFilter.Checked = false;
+						mic1CB.Checked = false;
+						mic2CB.Checked = false;
 
-						zm43Box.Text = zoneLoop.Name;
+						nameBox.Text = zoneLoop.Name;
 
 						// Moving to item 1 and back to item 0 makes the up-down raise its change
 						// event twice. That redraws the types and output combos from the CBItems
@@ -1220,10 +1220,10 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 60)
 				{
-					CheckBox PortsAssignedSpill = null;
-					CheckBox PortsAssignedFilter = null;
-					ComboBox zoneAssignBox = null;
-					TextBox zoneAssignNameBox = null;
+					CheckBox mic1CB = null;
+					CheckBox mic2CB = null;
+					ComboBox typeBox = null;
+					TextBox nameBox = null;
 
 					DomainUpDown setupUDB = null;
 
@@ -1235,101 +1235,101 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							zoneAssignBox = ZCTypeCB1;
+							typeBox = ZCTypeCB1;
 							setupUDB = ZCSetupUDBA1;
-							zoneAssignNameBox = ZCNameTB1;
-							PortsAssignedSpill = ZCSetupCBMic1_1;
-							PortsAssignedFilter = ZCSetupCBMic2_1;
+							nameBox = ZCNameTB1;
+							mic1CB = ZCSetupCBMic1_1;
+							mic2CB = ZCSetupCBMic2_1;
 							break;
 						case 1:
-							zoneAssignBox = ZCTypeCB2;
+							typeBox = ZCTypeCB2;
 							setupUDB = ZCSetupUDBA2;
-							zoneAssignNameBox = ZCNameTB2;
-							PortsAssignedSpill = ZCSetupCBMic1_2;
-							PortsAssignedFilter = ZCSetupCBMic2_2;
+							nameBox = ZCNameTB2;
+							mic1CB = ZCSetupCBMic1_2;
+							mic2CB = ZCSetupCBMic2_2;
 							break;
 						case 2:
-							zoneAssignBox = ZCTypeCB3;
+							typeBox = ZCTypeCB3;
 							setupUDB = ZCSetupUDBA3;
-							zoneAssignNameBox = ZCNameTB3;
-							PortsAssignedSpill = ZCSetupCBMic1_3;
-							PortsAssignedFilter = ZCSetupCBMic2_3;
+							nameBox = ZCNameTB3;
+							mic1CB = ZCSetupCBMic1_3;
+							mic2CB = ZCSetupCBMic2_3;
 							break;
 						case 3:
-							zoneAssignBox = ZCTypeCB4;
+							typeBox = ZCTypeCB4;
 							setupUDB = ZCSetupUDBA4;
-							zoneAssignNameBox = ZCNameTB4;
-							PortsAssignedSpill = ZCSetupCBMic1_4;
-							PortsAssignedFilter = ZCSetupCBMic2_4;
+							nameBox = ZCNameTB4;
+							mic1CB = ZCSetupCBMic1_4;
+							mic2CB = ZCSetupCBMic2_4;
 							break;
 						case 4:
-							zoneAssignBox = ZCTypeCB5;
+							typeBox = ZCTypeCB5;
 							setupUDB = ZCSetupUDBA5;
-							zoneAssignNameBox = ZCNameTB5;
-							PortsAssignedSpill = ZCSetupCBMic1_5;
-							PortsAssignedFilter = ZCSetupCBMic2_5;
+							nameBox = ZCNameTB5;
+							mic1CB = ZCSetupCBMic1_5;
+							mic2CB = ZCSetupCBMic2_5;
 							break;
 						case 5:
-							zoneAssignBox = ZCTypeCB6;
+							typeBox = ZCTypeCB6;
 							setupUDB = ZCSetupUDBA6;
-							zoneAssignNameBox = ZCNameTB6;
-							PortsAssignedSpill = ZCSetupCBMic1_6;
-							PortsAssignedFilter = ZCSetupCBMic2_6;
+							nameBox = ZCNameTB6;
+							mic1CB = ZCSetupCBMic1_6;
+							mic2CB = ZCSetupCBMic2_6;
 							break;
 						case 6:
-							zoneAssignBox = ZCTypeCB7;
+							typeBox = ZCTypeCB7;
 							setupUDB = ZCSetupUDBA7;
-							zoneAssignNameBox = ZCNameTB7;
-							PortsAssignedSpill = ZCSetupCBMic1_7;
-							PortsAssignedFilter = ZCSetupCBMic2_7;
+							nameBox = ZCNameTB7;
+							mic1CB = ZCSetupCBMic1_7;
+							mic2CB = ZCSetupCBMic2_7;
 							break;
 						case 7:
-							zoneAssignBox = ZCTypeCB8;
+							typeBox = ZCTypeCB8;
 							setupUDB = ZCSetupUDBA8;
-							zoneAssignNameBox = ZCNameTB8;
-							PortsAssignedSpill = ZCSetupCBMic1_8;
-							PortsAssignedFilter = ZCSetupCBMic2_8;
+							nameBox = ZCNameTB8;
+							mic1CB = ZCSetupCBMic1_8;
+							mic2CB = ZCSetupCBMic2_8;
 							break;
 						case 8:
-							zoneAssignBox = ZCTypeCB9;
+							typeBox = ZCTypeCB9;
 							setupUDB = ZCSetupUDBA9;
-							zoneAssignNameBox = ZCNameTB9;
-							PortsAssignedSpill = ZCSetupCBMic1_9;
-							PortsAssignedFilter = ZCSetupCBMic2_9;
+							nameBox = ZCNameTB9;
+							mic1CB = ZCSetupCBMic1_9;
+							mic2CB = ZCSetupCBMic2_9;
 							break;
 						case 9:
-							zoneAssignBox = ZCTypeCB10;
+							typeBox = ZCTypeCB10;
 							setupUDB = ZCSetupUDBA10;
-							zoneAssignNameBox = ZCNameTB10;
-							PortsAssignedSpill = ZCSetupCBMic1_10;
-							PortsAssignedFilter = ZCSetupCBMic2_10;
+							nameBox = ZCNameTB10;
+							mic1CB = ZCSetupCBMic1_10;
+							mic2CB = ZCSetupCBMic2_10;
 							break;
 						case 10:
-							zoneAssignBox = ZCTypeCB11;
+							typeBox = ZCTypeCB11;
 							setupUDB = ZCSetupUDBA11;
-							zoneAssignNameBox = ZCNameTB11;
-							PortsAssignedSpill = ZCSetupCBMic1_11;
-							PortsAssignedFilter = ZCSetupCBMic2_11;
+							nameBox = ZCNameTB11;
+							mic1CB = ZCSetupCBMic1_11;
+							mic2CB = ZCSetupCBMic2_11;
 							break;
 						case 11:
-							zoneAssignBox = ZCTypeCB12;
+							typeBox = ZCTypeCB12;
 							setupUDB = ZCSetupUDBA12;
-							zoneAssignNameBox = ZCNameTB12;
-							PortsAssignedSpill = ZCSetupCBMic1_12;
-							PortsAssignedFilter = ZCSetupCBMic2_12;
+							nameBox = ZCNameTB12;
+							mic1CB = ZCSetupCBMic1_12;
+							mic2CB = ZCSetupCBMic2_12;
 							break;
 						default:
-							zoneAssignBox = null;
+							typeBox = null;
 							setupUDB = null;
-							zoneAssignNameBox = null;
+							nameBox = null;
 							break;
 					}
 
-					if (zoneAssignBox != null)
+					if (typeBox != null)
 					{
-						PortsAssignedSpill.Checked = false;
-						PortsAssignedFilter.Checked = false;
-						zoneAssignBox.SelectedIndex = ReturnCBIndexFromCBType(zoneAssignBox, eWizCBType.ZC4);
+						mic1CB.Checked = false;
+						mic2CB.Checked = false;
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC4);
 
 						//assign the output ports
 						for (int opcount = 2; opcount <= 17; opcount++)
@@ -1362,7 +1362,7 @@ namespace VALVAVEL.telvero.ZonePro
 							}
 						}
 
-						zoneAssignNameBox.Text = zoneLoop.Name;
+						nameBox.Text = zoneLoop.Name;
 
 						setupUDB.SelectedIndex = 1; //refresh types display
 						setupUDB.SelectedIndex = 0; //refresh Output combo boxes
@@ -1373,15 +1373,15 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					// This object always uses zone 2's controls, whatever its address. The address
 					// is decoded but never read.
-					ComboBox gateMix4To1First = ZCTypeCB2;
-					TextBox gm41Box = ZCNameTB2;
+					ComboBox typeBox = ZCTypeCB2;
+					TextBox nameBox = ZCNameTB2;
 
 					FourByte objectType = new FourByte();
 
-					gm41Box.Text = zoneLoop.Name;
+					nameBox.Text = zoneLoop.Name;
 					objectType.uval = zoneLoop.Address;
 
-					gateMix4To1First.SelectedIndex = ReturnCBIndexFromCBType(gateMix4To1First, eWizCBType.ZC5);
+					typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC5);
 
 					// State variable 0 picks the gate polarity: 1 is active-low, anything else is
 					// active-high. Both radio buttons are set explicitly.
@@ -1411,10 +1411,10 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 62)
 				{
-					ComboBox zcvcl_typeBox;
-					Slider zcvcl_minSlider;
-					Slider zcvcl_maxSlider;
-					TextBox zcvcl_nameBox;
+					ComboBox typeBox;
+					Slider minSlider;
+					Slider maxSlider;
+					TextBox nameBox;
 
 					FourByte ObjectType = new FourByte();
 					ObjectType.uval = zoneLoop.Address;
@@ -1422,10 +1422,10 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (ObjectType.b1)
 					{
 						case 0:
-							zcvcl_typeBox = ZCTypeCB1;
-							zcvcl_maxSlider = ZCSetupMax1;
-							zcvcl_minSlider = ZCSetupMin1;
-							zcvcl_nameBox = ZCNameTB1;
+							typeBox = ZCTypeCB1;
+							maxSlider = ZCSetupMax1;
+							minSlider = ZCSetupMin1;
+							nameBox = ZCNameTB1;
 
 							ZCOutLevel1.Items.Add(cbZCAddress1);
 							ZCOutLevel2.Items.Add(cbZCAddress1);
@@ -1435,10 +1435,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress1);
 							break;
 						case 1:
-							zcvcl_typeBox = ZCTypeCB2;
-							zcvcl_maxSlider = ZCSetupMax2;
-							zcvcl_minSlider = ZCSetupMin2;
-							zcvcl_nameBox = ZCNameTB2;
+							typeBox = ZCTypeCB2;
+							maxSlider = ZCSetupMax2;
+							minSlider = ZCSetupMin2;
+							nameBox = ZCNameTB2;
 
 							ZCOutLevel1.Items.Add(cbZCAddress2);
 							ZCOutLevel2.Items.Add(cbZCAddress2);
@@ -1448,10 +1448,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress2);
 							break;
 						case 2:
-							zcvcl_typeBox = ZCTypeCB3;
-							zcvcl_maxSlider = ZCSetupMax3;
-							zcvcl_minSlider = ZCSetupMin3;
-							zcvcl_nameBox = ZCNameTB3;
+							typeBox = ZCTypeCB3;
+							maxSlider = ZCSetupMax3;
+							minSlider = ZCSetupMin3;
+							nameBox = ZCNameTB3;
 
 							ZCOutLevel1.Items.Add(cbZCAddress3);
 							ZCOutLevel2.Items.Add(cbZCAddress3);
@@ -1461,10 +1461,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress3);
 							break;
 						case 3:
-							zcvcl_typeBox = ZCTypeCB4;
-							zcvcl_maxSlider = ZCSetupMax4;
-							zcvcl_minSlider = ZCSetupMin4;
-							zcvcl_nameBox = ZCNameTB4;
+							typeBox = ZCTypeCB4;
+							maxSlider = ZCSetupMax4;
+							minSlider = ZCSetupMin4;
+							nameBox = ZCNameTB4;
 
 							ZCOutLevel1.Items.Add(cbZCAddress4);
 							ZCOutLevel2.Items.Add(cbZCAddress4);
@@ -1474,10 +1474,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress4);
 							break;
 						case 4:
-							zcvcl_typeBox = ZCTypeCB5;
-							zcvcl_maxSlider = ZCSetupMax5;
-							zcvcl_minSlider = ZCSetupMin5;
-							zcvcl_nameBox = ZCNameTB5;
+							typeBox = ZCTypeCB5;
+							maxSlider = ZCSetupMax5;
+							minSlider = ZCSetupMin5;
+							nameBox = ZCNameTB5;
 
 							ZCOutLevel1.Items.Add(cbZCAddress5);
 							ZCOutLevel2.Items.Add(cbZCAddress5);
@@ -1487,10 +1487,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress5);
 							break;
 						case 5:
-							zcvcl_typeBox = ZCTypeCB6;
-							zcvcl_maxSlider = ZCSetupMax6;
-							zcvcl_minSlider = ZCSetupMin6;
-							zcvcl_nameBox = ZCNameTB6;
+							typeBox = ZCTypeCB6;
+							maxSlider = ZCSetupMax6;
+							minSlider = ZCSetupMin6;
+							nameBox = ZCNameTB6;
 
 							ZCOutLevel1.Items.Add(cbZCAddress6);
 							ZCOutLevel2.Items.Add(cbZCAddress6);
@@ -1500,10 +1500,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress6);
 							break;
 						case 6:
-							zcvcl_typeBox = ZCTypeCB7;
-							zcvcl_maxSlider = ZCSetupMax7;
-							zcvcl_minSlider = ZCSetupMin7;
-							zcvcl_nameBox = ZCNameTB7;
+							typeBox = ZCTypeCB7;
+							maxSlider = ZCSetupMax7;
+							minSlider = ZCSetupMin7;
+							nameBox = ZCNameTB7;
 
 							ZCOutLevel1.Items.Add(cbZCAddress7);
 							ZCOutLevel2.Items.Add(cbZCAddress7);
@@ -1513,10 +1513,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress7);
 							break;
 						case 7:
-							zcvcl_typeBox = ZCTypeCB8;
-							zcvcl_maxSlider = ZCSetupMax8;
-							zcvcl_minSlider = ZCSetupMin8;
-							zcvcl_nameBox = ZCNameTB8;
+							typeBox = ZCTypeCB8;
+							maxSlider = ZCSetupMax8;
+							minSlider = ZCSetupMin8;
+							nameBox = ZCNameTB8;
 
 							ZCOutLevel1.Items.Add(cbZCAddress8);
 							ZCOutLevel2.Items.Add(cbZCAddress8);
@@ -1526,10 +1526,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress8);
 							break;
 						case 8:
-							zcvcl_typeBox = ZCTypeCB9;
-							zcvcl_maxSlider = ZCSetupMax9;
-							zcvcl_minSlider = ZCSetupMin9;
-							zcvcl_nameBox = ZCNameTB9;
+							typeBox = ZCTypeCB9;
+							maxSlider = ZCSetupMax9;
+							minSlider = ZCSetupMin9;
+							nameBox = ZCNameTB9;
 
 							ZCOutLevel1.Items.Add(cbZCAddress9);
 							ZCOutLevel2.Items.Add(cbZCAddress9);
@@ -1539,10 +1539,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress9);
 							break;
 						case 9:
-							zcvcl_typeBox = ZCTypeCB10;
-							zcvcl_maxSlider = ZCSetupMax10;
-							zcvcl_minSlider = ZCSetupMin10;
-							zcvcl_nameBox = ZCNameTB10;
+							typeBox = ZCTypeCB10;
+							maxSlider = ZCSetupMax10;
+							minSlider = ZCSetupMin10;
+							nameBox = ZCNameTB10;
 
 							ZCOutLevel1.Items.Add(cbZCAddress10);
 							ZCOutLevel2.Items.Add(cbZCAddress10);
@@ -1552,10 +1552,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress10);
 							break;
 						case 10:
-							zcvcl_typeBox = ZCTypeCB11;
-							zcvcl_maxSlider = ZCSetupMax11;
-							zcvcl_minSlider = ZCSetupMin11;
-							zcvcl_nameBox = ZCNameTB11;
+							typeBox = ZCTypeCB11;
+							maxSlider = ZCSetupMax11;
+							minSlider = ZCSetupMin11;
+							nameBox = ZCNameTB11;
 
 							ZCOutLevel1.Items.Add(cbZCAddress11);
 							ZCOutLevel2.Items.Add(cbZCAddress11);
@@ -1565,10 +1565,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress11);
 							break;
 						case 11:
-							zcvcl_typeBox = ZCTypeCB12;
-							zcvcl_maxSlider = ZCSetupMax12;
-							zcvcl_minSlider = ZCSetupMin12;
-							zcvcl_nameBox = ZCNameTB12;
+							typeBox = ZCTypeCB12;
+							maxSlider = ZCSetupMax12;
+							minSlider = ZCSetupMin12;
+							nameBox = ZCNameTB12;
 
 							ZCOutLevel1.Items.Add(cbZCAddress12);
 							ZCOutLevel2.Items.Add(cbZCAddress12);
@@ -1578,31 +1578,31 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress12);
 							break;
 						default:
-							zcvcl_typeBox = null;
-							zcvcl_maxSlider = null;
-							zcvcl_minSlider = null;
-							zcvcl_nameBox = null;
+							typeBox = null;
+							maxSlider = null;
+							minSlider = null;
+							nameBox = null;
 							break;
 					}
 
-					if (zcvcl_typeBox != null && 
-						zcvcl_minSlider != null && zcvcl_maxSlider != null && zcvcl_nameBox != null)
+					if (typeBox != null && 
+						minSlider != null && maxSlider != null && nameBox != null)
 					{
-						zcvcl_typeBox.SelectedIndex = ReturnCBIndexFromCBType(zcvcl_typeBox, eWizCBType.ZC6);
-						zcvcl_maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
-						zcvcl_minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
-						zcvcl_nameBox.Text = zoneLoop.Name;
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC6);
+						maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
+						minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
+						nameBox.Text = zoneLoop.Name;
 					}
 				}
 
 				if (zoneLoop.ID == 63)
 				{
-					CheckBox PortsAssignedSpill = null;
-					CheckBox PortsAssignedFilter = null;
-					ComboBox SourceRoutingBox = null;
+					CheckBox mic1CB = null;
+					CheckBox mic2CB = null;
+					ComboBox typeBox = null;
 
 					DomainUpDown setupUDB = null;
-					TextBox ZNamebox = ZCNameTB1;
+					TextBox nameBox = ZCNameTB1;
 
 					FourByte objectType = new FourByte();
 					objectType.uval = zoneLoop.Address;
@@ -1612,102 +1612,102 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							SourceRoutingBox = ZCTypeCB1;
+							typeBox = ZCTypeCB1;
 							setupUDB = ZCSetupUDBA1;
-							ZNamebox = ZCNameTB1;
-							PortsAssignedSpill = ZCSetupCBMic1_1;
-							PortsAssignedFilter = ZCSetupCBMic2_1;
+							nameBox = ZCNameTB1;
+							mic1CB = ZCSetupCBMic1_1;
+							mic2CB = ZCSetupCBMic2_1;
 							break;
 						case 1:
-							SourceRoutingBox = ZCTypeCB2;
+							typeBox = ZCTypeCB2;
 							setupUDB = ZCSetupUDBA2;
-							ZNamebox = ZCNameTB2;
-							PortsAssignedSpill = ZCSetupCBMic1_2;
-							PortsAssignedFilter = ZCSetupCBMic2_2;
+							nameBox = ZCNameTB2;
+							mic1CB = ZCSetupCBMic1_2;
+							mic2CB = ZCSetupCBMic2_2;
 							break;
 						case 2:
-							SourceRoutingBox = ZCTypeCB3;
+							typeBox = ZCTypeCB3;
 							setupUDB = ZCSetupUDBA3;
-							ZNamebox = ZCNameTB3;
-							PortsAssignedSpill = ZCSetupCBMic1_3;
-							PortsAssignedFilter = ZCSetupCBMic2_3;
+							nameBox = ZCNameTB3;
+							mic1CB = ZCSetupCBMic1_3;
+							mic2CB = ZCSetupCBMic2_3;
 							break;
 						case 3:
-							SourceRoutingBox = ZCTypeCB4;
+							typeBox = ZCTypeCB4;
 							setupUDB = ZCSetupUDBA4;
-							ZNamebox = ZCNameTB4;
-							PortsAssignedSpill = ZCSetupCBMic1_4;
-							PortsAssignedFilter = ZCSetupCBMic2_4;
+							nameBox = ZCNameTB4;
+							mic1CB = ZCSetupCBMic1_4;
+							mic2CB = ZCSetupCBMic2_4;
 							break;
 						case 4:
-							SourceRoutingBox = ZCTypeCB5;
+							typeBox = ZCTypeCB5;
 							setupUDB = ZCSetupUDBA5;
-							ZNamebox = ZCNameTB5;
-							PortsAssignedSpill = ZCSetupCBMic1_5;
-							PortsAssignedFilter = ZCSetupCBMic2_5;
+							nameBox = ZCNameTB5;
+							mic1CB = ZCSetupCBMic1_5;
+							mic2CB = ZCSetupCBMic2_5;
 							break;
 						case 5:
-							SourceRoutingBox = ZCTypeCB6;
+							typeBox = ZCTypeCB6;
 							setupUDB = ZCSetupUDBA6;
-							ZNamebox = ZCNameTB6;
-							PortsAssignedSpill = ZCSetupCBMic1_6;
-							PortsAssignedFilter = ZCSetupCBMic2_6;
+							nameBox = ZCNameTB6;
+							mic1CB = ZCSetupCBMic1_6;
+							mic2CB = ZCSetupCBMic2_6;
 							break;
 						case 6:
-							SourceRoutingBox = ZCTypeCB7;
+							typeBox = ZCTypeCB7;
 							setupUDB = ZCSetupUDBA7;
-							ZNamebox = ZCNameTB7;
-							PortsAssignedSpill = ZCSetupCBMic1_7;
-							PortsAssignedFilter = ZCSetupCBMic2_7;
+							nameBox = ZCNameTB7;
+							mic1CB = ZCSetupCBMic1_7;
+							mic2CB = ZCSetupCBMic2_7;
 							break;
 						case 7:
-							SourceRoutingBox = ZCTypeCB8;
+							typeBox = ZCTypeCB8;
 							setupUDB = ZCSetupUDBA8;
-							ZNamebox = ZCNameTB8;
-							PortsAssignedSpill = ZCSetupCBMic1_8;
-							PortsAssignedFilter = ZCSetupCBMic2_8;
+							nameBox = ZCNameTB8;
+							mic1CB = ZCSetupCBMic1_8;
+							mic2CB = ZCSetupCBMic2_8;
 							break;
 						case 8:
-							SourceRoutingBox = ZCTypeCB9;
+							typeBox = ZCTypeCB9;
 							setupUDB = ZCSetupUDBA9;
-							ZNamebox = ZCNameTB9;
-							PortsAssignedSpill = ZCSetupCBMic1_9;
-							PortsAssignedFilter = ZCSetupCBMic2_9;
+							nameBox = ZCNameTB9;
+							mic1CB = ZCSetupCBMic1_9;
+							mic2CB = ZCSetupCBMic2_9;
 							break;
 						case 9:
-							SourceRoutingBox = ZCTypeCB10;
+							typeBox = ZCTypeCB10;
 							setupUDB = ZCSetupUDBA10;
-							ZNamebox = ZCNameTB10;
-							PortsAssignedSpill = ZCSetupCBMic1_10;
-							PortsAssignedFilter = ZCSetupCBMic2_10;
+							nameBox = ZCNameTB10;
+							mic1CB = ZCSetupCBMic1_10;
+							mic2CB = ZCSetupCBMic2_10;
 							break;
 						case 10:
-							SourceRoutingBox = ZCTypeCB11;
+							typeBox = ZCTypeCB11;
 							setupUDB = ZCSetupUDBA11;
-							ZNamebox = ZCNameTB11;
-							PortsAssignedSpill = ZCSetupCBMic1_11;
-							PortsAssignedFilter = ZCSetupCBMic2_11;
+							nameBox = ZCNameTB11;
+							mic1CB = ZCSetupCBMic1_11;
+							mic2CB = ZCSetupCBMic2_11;
 							break;
 						case 11:
-							SourceRoutingBox = ZCTypeCB12;
+							typeBox = ZCTypeCB12;
 							setupUDB = ZCSetupUDBA12;
-							ZNamebox = ZCNameTB12;
-							PortsAssignedSpill = ZCSetupCBMic1_12;
-							PortsAssignedFilter = ZCSetupCBMic2_12;
+							nameBox = ZCNameTB12;
+							mic1CB = ZCSetupCBMic1_12;
+							mic2CB = ZCSetupCBMic2_12;
 							break;
 						default:
-							SourceRoutingBox = null;
+							typeBox = null;
 							setupUDB = null;
-							ZNamebox = null;
+							nameBox = null;
 							break;
 					}
 						
-					if (SourceRoutingBox != null)
+					if (typeBox != null)
 					{
-						PortsAssignedSpill.Checked = false;
-						PortsAssignedFilter.Checked = false;
-						SourceRoutingBox.SelectedIndex = ReturnCBIndexFromCBType(SourceRoutingBox, eWizCBType.ZC7);
-						ZNamebox.Text = zoneLoop.Name;
+						mic1CB.Checked = false;
+						mic2CB.Checked = false;
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC7);
+						nameBox.Text = zoneLoop.Name;
 						
 						//assign the output ports
 						for (int opcount = 2; opcount <= 6; opcount++)
@@ -1747,10 +1747,10 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 64)
 				{
-					ComboBox gateMix4To1First;
-					Slider gm_minSlider;
-					Slider gm_maxSlider;
-					TextBox gm43Box;
+					ComboBox typeBox;
+					Slider minSlider;
+					Slider maxSlider;
+					TextBox nameBox;
 
 					FourByte objectType = new FourByte();
 					objectType.uval = zoneLoop.Address;
@@ -1760,10 +1760,10 @@ namespace VALVAVEL.telvero.ZonePro
 					switch (thisObjectNumber)
 					{
 						case 0:
-							gateMix4To1First = ZCTypeCB1;
-							gm_minSlider = ZCSetupMin1;
-							gm_maxSlider = ZCSetupMax1;
-							gm43Box = ZCNameTB1;
+							typeBox = ZCTypeCB1;
+							minSlider = ZCSetupMin1;
+							maxSlider = ZCSetupMax1;
+							nameBox = ZCNameTB1;
 
 							ZCOutLevel1.Items.Add(cbZCAddress1);
 							ZCOutLevel2.Items.Add(cbZCAddress1);
@@ -1773,10 +1773,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress1);
 							break;
 						case 1:
-							gateMix4To1First = ZCTypeCB2;
-							gm_minSlider = ZCSetupMin2;
-							gm_maxSlider = ZCSetupMax2;
-							gm43Box = ZCNameTB2;
+							typeBox = ZCTypeCB2;
+							minSlider = ZCSetupMin2;
+							maxSlider = ZCSetupMax2;
+							nameBox = ZCNameTB2;
 
 							ZCOutLevel1.Items.Add(cbZCAddress2);
 							ZCOutLevel2.Items.Add(cbZCAddress2);
@@ -1786,10 +1786,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress2);
 							break;
 						case 2:
-							gateMix4To1First = ZCTypeCB3;
-							gm_minSlider = ZCSetupMin3;
-							gm_maxSlider = ZCSetupMax3;
-							gm43Box = ZCNameTB3;
+							typeBox = ZCTypeCB3;
+							minSlider = ZCSetupMin3;
+							maxSlider = ZCSetupMax3;
+							nameBox = ZCNameTB3;
 
 							ZCOutLevel1.Items.Add(cbZCAddress3);
 							ZCOutLevel2.Items.Add(cbZCAddress3);
@@ -1799,10 +1799,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress3);
 							break;
 						case 3:
-							gateMix4To1First = ZCTypeCB4;
-							gm_minSlider = ZCSetupMin4;
-							gm_maxSlider = ZCSetupMax4;
-							gm43Box = ZCNameTB4;
+							typeBox = ZCTypeCB4;
+							minSlider = ZCSetupMin4;
+							maxSlider = ZCSetupMax4;
+							nameBox = ZCNameTB4;
 
 							ZCOutLevel1.Items.Add(cbZCAddress4);
 							ZCOutLevel2.Items.Add(cbZCAddress4);
@@ -1812,10 +1812,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress4);
 							break;
 						case 4:
-							gateMix4To1First = ZCTypeCB5;
-							gm_minSlider = ZCSetupMin5;
-							gm_maxSlider = ZCSetupMax5;
-							gm43Box = ZCNameTB5;
+							typeBox = ZCTypeCB5;
+							minSlider = ZCSetupMin5;
+							maxSlider = ZCSetupMax5;
+							nameBox = ZCNameTB5;
 
 							ZCOutLevel1.Items.Add(cbZCAddress5);
 							ZCOutLevel2.Items.Add(cbZCAddress5);
@@ -1825,10 +1825,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress5);
 							break;
 						case 5:
-							gateMix4To1First = ZCTypeCB6;
-							gm_minSlider = ZCSetupMin6;
-							gm_maxSlider = ZCSetupMax6;
-							gm43Box = ZCNameTB6;
+							typeBox = ZCTypeCB6;
+							minSlider = ZCSetupMin6;
+							maxSlider = ZCSetupMax6;
+							nameBox = ZCNameTB6;
 
 							ZCOutLevel1.Items.Add(cbZCAddress6);
 							ZCOutLevel2.Items.Add(cbZCAddress6);
@@ -1838,10 +1838,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress6);
 							break;
 						case 6:
-							gateMix4To1First = ZCTypeCB7;
-							gm_minSlider = ZCSetupMin7;
-							gm_maxSlider = ZCSetupMax7;
-							gm43Box = ZCNameTB7;
+							typeBox = ZCTypeCB7;
+							minSlider = ZCSetupMin7;
+							maxSlider = ZCSetupMax7;
+							nameBox = ZCNameTB7;
 
 							ZCOutLevel1.Items.Add(cbZCAddress7);
 							ZCOutLevel2.Items.Add(cbZCAddress7);
@@ -1851,10 +1851,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress7);
 							break;
 						case 7:
-							gateMix4To1First = ZCTypeCB8;
-							gm_minSlider = ZCSetupMin8;
-							gm_maxSlider = ZCSetupMax8;
-							gm43Box = ZCNameTB8;
+							typeBox = ZCTypeCB8;
+							minSlider = ZCSetupMin8;
+							maxSlider = ZCSetupMax8;
+							nameBox = ZCNameTB8;
 
 							ZCOutLevel1.Items.Add(cbZCAddress8);
 							ZCOutLevel2.Items.Add(cbZCAddress8);
@@ -1864,10 +1864,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress8);
 							break;
 						case 8:
-							gateMix4To1First = ZCTypeCB9;
-							gm_minSlider = ZCSetupMin9;
-							gm_maxSlider = ZCSetupMax9;
-							gm43Box = ZCNameTB9;
+							typeBox = ZCTypeCB9;
+							minSlider = ZCSetupMin9;
+							maxSlider = ZCSetupMax9;
+							nameBox = ZCNameTB9;
 
 							ZCOutLevel1.Items.Add(cbZCAddress9);
 							ZCOutLevel2.Items.Add(cbZCAddress9);
@@ -1877,10 +1877,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress9);
 							break;
 						case 9:
-							gateMix4To1First = ZCTypeCB10;
-							gm_minSlider = ZCSetupMin10;
-							gm_maxSlider = ZCSetupMax10;
-							gm43Box = ZCNameTB10;
+							typeBox = ZCTypeCB10;
+							minSlider = ZCSetupMin10;
+							maxSlider = ZCSetupMax10;
+							nameBox = ZCNameTB10;
 
 							ZCOutLevel1.Items.Add(cbZCAddress10);
 							ZCOutLevel2.Items.Add(cbZCAddress10);
@@ -1890,10 +1890,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress10);
 							break;
 						case 10:
-							gateMix4To1First = ZCTypeCB11;
-							gm_minSlider = ZCSetupMin11;
-							gm_maxSlider = ZCSetupMax11;
-							gm43Box = ZCNameTB11;
+							typeBox = ZCTypeCB11;
+							minSlider = ZCSetupMin11;
+							maxSlider = ZCSetupMax11;
+							nameBox = ZCNameTB11;
 
 							ZCOutLevel1.Items.Add(cbZCAddress11);
 							ZCOutLevel2.Items.Add(cbZCAddress11);
@@ -1903,10 +1903,10 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress11);
 							break;
 						case 11:
-							gateMix4To1First = ZCTypeCB12;
-							gm_minSlider = ZCSetupMin12;
-							gm_maxSlider = ZCSetupMax12;
-							gm43Box = ZCNameTB12;
+							typeBox = ZCTypeCB12;
+							minSlider = ZCSetupMin12;
+							maxSlider = ZCSetupMax12;
+							nameBox = ZCNameTB12;
 
 							ZCOutLevel1.Items.Add(cbZCAddress12);
 							ZCOutLevel2.Items.Add(cbZCAddress12);
@@ -1916,19 +1916,19 @@ namespace VALVAVEL.telvero.ZonePro
 							ZCOutLevel6.Items.Add(cbZCAddress12);
 							break;
 						default:
-							gateMix4To1First = null;
-							gm_minSlider = null;
-							gm_maxSlider = null;
-							gm43Box = null;
+							typeBox = null;
+							minSlider = null;
+							maxSlider = null;
+							nameBox = null;
 							break;
 					}
 
-					if (gateMix4To1First != null &&
-						gm_minSlider != null && gm_maxSlider != null && gm43Box != null)
+					if (typeBox != null &&
+						minSlider != null && maxSlider != null && nameBox != null)
 					{
-						gateMix4To1First.SelectedIndex = ReturnCBIndexFromCBType(gateMix4To1First, eWizCBType.ZC8);
-						gm_maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
-						gm_minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
+						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC8);
+						maxSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Max); //zc max levels
+						minSlider.SelectedIndex = Convert.ToInt32(zoneLoop[0].Min); //zc min levels
 
 						// Here the four positions come from state variables 3 to 6, one index
 						// later than for IDs 55 and 58, because this object keeps other data at
@@ -1938,7 +1938,7 @@ namespace VALVAVEL.telvero.ZonePro
 						cbZCPosC[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
 						cbZCPosD[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[6].Value), true);
 
-						gm43Box.Text = zoneLoop.Name;
+						nameBox.Text = zoneLoop.Name;
 					}
 
 					//config name..must be done last
@@ -2340,91 +2340,91 @@ namespace VALVAVEL.telvero.ZonePro
 
 									OutputNumber.uval = zoneLoop.Address;
 
-									CheckBox PortsAssignedSpill = null;
-									CheckBox PortsAssignedFilter = null;
+									CheckBox mic1CB = null;
+									CheckBox mic2CB = null;
 									DomainUpDown setupUDB = null;
 
 									switch (OutputNumber.b1)
 									{
 										case 0:
-											PortsAssignedSpill = ZCSetupCBMic1_1;
-											PortsAssignedFilter = ZCSetupCBMic2_1;
+											mic1CB = ZCSetupCBMic1_1;
+											mic2CB = ZCSetupCBMic2_1;
 											setupUDB = ZCSetupUDBA1;
 											break;
 										case 1:
-											PortsAssignedSpill = ZCSetupCBMic1_2;
-											PortsAssignedFilter = ZCSetupCBMic2_2;
+											mic1CB = ZCSetupCBMic1_2;
+											mic2CB = ZCSetupCBMic2_2;
 											setupUDB = ZCSetupUDBA2;
 											break;
 										case 2:
-											PortsAssignedSpill = ZCSetupCBMic1_3;
-											PortsAssignedFilter = ZCSetupCBMic2_3;
+											mic1CB = ZCSetupCBMic1_3;
+											mic2CB = ZCSetupCBMic2_3;
 											setupUDB = ZCSetupUDBA3;
 											break;
 										case 3:
-											PortsAssignedSpill = ZCSetupCBMic1_4;
-											PortsAssignedFilter = ZCSetupCBMic2_4;
+											mic1CB = ZCSetupCBMic1_4;
+											mic2CB = ZCSetupCBMic2_4;
 											setupUDB = ZCSetupUDBA4;
 											break;
 										case 4:
-											PortsAssignedSpill = ZCSetupCBMic1_5;
-											PortsAssignedFilter = ZCSetupCBMic2_5;
+											mic1CB = ZCSetupCBMic1_5;
+											mic2CB = ZCSetupCBMic2_5;
 											setupUDB = ZCSetupUDBA5;
 											break;
 										case 5:
-											PortsAssignedSpill = ZCSetupCBMic1_6;
-											PortsAssignedFilter = ZCSetupCBMic2_6;
+											mic1CB = ZCSetupCBMic1_6;
+											mic2CB = ZCSetupCBMic2_6;
 											setupUDB = ZCSetupUDBA6;
 											break;
 										case 6:
-											PortsAssignedSpill = ZCSetupCBMic1_7;
-											PortsAssignedFilter = ZCSetupCBMic2_7;
+											mic1CB = ZCSetupCBMic1_7;
+											mic2CB = ZCSetupCBMic2_7;
 											setupUDB = ZCSetupUDBA7;
 											break;
 										case 7:
-											PortsAssignedSpill = ZCSetupCBMic1_8;
-											PortsAssignedFilter = ZCSetupCBMic2_8;
+											mic1CB = ZCSetupCBMic1_8;
+											mic2CB = ZCSetupCBMic2_8;
 											setupUDB = ZCSetupUDBA8;
 											break;
 										case 8:
-											PortsAssignedSpill = ZCSetupCBMic1_9;
-											PortsAssignedFilter = ZCSetupCBMic2_9;
+											mic1CB = ZCSetupCBMic1_9;
+											mic2CB = ZCSetupCBMic2_9;
 											setupUDB = ZCSetupUDBA9;
 											break;
 										case 9:
-											PortsAssignedSpill = ZCSetupCBMic1_10;
-											PortsAssignedFilter = ZCSetupCBMic2_10;
+											mic1CB = ZCSetupCBMic1_10;
+											mic2CB = ZCSetupCBMic2_10;
 											setupUDB = ZCSetupUDBA10;
 											break;
 										case 10:
-											PortsAssignedSpill = ZCSetupCBMic1_11;
-											PortsAssignedFilter = ZCSetupCBMic2_11;
+											mic1CB = ZCSetupCBMic1_11;
+											mic2CB = ZCSetupCBMic2_11;
 											setupUDB = ZCSetupUDBA11;
 											break;
 										case 11:
-											PortsAssignedSpill = ZCSetupCBMic1_12;
-											PortsAssignedFilter = ZCSetupCBMic2_12;
+											mic1CB = ZCSetupCBMic1_12;
+											mic2CB = ZCSetupCBMic2_12;
 											setupUDB = ZCSetupUDBA12;
 											break;
 										default:
-											PortsAssignedSpill = null;
-											PortsAssignedFilter = null;
+											mic1CB = null;
+											mic2CB = null;
 											setupUDB = null;
 											break;
 									}
 										
-									if (PortsAssignedSpill != null)
+									if (mic1CB != null)
 									{
 										if (subscrLoop._toSV == 4 || subscrLoop._toSV == 4)
 										{
-											PortsAssignedSpill.Checked = true;
+											mic1CB.Checked = true;
 											setupUDB.SelectedIndex = 1; //refresh types display
 											setupUDB.SelectedIndex = 0; //refresh Output combo boxes												
 										}
 
 										else if (subscrLoop._toSV == 5 || subscrLoop._toSV == 5)
 										{
-											PortsAssignedFilter.Checked = true;
+											mic2CB.Checked = true;
 											setupUDB.SelectedIndex = 1; //refresh types display
 											setupUDB.SelectedIndex = 0; //refresh Output combo boxes							
 										}
