@@ -20,13 +20,13 @@ namespace VALVAVEL.telvero.ZonePro
 				// Byte b1 of the object's address is taken as the index of the zone controller
 				// that owns the object. Every branch below compares that index with a combo
 				// selection, so all of them depend on this address layout.
-				ObjectZP ObjTyp = (ObjectZP)_Node.NodeManager.Objects[d];
-				if(ObjTyp.ID == 53 ||
-					ObjTyp.ID == 54 ||
-					ObjTyp.ID == 62)
+				ObjectZP nmObj = (ObjectZP)_Node.NodeManager.Objects[d];
+				if(nmObj.ID == 53 ||
+					nmObj.ID == 54 ||
+					nmObj.ID == 62)
 				{
 					FourByte FB = new FourByte();
-					FB.val = (int)ObjTyp.Address;
+					FB.val = (int)nmObj.Address;
 					byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 					// The object is linked only when the level combo for this slot points at the
@@ -47,19 +47,19 @@ namespace VALVAVEL.telvero.ZonePro
 									// Only ID 62 gets a two-way link between its SV0 and the
 									// zone's SV1, so a change on either side reaches the other.
 									// IDs 53 and 54 feed the zone one way only.
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
 									// ID 54 adds a second one-way link, from its SV1 to the zone's
 									// SV2, on top of the SV0 link.
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -74,17 +74,17 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if((Objs.Position & 255) == 1)//if correct zone
 								{
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -99,17 +99,17 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if((Objs.Position & 255) == 2)//if correct zone
 								{
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -124,17 +124,17 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if((Objs.Position & 255) == 3)//if correct zone
 								{
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -149,17 +149,17 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if((Objs.Position & 255) == 4)//if correct zone
 								{
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -174,17 +174,17 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if((Objs.Position & 255) == 5)//if correct zone
 								{
-									if(ObjTyp.ID == 62)
+									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 									}
 									else
 									{
-										CreateAndAddSubscription(ObjTyp,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
 									}
-									if(ObjTyp.ID == 54)
+									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(ObjTyp,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
 									}
 								}
 							}
@@ -193,10 +193,10 @@ namespace VALVAVEL.telvero.ZonePro
 				}
 				else
 				{
-					if(ObjTyp.ID == 55 || ObjTyp.ID == 58)
+					if(nmObj.ID == 55 || nmObj.ID == 58)
 					{
 						FourByte FB = new FourByte();
-						FB.val = (int)ObjTyp.Address;
+						FB.val = (int)nmObj.Address;
 						byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 						// Unlike the level combos above, the source combos are first checked with
@@ -214,7 +214,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											// The link runs one way, from the object's SV1 to the
 											// zone's SV0.
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -230,7 +230,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 1)//if correct zone
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -246,7 +246,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 2)//if correct zone
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -262,7 +262,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 3)//if correct zone
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -278,7 +278,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 4)//if correct zone
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -294,7 +294,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 5)//if correct zone
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
 										}
 									}
 								}
@@ -303,12 +303,12 @@ namespace VALVAVEL.telvero.ZonePro
 					}
 					else//continue to next type of objs
 					{
-						if(ObjTyp.ID == 57 ||
-							ObjTyp.ID == 60 ||
-							ObjTyp.ID == 63)
+						if(nmObj.ID == 57 ||
+							nmObj.ID == 60 ||
+							nmObj.ID == 63)
 						{
 							FourByte FB = new FourByte();
-							FB.val = (int)ObjTyp.Address;
+							FB.val = (int)nmObj.Address;
 							byte ObjZCIndex = FB.b1;//this is the zone controller that this object belongs in
 
 							CheckBox LowPageMic = null;
@@ -377,7 +377,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if(Objs.ID == 27 || Objs.ID == 10)//for all zones
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,5,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,5,false,_SubScription);
 										}
 									}
 								}
@@ -387,7 +387,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if(Objs.ID == 27 || Objs.ID == 10)//for all zones
 										{
-											CreateAndAddSubscription(ObjTyp,1,Objs,4,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,4,false,_SubScription);
 										}
 									}
 								}
@@ -395,10 +395,10 @@ namespace VALVAVEL.telvero.ZonePro
 						}
 						else//continue to next type of objs
 						{
-							if(ObjTyp.ID == 64)
+							if(nmObj.ID == 64)
 							{
 								FourByte FB = new FourByte();
-								FB.val = (int)ObjTyp.Address;
+								FB.val = (int)nmObj.Address;
 								// s1Val is the owning controller index, taken the same way as
 								// ObjZCIndex above.
 								byte s1Val = FB.b1;
@@ -416,7 +416,7 @@ namespace VALVAVEL.telvero.ZonePro
 												if((Objs.Position & 255) == 0)//if correct zone
 												{
 													// ID 64 sends its SV2 one way into the zone's SV0.
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -433,7 +433,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 1)//if correct zone
 												{
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -450,7 +450,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 2)//if correct zone
 												{
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -467,7 +467,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 3)//if correct zone
 												{
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -484,7 +484,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 4)//if correct zone
 												{
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -501,7 +501,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 5)//if correct zone
 												{
-													CreateAndAddSubscription(ObjTyp,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
 												}
 											}
 										}
@@ -519,7 +519,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 0)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -532,7 +532,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 1)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -545,7 +545,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 2)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -558,7 +558,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 3)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -571,7 +571,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 4)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -584,7 +584,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 5)//if correct zone
 											{
-												CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
 											}
 										}
 									}
@@ -592,10 +592,10 @@ namespace VALVAVEL.telvero.ZonePro
 							}
 							else//continue to next type of objs
 							{
-								if(ObjTyp.ID == 51)
+								if(nmObj.ID == 51)
 								{
 									FourByte FB = new FourByte();
-									FB.val = (int)ObjTyp.Address;
+									FB.val = (int)nmObj.Address;
 									// Here b1 is compared directly with the zone number, so the
 									// object links only to the zone whose low Position byte equals
 									// it.
@@ -633,9 +633,9 @@ namespace VALVAVEL.telvero.ZonePro
 													// SV0, object SV0 with zone SV1, and object SV2 with
 													// zone SV2. Since every pair is reciprocal, six
 													// entries are added.
-													CreateAndAddSubscription(ObjTyp,3,Objs,0,true,_SubScription);
-													CreateAndAddSubscription(ObjTyp,0,Objs,1,true,_SubScription);
-													CreateAndAddSubscription(ObjTyp,2,Objs,2,true,_SubScription);
+													CreateAndAddSubscription(nmObj,3,Objs,0,true,_SubScription);
+													CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,2,true,_SubScription);
 												}
 											}
 										}
@@ -643,10 +643,10 @@ namespace VALVAVEL.telvero.ZonePro
 								}
 								else//continue to next type of objs
 								{
-									if(ObjTyp.ID == 52)
+									if(nmObj.ID == 52)
 									{
 										FourByte FB = new FourByte();
-										FB.val = (int)ObjTyp.Address;
+										FB.val = (int)nmObj.Address;
 										byte s2WhichOut = FB.b1;
 										foreach(ObjectZP Objs in _Node.Program.Objects)//For all program objects
 										{
@@ -657,11 +657,11 @@ namespace VALVAVEL.telvero.ZonePro
 												// nothing.
 												if(s2WhichOut == 0)
 												{
-													CreateAndAddSubscription(ObjTyp,1,Objs,4,true,_SubScription);
+													CreateAndAddSubscription(nmObj,1,Objs,4,true,_SubScription);
 												}
 												else if(s2WhichOut == 1)
 												{
-													CreateAndAddSubscription(ObjTyp,1,Objs,5,true,_SubScription);
+													CreateAndAddSubscription(nmObj,1,Objs,5,true,_SubScription);
 												}
 											}
 										}
@@ -853,34 +853,34 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					if((Obj.Position & 255) == nZone)
 					{
-						// Yak is reset after each use, so a value from the input step can never
+						// svValue is reset after each use, so a value from the input step can never
 						// leak into the priority or page step.
-						object Yak = null;
+						object svValue = null;
 						// None is accepted along with real inputs, so choosing None still writes a
 						// value and clears the setting. Any other selection type leaves SV0
 						// unchanged.
 						if(IsWizardCBTypeInput(((CBItem)cbInput.SelectedItem).Type) || ((CBItem)cbInput.SelectedItem).Type == eWizCBType.None)
 						{
-							AssignObjectValue(ref Yak,ReturnIndexFromInputType(((CBItem)cbInput.SelectedItem).Type),
+							AssignObjectValue(ref svValue,ReturnIndexFromInputType(((CBItem)cbInput.SelectedItem).Type),
 								((StateVariableZP)Obj.StateVariables[0]).ValueType);
-							Obj[0].Value = Yak;
-							Yak = null;
+							Obj[0].Value = svValue;
+							svValue = null;
 						}
 						// Priority uses the same input-type mapping as the main input, but it
 						// writes SV13.
 						if(IsWizardCBTypeInput(((CBItem)cbPriority.SelectedItem).Type) || ((CBItem)cbPriority.SelectedItem).Type == eWizCBType.None)
 						{
-							AssignObjectValue(ref Yak,ReturnIndexFromInputType(((CBItem)cbPriority.SelectedItem).Type),
+							AssignObjectValue(ref svValue,ReturnIndexFromInputType(((CBItem)cbPriority.SelectedItem).Type),
 								((StateVariableZP)Obj.StateVariables[13]).ValueType);
-							Obj[13].Value = Yak;
-							Yak = null;
+							Obj[13].Value = svValue;
+							svValue = null;
 						}
 						if(IsWizardCBTypePageSource(((CBItem)cbPage.SelectedItem).Type) || ((CBItem)cbPage.SelectedItem).Type == eWizCBType.None)
 						{
 							// The page source has its own index mapping and writes SV3.
-							AssignObjectValue(ref Yak,ReturnPageIndexFromType(((CBItem)cbPage.SelectedItem).Type),
+							AssignObjectValue(ref svValue,ReturnPageIndexFromType(((CBItem)cbPage.SelectedItem).Type),
 								((StateVariableZP)Obj.StateVariables[3]).ValueType);
-							Obj[3].Value = Yak;
+							Obj[3].Value = svValue;
 						}
 						if(_Node.Online)
 						{
