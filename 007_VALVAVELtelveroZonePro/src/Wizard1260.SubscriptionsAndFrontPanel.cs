@@ -18,20 +18,20 @@ namespace VALVAVEL.telvero.ZonePro
 		private void SetupSubcriptions(ArrayList _SubScription)
 		{
 			bool bFound;
-			for (int ixx = 0; ixx < _Node.NodeManager.Objects.Count; ixx++)
+			for (int nmIndex = 0; nmIndex < _Node.NodeManager.Objects.Count; nmIndex++)
 			{
-				ObjectZP objNM = (ObjectZP)_Node.NodeManager.Objects[ixx];
+				ObjectZP objNM = (ObjectZP)_Node.NodeManager.Objects[nmIndex];
 				FourByte addr = new FourByte();
 				addr.val = (int)objNM.Address;
 				// All three bytes are read from addr.b1, so nodeaddr, objClass and instance always
 				// hold the same value here.
 				byte nodeaddr = addr.b1; byte objClass = addr.b1; byte instance = addr.b1;
-				ComboBox[] inputmate;
-				inputmate = new ComboBox[12] { ZCInputSelCB_1, ZCInputSelCB_2, ZCInputSelCB_3, ZCInputSelCB_4, ZCInputSelCB_5, ZCInputSelCB_6, ZCInputSelCB_7, ZCInputSelCB_8, ZCInputSelCB_9, ZCInputSelCB_10, ZCInputSelCB_11, ZCInputSelCB_12 };
-				ComboBox[] levelmate;
-				levelmate = new ComboBox[6] { ZCOutLevel1, ZCOutLevel2, ZCOutLevel3, ZCOutLevel4, ZCOutLevel5, ZCOutLevel6 };
-				ComboBox[] mate;
-				mate = new ComboBox[6] { ZCOutSource1, ZCOutSource2, ZCOutSource3, ZCOutSource4, ZCOutSource5, ZCOutSource6 };
+				ComboBox[] inputSelBoxes;
+				inputSelBoxes = new ComboBox[12] { ZCInputSelCB_1, ZCInputSelCB_2, ZCInputSelCB_3, ZCInputSelCB_4, ZCInputSelCB_5, ZCInputSelCB_6, ZCInputSelCB_7, ZCInputSelCB_8, ZCInputSelCB_9, ZCInputSelCB_10, ZCInputSelCB_11, ZCInputSelCB_12 };
+				ComboBox[] outLevelBoxes;
+				outLevelBoxes = new ComboBox[6] { ZCOutLevel1, ZCOutLevel2, ZCOutLevel3, ZCOutLevel4, ZCOutLevel5, ZCOutLevel6 };
+				ComboBox[] outSourceBoxes;
+				outSourceBoxes = new ComboBox[6] { ZCOutSource1, ZCOutSource2, ZCOutSource3, ZCOutSource4, ZCOutSource5, ZCOutSource6 };
 				int iIndex;
 				// IDs 53, 54 and 62 follow input selections and zone levels. Only 62 makes the
 				// links two-way, and only 54 also links mute.
@@ -43,7 +43,7 @@ namespace VALVAVEL.telvero.ZonePro
 						// An input is linked only when its combo box selects this controller
 						// instance. The selected item must be non-null, because it is cast and
 						// dereferenced.
-						if (ReturnZCIndexFromZCType(((CBItem)inputmate[iIndex].SelectedItem).Type) == instance)
+						if (ReturnZCIndexFromZCType(((CBItem)inputSelBoxes[iIndex].SelectedItem).Type) == instance)
 						{
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -76,7 +76,7 @@ namespace VALVAVEL.telvero.ZonePro
 
 						// Zone levels are matched by the level combo boxes, not the source combo
 						// boxes, so a zone's level and source can go to different controllers.
-						if (ReturnZCIndexFromZCType(((CBItem)levelmate[iIndex].SelectedItem).Type) == instance)
+						if (ReturnZCIndexFromZCType(((CBItem)outLevelBoxes[iIndex].SelectedItem).Type) == instance)
 						{
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -108,7 +108,7 @@ namespace VALVAVEL.telvero.ZonePro
 					{
 						// IsWizardCBTypeZC is checked first, so the index lookup only counts when
 						// the source box selects a zone controller.
-						if (IsWizardCBTypeZC(((CBItem)mate[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)mate[iIndex].SelectedItem).Type) == instance))
+						if (IsWizardCBTypeZC(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) == instance))
 						{
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -124,7 +124,7 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					for (iIndex = 0; iIndex < nNumberOutputs; iIndex++)
 					{
-						if (IsWizardCBTypeZC(((CBItem)mate[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)mate[iIndex].SelectedItem).Type) == instance))
+						if (IsWizardCBTypeZC(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) == instance))
 						{
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -226,7 +226,7 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					for (iIndex = 0; iIndex < nNumberOutputs; iIndex++)
 					{
-						if (IsWizardCBTypeZC(((CBItem)mate[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)mate[iIndex].SelectedItem).Type) == instance))
+						if (IsWizardCBTypeZC(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) && (ReturnZCIndexFromZCType(((CBItem)outSourceBoxes[iIndex].SelectedItem).Type) == instance))
 						{
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -242,7 +242,7 @@ namespace VALVAVEL.telvero.ZonePro
 					for (iIndex = 0; iIndex < nNumberOutputs; iIndex++)
 					{
 
-						if (ReturnZCIndexFromZCType(((CBItem)levelmate[iIndex].SelectedItem).Type) == instance)
+						if (ReturnZCIndexFromZCType(((CBItem)outLevelBoxes[iIndex].SelectedItem).Type) == instance)
 						{//subscribe to receive any level changes from Zone Mixers
 							foreach (ObjectZP po in _Node.Program.Objects)
 							{
@@ -669,13 +669,13 @@ namespace VALVAVEL.telvero.ZonePro
 			{
 				object valTmp = null;
 
-				int nnInp = nNumberInputs;
-				// nnInp starts as the count of enabled source boxes. It is replaced below when the
+				int sourceIndex = nNumberInputs;
+				// sourceIndex starts as the count of enabled source boxes. It is replaced below when the
 				// zone's source is an input.
 				for (int i = 0; i < nNumberInputs; i++)
 				{
 					if (tmpFPCB[i].Enabled == false)
-						nnInp--;
+						sourceIndex--;
 
 
 				}
@@ -746,7 +746,7 @@ namespace VALVAVEL.telvero.ZonePro
 				{
 					// The combo box position is shifted down by one. For example, selected index 3
 					// gives 2.
-					nnInp = tmpZCSourceComboBox.SelectedIndex - 1;
+					sourceIndex = tmpZCSourceComboBox.SelectedIndex - 1;
 				}
 				valObj = null;
 				// The None entry goes right after the last listed source. The state variables must
@@ -755,7 +755,7 @@ namespace VALVAVEL.telvero.ZonePro
 				((StateVariableZP)po_nm.StateVariables[count]).Value = valObj;
 				((StateVariableZP)po_nm.StateVariables[count]).Name = cbNone.Name;
 				valObj = null;
-				AssignObjectValue(ref valObj, nnInp, ((StateVariableZP)po_nm.StateVariables[1]).ValueType);
+				AssignObjectValue(ref valObj, sourceIndex, ((StateVariableZP)po_nm.StateVariables[1]).ValueType);
 				((StateVariableZP)po_nm.StateVariables[1]).Value = valObj;
 			}
 			else
