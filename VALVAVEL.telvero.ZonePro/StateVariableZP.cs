@@ -638,49 +638,49 @@ namespace VALVAVEL.telvero.ZonePro {
 				case eSvValueTypes.Int8: {
 						sbyte val = (value.GetType() == typeof(sbyte)) ? (sbyte)value : Convert.ToSByte(value);
 						if (val < (sbyte)Min || val > (sbyte)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (sbyte)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (sbyte)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.UInt8: {
 						byte val = (value.GetType() == typeof(byte)) ? (byte)value : Convert.ToByte(value);
 						if (val < (byte)Min || val > (byte)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (byte)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (byte)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.Int16: {
 						short val = (value.GetType() == typeof(short)) ? (short)value : Convert.ToInt16(value);
 						if (val < (short)Min || val > (short)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (short)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (short)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.UInt16: {
 						ushort val = (value.GetType() == typeof(ushort)) ? (ushort)value : Convert.ToUInt16(value);
 						if (val < (ushort)Min || val > (ushort)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (ushort)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (ushort)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.Int32: {
 						int val = (value.GetType() == typeof(int)) ? (int)value : Convert.ToInt32(value);
 						if (val < (int)Min || val > (int)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (int)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (int)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.UInt32: {
 						uint val = (value.GetType() == typeof(uint)) ? (uint)value : Convert.ToUInt32(value);
 						if (val < (uint)Min || val > (uint)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (uint)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (uint)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.Float: {
 						float val = (value.GetType() == typeof(float)) ? (float)value : (float)Convert.ToDouble(value);
 						if (val < (float)Min || val > (float)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (float)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (float)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.Double: {
 						double val = (value.GetType() == typeof(double)) ? (double)value : Convert.ToDouble(value);
 						if (val < (double)Min || val > (double)Max) throw new System.ArgumentOutOfRangeException(string.Format("SV {0} {1} Value", Name, ID), string.Format("{0,8:X} is outside acceptable range {1,8:X}:{2,8:X}", val, Min, Max));
-						if (base.Value != null && (double)base.Value == val) return; base.Value = (object)val;
+						if (base.Value != null && (double)base.Value == val) return; base.Value = val;
 						break;
 					}
 				case eSvValueTypes.Byte: {

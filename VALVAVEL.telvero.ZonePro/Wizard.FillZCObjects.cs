@@ -204,7 +204,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						// State variables exist only after CreateStateVars, so every
@@ -230,7 +230,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -255,7 +255,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -296,7 +296,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -361,7 +361,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -403,7 +403,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -433,7 +433,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -485,7 +485,7 @@ namespace VALVAVEL.telvero.ZonePro
 							FourByte f = new FourByte();
 							f.b0 = 0;
 							f.b1 = unchecked(((byte)((Address-1))));
-							f.b2 = unchecked(((byte)(3)));
+							f.b2 = 3;
 							f.b3 = 0;
 							ZC.Address = f.uval;
 							ZC.CreateStateVars();
@@ -515,7 +515,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -535,7 +535,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -589,7 +589,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -644,7 +644,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();
@@ -664,7 +664,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();
@@ -688,7 +688,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -739,7 +739,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -779,7 +779,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -828,7 +828,7 @@ namespace VALVAVEL.telvero.ZonePro
 						FourByte f = new FourByte();
 						f.b0 = 0;
 						f.b1 = unchecked(((byte)((Address-1))));
-						f.b2 = unchecked(((byte)(3)));
+						f.b2 = 3;
 						f.b3 = 0;
 						ZC.Address = f.uval;
 						ZC.CreateStateVars();
@@ -858,7 +858,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();
@@ -915,7 +915,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();
@@ -935,7 +935,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();
@@ -985,7 +985,7 @@ namespace VALVAVEL.telvero.ZonePro
 					FourByte f = new FourByte();
 					f.b0 = 0;
 					f.b1 = unchecked(((byte)((Address-1))));
-					f.b2 = unchecked(((byte)(3)));
+					f.b2 = 3;
 					f.b3 = 0;
 					ZC.Address = f.uval;
 					ZC.CreateStateVars();

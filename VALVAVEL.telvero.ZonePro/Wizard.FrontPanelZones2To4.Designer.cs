@@ -442,7 +442,7 @@ namespace VALVAVEL.telvero.ZonePro
 			this.FrontPanelZoneMaxLabel3.Size = new System.Drawing.Size(24, 16);
 			this.FrontPanelZoneMaxLabel3.TabIndex = 29;
 			this.FrontPanelZoneMaxLabel3.Text = "Max";
-			this.FPZonePanel4.BackColor = System.Drawing.Color.FromArgb(((int)(((object)(92)))), ((int)(((object)(101)))), ((int)(((object)(113)))));
+			this.FPZonePanel4.BackColor = System.Drawing.Color.FromArgb(92, 101, 113);
 			this.FPZonePanel4.Controls.Add(this.FrontPanelTB4);
 			this.FPZonePanel4.Controls.Add(this.FPZone4SourceCB1);
 			this.FPZonePanel4.Controls.Add(this.FPZ4MuteEnableCB);
@@ -537,14 +537,14 @@ namespace VALVAVEL.telvero.ZonePro
 			this.FrontPanelZoneMaxLabel4.Size = new System.Drawing.Size(24, 16);
 			this.FrontPanelZoneMaxLabel4.TabIndex = 28;
 			this.FrontPanelZoneMaxLabel4.Text = "Max";
-			this.FrontPanelMinSlider4.BackColor = System.Drawing.Color.FromArgb(((int)(((object)(93)))), ((int)(((object)(101)))), ((int)(((object)(113)))));
+			this.FrontPanelMinSlider4.BackColor = System.Drawing.Color.FromArgb(93, 101, 113);
 			this.FrontPanelMinSlider4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.FrontPanelMinSlider4.Location = new System.Drawing.Point(400, 40);
 			this.FrontPanelMinSlider4.Name = "FrontPanelMinSlider4";
 			this.FrontPanelMinSlider4.SliderWidth = 80;
 			this.FrontPanelMinSlider4.Size = new System.Drawing.Size(168, 24);
 			this.FrontPanelMinSlider4.TabIndex = 27;
-			this.FrontPanelMinSlider4.ValueColor = System.Drawing.Color.FromArgb(((int)(((object)(224)))), ((int)(((object)(224)))), ((int)(((object)(224)))));
+			this.FrontPanelMinSlider4.ValueColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			this.FrontPanelMinSlider4.Values = new[] {"-Inf",
 			"-60.0 dB",
 			"-50.0 dB",
@@ -963,14 +963,14 @@ namespace VALVAVEL.telvero.ZonePro
 			"20.00 dB"};
 			this.FrontPanelMinSlider4.SearchRequest += new VALVAVEL.telvero.Controls.Slider.SearchRequestHandler(this.FrontPanelMinSlider4_SearchRequest);
 			this.FrontPanelMinSlider4.SelectedIndexChange += new VALVAVEL.telvero.Controls.Slider.SelectedIndexChangeHandler(this.FrontPanelMinSlider4_SelectedIndexChange);
-			this.FrontPanelMaxSlider4.BackColor = System.Drawing.Color.FromArgb(((int)(((object)(93)))), ((int)(((object)(101)))), ((int)(((object)(113)))));
+			this.FrontPanelMaxSlider4.BackColor = System.Drawing.Color.FromArgb(93, 101, 113);
 			this.FrontPanelMaxSlider4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.FrontPanelMaxSlider4.Location = new System.Drawing.Point(400, 24);
 			this.FrontPanelMaxSlider4.Name = "FrontPanelMaxSlider4";
 			this.FrontPanelMaxSlider4.SliderWidth = 80;
 			this.FrontPanelMaxSlider4.Size = new System.Drawing.Size(168, 24);
 			this.FrontPanelMaxSlider4.TabIndex = 26;
-			this.FrontPanelMaxSlider4.ValueColor = System.Drawing.Color.FromArgb(((int)(((object)(224)))), ((int)(((object)(224)))), ((int)(((object)(224)))));
+			this.FrontPanelMaxSlider4.ValueColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			this.FrontPanelMaxSlider4.Values = new[] {"-Inf",
 			"-60.0 dB",
 			"-50.0 dB",
@@ -1403,7 +1403,7 @@ namespace VALVAVEL.telvero.ZonePro
 			this.FPZone4SourceCB3.Size = new System.Drawing.Size(112, 16);
 			this.FPZone4SourceCB3.TabIndex = 5;
 			this.FPZone4SourceCB3.Text = "Source";
-			this.FPZonePanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((object)(92)))), ((int)(((object)(101)))), ((int)(((object)(113)))));
+			this.FPZonePanel2.BackColor = System.Drawing.Color.FromArgb(92, 101, 113);
 			this.FPZonePanel2.Controls.Add(this.FPZone2SourceCB4);
 			this.FPZonePanel2.Controls.Add(this.FPZone2SourceCB3);
 			this.FPZonePanel2.Controls.Add(this.FrontPanelTB2);
