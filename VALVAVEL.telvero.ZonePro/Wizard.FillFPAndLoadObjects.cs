@@ -173,7 +173,7 @@ namespace VALVAVEL.telvero.ZonePro
 
 				// This is the default source maximum when the selected source is not in the list:
 				// 6 on these two models, 10 otherwise.
-				if ( (int)(this._Node.Type)==(int)NodeZP.ZP_TYPE.ZP_640 || this._Node.Type==NodeZP.ZP_TYPE.ZP_641)
+				if ( this._Node.Type==NodeZP.ZP_TYPE.ZP_640 || this._Node.Type==NodeZP.ZP_TYPE.ZP_641)
 					Max=6;
 				else
 					Max=10;

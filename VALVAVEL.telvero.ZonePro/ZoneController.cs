@@ -284,7 +284,7 @@ namespace VALVAVEL.telvero.ZonePro
                         _sourceMask |= (ushort)(1 << ((int)value));
                     
                     if (_object != null && _subType == ZCSubType.PAGE)
-                        ((IZCPage)_object).Mic = (int)((int)_source + 1);
+                        ((IZCPage)_object).Mic = (int)_source + 1;
 
                     if (ZCPageSourceChanged != null)
                         ZCPageSourceChanged(_address, oldSource);
