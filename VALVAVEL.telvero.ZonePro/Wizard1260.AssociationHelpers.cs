@@ -603,15 +603,15 @@ namespace VALVAVEL.telvero.ZonePro
 				bZCButton[10] = ZCButton11;
 				bZCButton[11] = ZCButton12;
 				bool bUnconfigured = false;
-				foreach( Button bTB in bZCButton )
+				foreach( Button zcButton in bZCButton )
 				{
-					if( bTB.BackColor == Color.Crimson )
+					if( zcButton.BackColor == Color.Crimson )
 						bUnconfigured = true;
 				}
 				if( bUnconfigured )
 				{
-					string sModule = "You have unconfigured Zone Controllers!!\n\nDo you wish to continue anyway?";
-					DialogResult rsltUnconfigured = MessageBox.Show( this, sModule, "Configuration Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning );
+					string message = "You have unconfigured Zone Controllers!!\n\nDo you wish to continue anyway?";
+					DialogResult rsltUnconfigured = MessageBox.Show( this, message, "Configuration Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning );
 					if( rsltUnconfigured == DialogResult.Yes )
 						return true;
 					else // No

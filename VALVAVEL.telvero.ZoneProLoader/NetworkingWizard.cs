@@ -1446,8 +1446,8 @@ namespace VALVAVEL.telvero.ZoneProLoader
 
 			// Invoke runs UpdateNodeList on the thread that owns the form and waits for it, so
 			// list changes happen on the UI thread whichever thread raises the event.
-			UpdateNodeListView updateSerialNoList = new UpdateNodeListView( UpdateNodeList );
-			Invoke( updateSerialNoList, new object[] { nodeInfo } );
+			UpdateNodeListView updateNodeList = new UpdateNodeListView( UpdateNodeList );
+			Invoke( updateNodeList, new object[] { nodeInfo } );
 		}
 
 		//=================== ReceiveDiscoFailSafe =================

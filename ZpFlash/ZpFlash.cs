@@ -169,7 +169,7 @@ namespace ZpFlash
         /// <summary>
         /// Built in Start before the thread starts; StartFlash queues it once per command.
         /// </summary>
-        private updateProgressBar myupdate;
+        private updateProgressBar _ProgressUpdate;
 
         // network trace visibility
         private Boolean NetworkTraceVisible = false;
@@ -937,7 +937,7 @@ namespace ZpFlash
                         Progress.Maximum = file.Count;
                         Progress.Value = 0;
 					
-                        myupdate = new updateProgressBar(updateFlashProgress);
+                        _ProgressUpdate = new updateProgressBar(updateFlashProgress);
 					
                         _Thread.Start();
 
@@ -1483,7 +1483,7 @@ namespace ZpFlash
                     // Counted for every command, relocations included, to match Progress.Maximum
                     // from the same parse.
                     this._progress++;
-                    this.BeginInvoke(this.myupdate);
+                    this.BeginInvoke(this._ProgressUpdate);
 
                 }
 

@@ -27,11 +27,11 @@ namespace StandInDevice
 {
 	public class Program
 	{
-		static object _Out = new object();
+		static object _ConsoleLock = new object();
 
 		public static void Print(string format, params object[] args)
 		{
-			lock (_Out)
+			lock (_ConsoleLock)
 			{
 				Console.WriteLine(format, args);
 			}
