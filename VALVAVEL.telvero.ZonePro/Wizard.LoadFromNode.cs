@@ -405,19 +405,19 @@ namespace VALVAVEL.telvero.ZonePro
 			{
 				if (zoneLoop.ID == 53)
 				{
-					FourByte ObjectType = new FourByte();
+					FourByte address = new FourByte();
 
 					ComboBox typeBox;
 					Slider minSlider;
 					Slider maxSlider;
 					TextBox nameBox;
 
-					ObjectType.uval = zoneLoop.Address;
+					address.uval = zoneLoop.Address;
 
 					// Slots 0 to 11 map to controller rows 1 to 12. Each match also adds that
 					// controller's address item to all six output-level combo boxes. Those items
 					// must exist before the subscription pass below can select them.
-					switch (ObjectType.b1)
+					switch (address.b1)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -601,16 +601,16 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 54)
 				{
-					FourByte ObjectType = new FourByte();
+					FourByte address = new FourByte();
 
 					ComboBox typeBox;
 					Slider minSlider;
 					Slider maxSlider;
 					TextBox nameBox;
 
-					ObjectType.uval = zoneLoop.Address;
+					address.uval = zoneLoop.Address;
 
-					switch (ObjectType.b1)
+					switch (address.b1)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -788,20 +788,20 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 55)
 				{
-					FourByte ObjectType = new FourByte();
+					FourByte address = new FourByte();
 
 					ComboBox typeBox;
 					DomainUpDown zcvcl_setupUDB;
 					TextBox nameBox;
 
-					ObjectType.uval = zoneLoop.Address;
+					address.uval = zoneLoop.Address;
 
 					// The slot number is kept because cbZCPosA to D are per-slot arrays. Any b1 of
 					// 12 or more never reaches them, because the default case sets the controls to
 					// null.
-					int thisObjectNumber = ObjectType.b1;
+					int zcSlot = address.b1;
 					
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -876,10 +876,10 @@ namespace VALVAVEL.telvero.ZonePro
 						// State variables 2 to 5 hold the four button positions as combo indices.
 						// The true argument is passed through to ReturnIOTypeFromCBIndex as it
 						// stands.
-						cbZCPosA[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[2].Value), true);
-						cbZCPosB[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
-						cbZCPosC[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
-						cbZCPosD[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
+						cbZCPosA[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[2].Value), true);
+						cbZCPosB[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
+						cbZCPosC[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
+						cbZCPosD[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
 						nameBox.Text = zoneLoop.Name;
 					}
 					
@@ -889,17 +889,17 @@ namespace VALVAVEL.telvero.ZonePro
 
 				if (zoneLoop.ID == 58)
 				{
-					FourByte ObjectType = new FourByte();
+					FourByte address = new FourByte();
 
 					ComboBox typeBox;
 					DomainUpDown zcvcl_setupUDB;
 					TextBox nameBox;
 
-					ObjectType.uval = zoneLoop.Address;
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = ObjectType.b1;
+					int zcSlot = address.b1;
 					
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -973,22 +973,22 @@ namespace VALVAVEL.telvero.ZonePro
 						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC4);
 						// The 16-position version reads state variables 2 to 17 in the same order
 						// as the 4-position one.
-						cbZCPos1[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[2].Value), true);
-						cbZCPos2[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
-						cbZCPos3[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
-						cbZCPos4[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
-						cbZCPos5[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[6].Value), true);
-						cbZCPos6[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[7].Value), true);
-						cbZCPos7[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[8].Value), true);
-						cbZCPos8[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[9].Value), true);
-						cbZCPos9[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[10].Value), true);
-						cbZCPos10[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[11].Value), true);
-						cbZCPos11[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[12].Value), true);
-						cbZCPos12[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[13].Value), true);
-						cbZCPos13[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[14].Value), true);
-						cbZCPos14[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[15].Value), true);
-						cbZCPos15[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[16].Value), true);
-						cbZCPos16[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[17].Value), true);
+						cbZCPos1[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[2].Value), true);
+						cbZCPos2[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
+						cbZCPos3[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
+						cbZCPos4[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
+						cbZCPos5[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[6].Value), true);
+						cbZCPos6[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[7].Value), true);
+						cbZCPos7[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[8].Value), true);
+						cbZCPos8[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[9].Value), true);
+						cbZCPos9[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[10].Value), true);
+						cbZCPos10[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[11].Value), true);
+						cbZCPos11[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[12].Value), true);
+						cbZCPos12[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[13].Value), true);
+						cbZCPos13[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[14].Value), true);
+						cbZCPos14[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[15].Value), true);
+						cbZCPos15[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[16].Value), true);
+						cbZCPos16[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[17].Value), true);
 						nameBox.Text = zoneLoop.Name;
 					}
 
@@ -1004,20 +1004,20 @@ namespace VALVAVEL.telvero.ZonePro
 					ComboBox typeBox = ZCTypeCB1;
 					TextBox nameBox = ZCNameTB1;
 
-					FourByte hlObjectType = new FourByte();
-					hlObjectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int  hlthisObjectNumber = hlObjectType.b1;
+					int  zcSlot = address.b1;
 
 					// The scene form reuses the ZC3 type and marks the scene checkbox, so it shows
 					// as a scene panel, not an input selector.
 					typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC3);
 					ZCSceneCH1.Checked = true;
 						
-					cbZCPosA[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[2].Value));
-					cbZCPosB[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[3].Value));
-					cbZCPosC[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[4].Value));
-					cbZCPosD[hlthisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[5].Value));
+					cbZCPosA[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[2].Value));
+					cbZCPosB[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[3].Value));
+					cbZCPosC[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[4].Value));
+					cbZCPosD[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[5].Value));
 
 					nameBox.Text = zoneLoop.Name;
 				}
@@ -1029,30 +1029,30 @@ namespace VALVAVEL.telvero.ZonePro
 					ComboBox sceneHighLevelBox = ZCTypeCB1;
 					TextBox sceneHighLevelNameBox = ZCNameTB1;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = objectType.b1;
+					int zcSlot = address.b1;
 
 					sceneHighLevelBox.SelectedIndex = ReturnCBIndexFromCBType(sceneHighLevelBox, eWizCBType.ZC4);
 					ZCSceneCH1.Checked = true;
 						
-					cbZCPos1[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[2].Value));
-					cbZCPos2[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[3].Value));
-					cbZCPos3[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[4].Value));
-					cbZCPos4[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[5].Value));
-					cbZCPos5[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[6].Value));
-					cbZCPos6[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[7].Value));
-					cbZCPos7[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[8].Value));
-					cbZCPos8[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[9].Value));
-					cbZCPos9[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[10].Value));
-					cbZCPos10[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[11].Value));
-					cbZCPos11[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[12].Value));
-					cbZCPos12[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[13].Value));
-					cbZCPos13[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[14].Value));
-					cbZCPos14[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[15].Value));
-					cbZCPos15[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[16].Value));
-					cbZCPos16[thisObjectNumber].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[17].Value));
+					cbZCPos1[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[2].Value));
+					cbZCPos2[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[3].Value));
+					cbZCPos3[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[4].Value));
+					cbZCPos4[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[5].Value));
+					cbZCPos5[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[6].Value));
+					cbZCPos6[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[7].Value));
+					cbZCPos7[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[8].Value));
+					cbZCPos8[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[9].Value));
+					cbZCPos9[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[10].Value));
+					cbZCPos10[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[11].Value));
+					cbZCPos11[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[12].Value));
+					cbZCPos12[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[13].Value));
+					cbZCPos13[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[14].Value));
+					cbZCPos14[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[15].Value));
+					cbZCPos15[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[16].Value));
+					cbZCPos16[zcSlot].Association = ReturnSceneFromCBIndex(Convert.ToInt32(zoneLoop[17].Value));
 					
 					sceneHighLevelNameBox.Text = zoneLoop.Name;
 				}
@@ -1068,12 +1068,12 @@ namespace VALVAVEL.telvero.ZonePro
 					
 					DomainUpDown setupUDB = null;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = objectType.b1;
+					int zcSlot = address.b1;
 
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -1172,33 +1172,33 @@ namespace VALVAVEL.telvero.ZonePro
 						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC3);
 						
 						//assign the output ports
-						for (int opcount = 2; opcount <= 5; opcount++)
+						for (int positionSv = 2; positionSv <= 5; positionSv++)
 						{
-							int sv5_value =(Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[opcount]).Value));
+							int outputMask =(Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[positionSv]).Value));
 
-							if ((sv5_value & 0x01) != 0)
+							if ((outputMask & 0x01) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[0] = eWizCBType.Output1;
+								((CBItem) setupUDB.Items[positionSv - 2])[0] = eWizCBType.Output1;
 							}
-							if ((sv5_value & 0x02) != 0)
+							if ((outputMask & 0x02) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[1] = eWizCBType.Output2;
+								((CBItem) setupUDB.Items[positionSv - 2])[1] = eWizCBType.Output2;
 							}
-							if ((sv5_value & 0x04) != 0)
+							if ((outputMask & 0x04) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[2] = eWizCBType.Output3;
+								((CBItem) setupUDB.Items[positionSv - 2])[2] = eWizCBType.Output3;
 							}
-							if ((sv5_value & 0x08) != 0)
+							if ((outputMask & 0x08) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[3] = eWizCBType.Output4;
+								((CBItem) setupUDB.Items[positionSv - 2])[3] = eWizCBType.Output4;
 							}
-							if ((sv5_value & 0x10) != 0)
+							if ((outputMask & 0x10) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[4] = eWizCBType.Output5;
+								((CBItem) setupUDB.Items[positionSv - 2])[4] = eWizCBType.Output5;
 							}
-							if ((sv5_value & 0x20) != 0)
+							if ((outputMask & 0x20) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[5] = eWizCBType.Output6;
+								((CBItem) setupUDB.Items[positionSv - 2])[5] = eWizCBType.Output6;
 							}
 						}
 
@@ -1227,12 +1227,12 @@ namespace VALVAVEL.telvero.ZonePro
 
 					DomainUpDown setupUDB = null;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = objectType.b1;
+					int zcSlot = address.b1;
 
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -1332,33 +1332,33 @@ namespace VALVAVEL.telvero.ZonePro
 						typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC4);
 
 						//assign the output ports
-						for (int opcount = 2; opcount <= 17; opcount++)
+						for (int positionSv = 2; positionSv <= 17; positionSv++)
 						{
-							int sv_value = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[opcount]).Value));
+							int outputMask = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[positionSv]).Value));
 
-							if ((sv_value & 0x01) != 0)
+							if ((outputMask & 0x01) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[0] = eWizCBType.Output1;
+								((CBItem) setupUDB.Items[positionSv - 2])[0] = eWizCBType.Output1;
 							}
-							if ((sv_value & 0x02) != 0)
+							if ((outputMask & 0x02) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[1] = eWizCBType.Output2;
+								((CBItem) setupUDB.Items[positionSv - 2])[1] = eWizCBType.Output2;
 							}
-							if ((sv_value & 0x04) != 0)
+							if ((outputMask & 0x04) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[2] = eWizCBType.Output3;
+								((CBItem) setupUDB.Items[positionSv - 2])[2] = eWizCBType.Output3;
 							}
-							if ((sv_value & 0x08) != 0)
+							if ((outputMask & 0x08) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[3] = eWizCBType.Output4;
+								((CBItem) setupUDB.Items[positionSv - 2])[3] = eWizCBType.Output4;
 							}
-							if ((sv_value & 0x10) != 0)
+							if ((outputMask & 0x10) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[4] = eWizCBType.Output5;
+								((CBItem) setupUDB.Items[positionSv - 2])[4] = eWizCBType.Output5;
 							}
-							if ((sv_value & 0x20) != 0)
+							if ((outputMask & 0x20) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[5] = eWizCBType.Output6;
+								((CBItem) setupUDB.Items[positionSv - 2])[5] = eWizCBType.Output6;
 							}
 						}
 
@@ -1376,10 +1376,10 @@ namespace VALVAVEL.telvero.ZonePro
 					ComboBox typeBox = ZCTypeCB2;
 					TextBox nameBox = ZCNameTB2;
 
-					FourByte objectType = new FourByte();
+					FourByte address = new FourByte();
 
 					nameBox.Text = zoneLoop.Name;
-					objectType.uval = zoneLoop.Address;
+					address.uval = zoneLoop.Address;
 
 					typeBox.SelectedIndex = ReturnCBIndexFromCBType(typeBox, eWizCBType.ZC5);
 
@@ -1416,10 +1416,10 @@ namespace VALVAVEL.telvero.ZonePro
 					Slider maxSlider;
 					TextBox nameBox;
 
-					FourByte ObjectType = new FourByte();
-					ObjectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					switch (ObjectType.b1)
+					switch (address.b1)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -1604,12 +1604,12 @@ namespace VALVAVEL.telvero.ZonePro
 					DomainUpDown setupUDB = null;
 					TextBox nameBox = ZCNameTB1;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = objectType.b1;
+					int zcSlot = address.b1;
 
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -1710,33 +1710,33 @@ namespace VALVAVEL.telvero.ZonePro
 						nameBox.Text = zoneLoop.Name;
 						
 						//assign the output ports
-						for (int opcount = 2; opcount <= 6; opcount++)
+						for (int positionSv = 2; positionSv <= 6; positionSv++)
 						{
-							int sv5_value = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[opcount]).Value));
+							int outputMask = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[positionSv]).Value));
 
-							if ((sv5_value & 0x01) != 0)
+							if ((outputMask & 0x01) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[0] = eWizCBType.Output1;
+								((CBItem) setupUDB.Items[positionSv - 2])[0] = eWizCBType.Output1;
 							}
-							if ((sv5_value & 0x02) != 0)
+							if ((outputMask & 0x02) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[1] = eWizCBType.Output2;
+								((CBItem) setupUDB.Items[positionSv - 2])[1] = eWizCBType.Output2;
 							}
-							if ((sv5_value & 0x04) != 0)
+							if ((outputMask & 0x04) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[2] = eWizCBType.Output3;
+								((CBItem) setupUDB.Items[positionSv - 2])[2] = eWizCBType.Output3;
 							}
-							if ((sv5_value & 0x08) != 0)
+							if ((outputMask & 0x08) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[3] = eWizCBType.Output4;
+								((CBItem) setupUDB.Items[positionSv - 2])[3] = eWizCBType.Output4;
 							}
-							if ((sv5_value & 0x10) != 0)
+							if ((outputMask & 0x10) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[4] = eWizCBType.Output5;
+								((CBItem) setupUDB.Items[positionSv - 2])[4] = eWizCBType.Output5;
 							}
-							if ((sv5_value & 0x20) != 0)
+							if ((outputMask & 0x20) != 0)
 							{
-								((CBItem) setupUDB.Items[opcount - 2])[5] = eWizCBType.Output6;
+								((CBItem) setupUDB.Items[positionSv - 2])[5] = eWizCBType.Output6;
 							}
 						}
 
@@ -1752,12 +1752,12 @@ namespace VALVAVEL.telvero.ZonePro
 					Slider maxSlider;
 					TextBox nameBox;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
-					int thisObjectNumber = objectType.b1;
+					int zcSlot = address.b1;
 
-					switch (thisObjectNumber)
+					switch (zcSlot)
 					{
 						case 0:
 							typeBox = ZCTypeCB1;
@@ -1933,10 +1933,10 @@ namespace VALVAVEL.telvero.ZonePro
 						// Here the four positions come from state variables 3 to 6, one index
 						// later than for IDs 55 and 58, because this object keeps other data at
 						// index 2.
-						cbZCPosA[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
-						cbZCPosB[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
-						cbZCPosC[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
-						cbZCPosD[thisObjectNumber].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[6].Value), true);
+						cbZCPosA[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[3].Value), true);
+						cbZCPosB[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[4].Value), true);
+						cbZCPosC[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[5].Value), true);
+						cbZCPosD[zcSlot].Association = ReturnIOTypeFromCBIndex(Convert.ToInt32(zoneLoop[6].Value), true);
 
 						nameBox.Text = zoneLoop.Name;
 					}
@@ -1958,11 +1958,11 @@ namespace VALVAVEL.telvero.ZonePro
 					Label fp_maxLabel;
 					Label fp_minLabel;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
 					// Only front-panel slots 0 to 3 have controls; any other b1 is skipped.
-					switch (objectType.b1)
+					switch (address.b1)
 					{
 						case 0:
 							sourceEnableCB = FPZ1SourceEnableCB;
@@ -2084,12 +2084,12 @@ namespace VALVAVEL.telvero.ZonePro
 					DomainUpDown pageUDB = null;
 					CheckBox pageEnableCB = null;
 
-					FourByte objectType = new FourByte();
-					objectType.uval = zoneLoop.Address;
+					FourByte address = new FourByte();
+					address.uval = zoneLoop.Address;
 
 					// A b1 of 0 is page 1, and every other value is page 2, so there is no
 					// out-of-range skip.
-					if (objectType.b1 == 0)
+					if (address.b1 == 0)
 					{
 						pageUDB = FPPageUD1;
 						pageEnableCB = FPPage1Enable;
@@ -2105,25 +2105,25 @@ namespace VALVAVEL.telvero.ZonePro
 						pageEnableCB.Checked = true;
 
 						//assign the output ports
-						for (int opcount = 2; opcount <= 17; opcount++)
+						for (int positionSv = 2; positionSv <= 17; positionSv++)
 						{
-							int sv_value = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[opcount]).Value));
+							int outputMask = (Convert.ToInt32(((StateVariableZP) zoneLoop.StateVariables[positionSv]).Value));
 
-							if ((sv_value & 0x01) != 0)
+							if ((outputMask & 0x01) != 0)
 							{
-								((CBItem) pageUDB.Items[opcount - 2])[0] = eWizCBType.Output1;
+								((CBItem) pageUDB.Items[positionSv - 2])[0] = eWizCBType.Output1;
 							}
-							if ((sv_value & 0x02) != 0)
+							if ((outputMask & 0x02) != 0)
 							{
-								((CBItem) pageUDB.Items[opcount - 2])[1] = eWizCBType.Output2;
+								((CBItem) pageUDB.Items[positionSv - 2])[1] = eWizCBType.Output2;
 							}
-							if ((sv_value & 0x04) != 0)
+							if ((outputMask & 0x04) != 0)
 							{
-								((CBItem) pageUDB.Items[opcount - 2])[2] = eWizCBType.Output3;
+								((CBItem) pageUDB.Items[positionSv - 2])[2] = eWizCBType.Output3;
 							}
-							if ((sv_value & 0x08) != 0)
+							if ((outputMask & 0x08) != 0)
 							{
-								((CBItem) pageUDB.Items[opcount - 2])[3] = eWizCBType.Output4;
+								((CBItem) pageUDB.Items[positionSv - 2])[3] = eWizCBType.Output4;
 							}
 
 							// This refresh runs inside the loop, once per state variable, not once
@@ -2152,18 +2152,18 @@ namespace VALVAVEL.telvero.ZonePro
 									zoneLoop.ID == 62 ||
 									zoneLoop.ID == 64)
 								{
-									FourByte OutputNumber = new FourByte();
-									FourByte AddressOfWhat = new FourByte();
+									FourByte zcAddress = new FourByte();
+									FourByte targetAddress = new FourByte();
 
-									OutputNumber.uval = zoneLoop.Address;
-									AddressOfWhat.uval = subscrLoop._toObj;
+									zcAddress.uval = zoneLoop.Address;
+									targetAddress.uval = subscrLoop._toObj;
 
 									eWizCBType Zone;
 
 									// b1 of the level object's Address picks the ZCAddress entry.
 									// It only matches an item if the same object added it in the
 									// pass above.
-									switch (OutputNumber.b1)
+									switch (zcAddress.b1)
 									{
 										case 0:
 											Zone = eWizCBType.ZCAddress1;
@@ -2208,7 +2208,7 @@ namespace VALVAVEL.telvero.ZonePro
 										
 									// b1 of the target object's address picks which of the six
 									// output-level combos to set. Any value past 5 is ignored.
-									switch (AddressOfWhat.b1)
+									switch (targetAddress.b1)
 									{
 										case 0:
 											ZCOutLevel1.SelectedIndex = ReturnCBIndexFromCBType(ZCOutLevel1, Zone);
@@ -2247,10 +2247,10 @@ namespace VALVAVEL.telvero.ZonePro
 									zoneLoop.ID == 64)
 								{
 									FourByte InputNumber = new FourByte();
-									FourByte RoutedToWhat = new FourByte();
+									FourByte targetAddress = new FourByte();
 
 									InputNumber.uval = zoneLoop.Address;
-									RoutedToWhat.uval = subscrLoop._toObj;
+									targetAddress.uval = subscrLoop._toObj;
 
 									eWizCBType Zone;
 
@@ -2297,7 +2297,7 @@ namespace VALVAVEL.telvero.ZonePro
 											break;
 									}
 										
-									switch (RoutedToWhat.b1)
+									switch (targetAddress.b1)
 									{
 										case 0:
 											ZCOutSource1.SelectedIndex = ReturnCBIndexFromCBType(ZCOutSource1, Zone);
@@ -2336,15 +2336,15 @@ namespace VALVAVEL.telvero.ZonePro
 									zoneLoop.ID == 60 ||
 									zoneLoop.ID == 63)
 								{
-									FourByte OutputNumber = new FourByte();
+									FourByte zcAddress = new FourByte();
 
-									OutputNumber.uval = zoneLoop.Address;
+									zcAddress.uval = zoneLoop.Address;
 
 									CheckBox mic1CB = null;
 									CheckBox mic2CB = null;
 									DomainUpDown setupUDB = null;
 
-									switch (OutputNumber.b1)
+									switch (zcAddress.b1)
 									{
 										case 0:
 											mic1CB = ZCSetupCBMic1_1;
