@@ -11,7 +11,7 @@ namespace VALVAVEL.telvero.ZonePro
 	{
 		#region ZoneProInternalUse SubscriptionRoutines
 		//-------------------------------------------------------------------------
-		private void SetupSubcriptions(ArrayList _SubScription)
+		private void SetupSubcriptions(ArrayList subscriptions)
 		{
 			//Create the Subscriptions that are specific to objects
 
@@ -49,17 +49,17 @@ namespace VALVAVEL.telvero.ZonePro
 									// IDs 53 and 54 feed the zone one way only.
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									// ID 54 adds a second one-way link, from its SV1 to the zone's
 									// SV2, on top of the SV0 link.
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -76,15 +76,15 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -101,15 +101,15 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -126,15 +126,15 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -151,15 +151,15 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -176,15 +176,15 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									if(nmObj.ID == 62)
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 									}
 									else
 									{
-										CreateAndAddSubscription(nmObj,0,Objs,1,false,_SubScription);
+										CreateAndAddSubscription(nmObj,0,Objs,1,false,subscriptions);
 									}
 									if(nmObj.ID == 54)
 									{
-										CreateAndAddSubscription(nmObj,1,Objs,2,false,_SubScription);
+										CreateAndAddSubscription(nmObj,1,Objs,2,false,subscriptions);
 									}
 								}
 							}
@@ -214,7 +214,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											// The link runs one way, from the object's SV1 to the
 											// zone's SV0.
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -230,7 +230,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 1)//if correct zone
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -246,7 +246,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 2)//if correct zone
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -262,7 +262,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 3)//if correct zone
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -278,7 +278,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 4)//if correct zone
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -294,7 +294,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if((Objs.Position & 255) == 5)//if correct zone
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,0,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,0,false,subscriptions);
 										}
 									}
 								}
@@ -377,7 +377,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if(Objs.ID == 27 || Objs.ID == 10)//for all zones
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,5,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,5,false,subscriptions);
 										}
 									}
 								}
@@ -387,7 +387,7 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										if(Objs.ID == 27 || Objs.ID == 10)//for all zones
 										{
-											CreateAndAddSubscription(nmObj,1,Objs,4,false,_SubScription);
+											CreateAndAddSubscription(nmObj,1,Objs,4,false,subscriptions);
 										}
 									}
 								}
@@ -416,7 +416,7 @@ namespace VALVAVEL.telvero.ZonePro
 												if((Objs.Position & 255) == 0)//if correct zone
 												{
 													// ID 64 sends its SV2 one way into the zone's SV0.
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -433,7 +433,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 1)//if correct zone
 												{
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -450,7 +450,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 2)//if correct zone
 												{
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -467,7 +467,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 3)//if correct zone
 												{
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -484,7 +484,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 4)//if correct zone
 												{
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -501,7 +501,7 @@ namespace VALVAVEL.telvero.ZonePro
 											{
 												if((Objs.Position & 255) == 5)//if correct zone
 												{
-													CreateAndAddSubscription(nmObj,2,Objs,0,false,_SubScription);
+													CreateAndAddSubscription(nmObj,2,Objs,0,false,subscriptions);
 												}
 											}
 										}
@@ -519,7 +519,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 0)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -532,7 +532,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 1)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -545,7 +545,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 2)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -558,7 +558,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 3)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -571,7 +571,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 4)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -584,7 +584,7 @@ namespace VALVAVEL.telvero.ZonePro
 										{
 											if((Objs.Position & 255) == 5)//if correct zone
 											{
-												CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
+												CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
 											}
 										}
 									}
@@ -633,9 +633,9 @@ namespace VALVAVEL.telvero.ZonePro
 													// SV0, object SV0 with zone SV1, and object SV2 with
 													// zone SV2. Since every pair is reciprocal, six
 													// entries are added.
-													CreateAndAddSubscription(nmObj,3,Objs,0,true,_SubScription);
-													CreateAndAddSubscription(nmObj,0,Objs,1,true,_SubScription);
-													CreateAndAddSubscription(nmObj,2,Objs,2,true,_SubScription);
+													CreateAndAddSubscription(nmObj,3,Objs,0,true,subscriptions);
+													CreateAndAddSubscription(nmObj,0,Objs,1,true,subscriptions);
+													CreateAndAddSubscription(nmObj,2,Objs,2,true,subscriptions);
 												}
 											}
 										}
@@ -657,11 +657,11 @@ namespace VALVAVEL.telvero.ZonePro
 												// nothing.
 												if(s2WhichOut == 0)
 												{
-													CreateAndAddSubscription(nmObj,1,Objs,4,true,_SubScription);
+													CreateAndAddSubscription(nmObj,1,Objs,4,true,subscriptions);
 												}
 												else if(s2WhichOut == 1)
 												{
-													CreateAndAddSubscription(nmObj,1,Objs,5,true,_SubScription);
+													CreateAndAddSubscription(nmObj,1,Objs,5,true,subscriptions);
 												}
 											}
 										}
@@ -672,11 +672,11 @@ namespace VALVAVEL.telvero.ZonePro
 					}
 				}
 			}
-		}//end of void SetupSubcriptions(ArrayList _SubScription)
+		}//end of void SetupSubcriptions(ArrayList subscriptions)
 
 		//-------------------------------------------------------------------------
 		private void CreateAndAddSubscription(ObjectZP ObjSubscribee,ushort _SubscribeeID,ObjectZP ObjSubscriber,ushort _SubscriberID,
-			bool bReciprocate,ArrayList _SubScription)
+			bool bReciprocate,ArrayList subscriptions)
 		{
 			// Both ends are always on _Node. Cross-node links are never built here.
 			StateVariableZP.ZP_SUBSCRIPTION SVSub1 = new StateVariableZP.ZP_SUBSCRIPTION();
@@ -691,7 +691,7 @@ namespace VALVAVEL.telvero.ZonePro
 			// The forward entry is always added first. When bReciprocate is set, the reverse entry
 			// follows it straight away, so the list holds pairs in order. Duplicates are not
 			// checked and are added again.
-			_SubScription.Add(SVSub1);
+			subscriptions.Add(SVSub1);
 			if(bReciprocate)
 			{
 				SVSub2._fromNode = _Node.Address;
@@ -700,7 +700,7 @@ namespace VALVAVEL.telvero.ZonePro
 				SVSub2._toNode = _Node.Address;
 				SVSub2._toObj = ObjSubscribee.Address;
 				SVSub2._toSV = _SubscribeeID;
-				_SubScription.Add(SVSub2);
+				subscriptions.Add(SVSub2);
 			}
 		}//end of void CreateAndAddSubscription(ObjectZP ObjSubscribee,ushort _SubscribeeID,ObjectZP ObjSubscriber,ushort _SubscriberID,
 		//bool bReciprocate)

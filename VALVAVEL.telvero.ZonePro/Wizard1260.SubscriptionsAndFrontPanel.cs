@@ -13,9 +13,9 @@ namespace VALVAVEL.telvero.ZonePro
 		/// <summary>
 		/// Walks every node-manager object and, by its ID, links it to program objects whose low
 		/// position byte matches the zone or input it is assigned to. The results go to
-		/// _SubScription, or into the state variables themselves when the list is null.
+		/// subscriptions, or into the state variables themselves when the list is null.
 		/// </summary>
-		private void SetupSubcriptions(ArrayList _SubScription)
+		private void SetupSubcriptions(ArrayList subscriptions)
 		{
 			bool bFound;
 			for (int nmIndex = 0; nmIndex < _Node.NodeManager.Objects.Count; nmIndex++)
@@ -55,15 +55,15 @@ namespace VALVAVEL.telvero.ZonePro
 									{
 										// These three branches make the same call and differ only
 										// in which program IDs they accept (2/3, 46/47 and 4/5).
-										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), _SubScription);
+										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), subscriptions);
 									}
 									else if (po.ID == 46 || po.ID == 47)
 									{
-										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), _SubScription);
+										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), subscriptions);
 									}
 									else if (po.ID == 4 || po.ID == 5)
 									{
-										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), _SubScription);
+										CreateAndAddSubscription(objNM, 0, po, 0, ((objNM.ID == 62) ? true : false), subscriptions);
 									}
 								}
 							}
@@ -82,20 +82,20 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if ((po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix) && (po.Position & 0xFF) == iIndex)
 								{
-									CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, ((objNM.ID == 62) ? true : false), _SubScription);
+									CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, ((objNM.ID == 62) ? true : false), subscriptions);
 									if (objNM.ID == 54)
 									{
 										// Mute uses subscribee variable 1 and is always one-way,
 										// even when the gain link above is two-way.
-										CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_ZONEMUTE, false, _SubScription);
+										CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_ZONEMUTE, false, subscriptions);
 									}
 								}
 								else if ((po.ID == 38 || po.ID == 39) && (po.Position & 0xFF) == iIndex)
 								{
-									CreateAndAddSubscription(objNM, 0, po, _ObjClassMixer_ZONEGAIN, ((objNM.ID == 62) ? true : false), _SubScription);
+									CreateAndAddSubscription(objNM, 0, po, _ObjClassMixer_ZONEGAIN, ((objNM.ID == 62) ? true : false), subscriptions);
 									if (objNM.ID == 54)
 									{
-										CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_ZONEMUTE, false, _SubScription);
+										CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_ZONEMUTE, false, subscriptions);
 									}
 								}
 							}
@@ -114,7 +114,7 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if ((po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix) && (po.Position & 0xFF) == iIndex)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_INPUT_SEL, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_INPUT_SEL, false, subscriptions);
 								}
 							}
 						}
@@ -130,7 +130,7 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if ((po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix) && (po.Position & 0xFF) == iIndex)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_INPUT_SEL, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_INPUT_SEL, false, subscriptions);
 								}
 							}
 						}
@@ -146,20 +146,20 @@ namespace VALVAVEL.telvero.ZonePro
 						{
 							if (po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, false, subscriptions);
 								// Stereo is taken from the first program object for every mixer,
 								// so Program.Objects must not be empty here.
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, false, subscriptions);
 								}
 							}
 							if (po.ID == _ObjClassMonoMixer || po.ID == _ObjClassStereoMixer)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, false, subscriptions);
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, false, subscriptions);
 								}
 							}
 						}
@@ -173,18 +173,18 @@ namespace VALVAVEL.telvero.ZonePro
 								// Mic2 mirrors the Mic1 branch with the masks in the opposite
 								// order. In stereo both masks are subscribed, and only the order
 								// differs.
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, false, subscriptions);
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, false, subscriptions);
 								}
 							}
 							if (po.ID == _ObjClassMonoMixer || po.ID == _ObjClassStereoMixer)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, false, subscriptions);
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, false, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, false, subscriptions);
 								}
 							}
 						}
@@ -195,12 +195,12 @@ namespace VALVAVEL.telvero.ZonePro
 						{
 							if (po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MICS1_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MICS1_MASK, false, subscriptions);
 
 							}
 							if (po.ID == _ObjClassMonoMixer || po.ID == _ObjClassStereoMixer)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MICS1_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MICS1_MASK, false, subscriptions);
 
 							}
 						}
@@ -211,12 +211,12 @@ namespace VALVAVEL.telvero.ZonePro
 						{
 							if (po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MICS2_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MICS2_MASK, false, subscriptions);
 
 							}
 							if (po.ID == _ObjClassMonoMixer || po.ID == _ObjClassStereoMixer)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MICS2_MASK, false, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MICS2_MASK, false, subscriptions);
 
 							}
 						}
@@ -234,7 +234,7 @@ namespace VALVAVEL.telvero.ZonePro
 								{
 									// ID 64 uses subscribee variable 2 for source select, not
 									// variable 1, and its level links below are always two-way.
-									CreateAndAddSubscription(objNM, 2, po, _ObjClassCrosspointMix_INPUT_SEL, false, _SubScription);
+									CreateAndAddSubscription(objNM, 2, po, _ObjClassCrosspointMix_INPUT_SEL, false, subscriptions);
 								}
 							}
 						}
@@ -248,7 +248,7 @@ namespace VALVAVEL.telvero.ZonePro
 							{
 								if ((po.ID == _ObjClassMonoCrosspointMix || po.ID == _ObjClassStereoCrosspointMix) && (po.Position & 0xFF) == iIndex)
 								{
-									CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, true, _SubScription);
+									CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, true, subscriptions);
 								}
 							}
 						}
@@ -288,14 +288,14 @@ namespace VALVAVEL.telvero.ZonePro
 										// Crosspoint mixers get select, gain and mute links. Plain
 										// mixers (38 and 39) have no input select, so they only
 										// get gain and mute.
-										CreateAndAddSubscription(objNM, 3, po, _ObjClassCrosspointMix_INPUT_SEL, true, _SubScription);
-										CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, true, _SubScription);
-										CreateAndAddSubscription(objNM, 2, po, _ObjClassCrosspointMix_ZONEMUTE, true, _SubScription);
+										CreateAndAddSubscription(objNM, 3, po, _ObjClassCrosspointMix_INPUT_SEL, true, subscriptions);
+										CreateAndAddSubscription(objNM, 0, po, _ObjClassCrosspointMix_ZONEGAIN, true, subscriptions);
+										CreateAndAddSubscription(objNM, 2, po, _ObjClassCrosspointMix_ZONEMUTE, true, subscriptions);
 									}
 									else if (po.ID == 38 || po.ID == 39)
 									{
-										CreateAndAddSubscription(objNM, 0, po, _ObjClassMixer_ZONEGAIN, true, _SubScription);
-										CreateAndAddSubscription(objNM, 2, po, _ObjClassMixer_ZONEMUTE, true, _SubScription);
+										CreateAndAddSubscription(objNM, 0, po, _ObjClassMixer_ZONEGAIN, true, subscriptions);
+										CreateAndAddSubscription(objNM, 2, po, _ObjClassMixer_ZONEMUTE, true, subscriptions);
 									}
 								}
 							}
@@ -312,18 +312,18 @@ namespace VALVAVEL.telvero.ZonePro
 							// other value subscribes nothing.
 							if (objClass == 0)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, true, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, true, subscriptions);
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, true, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, true, subscriptions);
 								}
 							}
 							else if (objClass == 1)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, true, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC2_MASK, true, subscriptions);
 								if (((ObjectZP)_Node.Program.Objects[0]).IsStereo == true)
 								{
-									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, true, _SubScription);
+									CreateAndAddSubscription(objNM, 1, po, _ObjClassCrosspointMix_PAGE_MIC1_MASK, true, subscriptions);
 								}
 							}
 						}
@@ -331,11 +331,11 @@ namespace VALVAVEL.telvero.ZonePro
 						{
 							if (objClass == 0)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, true, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC1_MASK, true, subscriptions);
 							}
 							else if (objClass == 1)
 							{
-								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, true, _SubScription);
+								CreateAndAddSubscription(objNM, 1, po, _ObjClassMixer_PAGE_MIC2_MASK, true, subscriptions);
 							}
 						}
 					}
@@ -347,7 +347,7 @@ namespace VALVAVEL.telvero.ZonePro
 		/// bReciprocate, it also builds the reverse one so that changes flow both ways. Both ends
 		/// use _Node.Address, so links never cross nodes.
 		/// </summary>
-		private void CreateAndAddSubscription(ObjectZP ObjSubscribee, ushort _SubscribeeID, ObjectZP ObjSubscriber, ushort _SubscriberID, bool bReciprocate, ArrayList _SubScription)
+		private void CreateAndAddSubscription(ObjectZP ObjSubscribee, ushort _SubscribeeID, ObjectZP ObjSubscriber, ushort _SubscriberID, bool bReciprocate, ArrayList subscriptions)
 		{
 			StateVariableZP.ZP_SUBSCRIPTION tmpSub1 = new StateVariableZP.ZP_SUBSCRIPTION();
 			StateVariableZP.ZP_SUBSCRIPTION tmpSub2 = new StateVariableZP.ZP_SUBSCRIPTION();
@@ -360,7 +360,7 @@ namespace VALVAVEL.telvero.ZonePro
 			tmpSub1._toSV = _SubscriberID;
 			// A non-null list only collects the subscriptions. A null list attaches them straight
 			// to the owning state variable, which must exist at that index.
-			if (_SubScription != null) _SubScription.Add(tmpSub1);
+			if (subscriptions != null) subscriptions.Add(tmpSub1);
 			else
 				ObjSubscribee[_SubscribeeID].Subscriptions.Add(tmpSub1);
 
@@ -372,7 +372,7 @@ namespace VALVAVEL.telvero.ZonePro
 				tmpSub2._toNode = _Node.Address;
 				tmpSub2._toObj = ObjSubscribee.Address;
 				tmpSub2._toSV = _SubscribeeID;
-				if (_SubScription != null) _SubScription.Add(tmpSub2);
+				if (subscriptions != null) subscriptions.Add(tmpSub2);
 				else
 					ObjSubscriber[_SubscriberID].Subscriptions.Add(tmpSub2);
 			}
