@@ -155,7 +155,7 @@ namespace VALVAVEL.telvero.Controls
 		protected override void OnResize(EventArgs e)
 		{
 			base.OnResize (e);
-			Draw(CreateGraphics());
+			using(Graphics g = CreateGraphics()) Draw(g);
 		}
 
 		private void Draw(Graphics g)
@@ -164,7 +164,7 @@ namespace VALVAVEL.telvero.Controls
 			// off screen.
 			Bitmap bmp = new Bitmap(Width, Height);
 			Graphics big = Graphics.FromImage(bmp);
-			big.FillRectangle(new SolidBrush(BackColor), 0, 0, Width, Height);
+			using(SolidBrush br = new SolidBrush(BackColor)) big.FillRectangle(br, 0, 0, Width, Height);
 
 			// draw the borders of the button
 			Color dColor = Color.FromArgb(68, 68, 68);
@@ -248,10 +248,14 @@ namespace VALVAVEL.telvero.Controls
 			for(int j=0; j<IndicatorColors.Length; ++j)
 			{
 				// Rows y 4 to 10 across x 5 to 23 fill the inside of the inner frame.
-				big.DrawLine(new Pen(IndicatorColors[j]), 5, j+4, 23, j+4);
+				using(Pen pen = new Pen(IndicatorColors[j])) big.DrawLine(pen, 5, j+4, 23, j+4);
 			}
 
 			g.DrawImageUnscaled(bmp, 0, 0, Width, Height);
+			dPen.Dispose();
+			frPen.Dispose();
+			big.Dispose();
+			bmp.Dispose();
 		}
 		#endregion
 		#region Event Handlers
