@@ -19,8 +19,7 @@ namespace VALVAVEL.telvero.ZonePro
         /// </summary>
         private void InitializeComponentPart9()
         {
-			VALVAVEL.telvero.Controls.Slider x = this.FrontPanelMinSlider3;
-			x.Values = new string[] { "-Inf", 
+			this.FrontPanelMinSlider3.Values = new string[] { "-Inf", 
 		"-60.0 dB", 
 		"-50.0 dB", 
 		"-40.0 dB", 
@@ -446,8 +445,7 @@ namespace VALVAVEL.telvero.ZonePro
             this.FrontPanelMaxSlider3.SliderWidth = 80;
             this.FrontPanelMaxSlider3.TabIndex = 26;
             this.FrontPanelMaxSlider3.ValueColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-			VALVAVEL.telvero.Controls.Slider y = this.FrontPanelMaxSlider3;
-			y.Values = new string[] { "-Inf", 
+			this.FrontPanelMaxSlider3.Values = new string[] { "-Inf", 
 		"-60.0 dB", 
 		"-50.0 dB", 
 		"-40.0 dB", 

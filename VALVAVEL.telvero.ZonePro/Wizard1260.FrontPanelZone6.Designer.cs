@@ -26,7 +26,6 @@ namespace VALVAVEL.telvero.ZonePro
 		{
 			string[] values;
 
-			VALVAVEL.telvero.Controls.Slider maxSlider5 = this.FrontPanelMaxSlider5;
 			values = new string[416];
 			values[0] = "-Inf";
 			values[1] = "-60.0 dB";
@@ -444,7 +443,7 @@ namespace VALVAVEL.telvero.ZonePro
 			values[413] = "19.80 dB";
 			values[414] = "19.90 dB";
 			values[415] = "20.00 dB";
-			maxSlider5.Values = values;
+			this.FrontPanelMaxSlider5.Values = values;
 			this.FrontPanelMaxSlider5.SearchRequest += new VALVAVEL.telvero.Controls.Slider.SearchRequestHandler(this.FrontPanelMaxSlider5_SearchRequest);
 			this.FrontPanelMaxSlider5.SelectedIndexChange += new VALVAVEL.telvero.Controls.Slider.SelectedIndexChangeHandler(this.FrontPanelMaxSlider5_SelectedIndexChange);
 			// 
@@ -702,7 +701,6 @@ namespace VALVAVEL.telvero.ZonePro
 			this.FrontPanelMinSlider6.SliderWidth = 80;
 			this.FrontPanelMinSlider6.TabIndex = 27;
 			this.FrontPanelMinSlider6.ValueColor = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
-			VALVAVEL.telvero.Controls.Slider minSlider6 = this.FrontPanelMinSlider6;
 			values = new string[416];
 			values[0] = "-Inf";
 			values[1] = "-60.0 dB";
@@ -1120,7 +1118,7 @@ namespace VALVAVEL.telvero.ZonePro
 			values[413] = "19.80 dB";
 			values[414] = "19.90 dB";
 			values[415] = "20.00 dB";
-			minSlider6.Values = values;
+			this.FrontPanelMinSlider6.Values = values;
 			this.FrontPanelMinSlider6.SearchRequest += new VALVAVEL.telvero.Controls.Slider.SearchRequestHandler(this.FrontPanelMinSlider6_SearchRequest);
 			this.FrontPanelMinSlider6.SelectedIndexChange += new VALVAVEL.telvero.Controls.Slider.SelectedIndexChangeHandler(this.FrontPanelMinSlider6_SelectedIndexChange);
 			// 
