@@ -172,11 +172,11 @@ namespace VALVAVEL.telvero.ZonePro
     Wizard.CBItem   cbInput9 = new CBItem("Input 9", eWizCBType.Input9, eWizCBType.None);
     Wizard.CBItem   cbInput10 = new CBItem("Input 10", eWizCBType.Input10, eWizCBType.None);
     Wizard.CBItem   cbOutput1 = new CBItem("Output 1", eWizCBType.Output1, eWizCBType.None);
-    Wizard.CBItem   cbOutput2 = new CBItem("Output 2", eWizCBType.Output1, eWizCBType.None);
-    Wizard.CBItem   cbOutput3 = new CBItem("Output 3", eWizCBType.Output1, eWizCBType.None);
-    Wizard.CBItem   cbOutput4 = new CBItem("Output 4", eWizCBType.Output1, eWizCBType.None);
-    Wizard.CBItem   cbOutput5 = new CBItem("Output 5", eWizCBType.Output1, eWizCBType.None);
-    Wizard.CBItem   cbOutput6 = new CBItem("Output 6", eWizCBType.Output1, eWizCBType.None);
+    Wizard.CBItem   cbOutput2 = new CBItem("Output 2", eWizCBType.Output2, eWizCBType.None);
+    Wizard.CBItem   cbOutput3 = new CBItem("Output 3", eWizCBType.Output3, eWizCBType.None);
+    Wizard.CBItem   cbOutput4 = new CBItem("Output 4", eWizCBType.Output4, eWizCBType.None);
+    Wizard.CBItem   cbOutput5 = new CBItem("Output 5", eWizCBType.Output5, eWizCBType.None);
+    Wizard.CBItem   cbOutput6 = new CBItem("Output 6", eWizCBType.Output6, eWizCBType.None);
     Wizard.CBItem   cbNotch = new CBItem("Notch Filter", eWizCBType.Notch_Filter, eWizCBType.None);
     Wizard.CBItem   cbAGC = new CBItem("Automatic Gain Control", eWizCBType.Automatic_Gain_Control, eWizCBType.None);
     Wizard.CBItem   cbComp = new CBItem("Compressor", eWizCBType.Compressor, eWizCBType.None);

@@ -113,11 +113,11 @@ namespace VALVAVEL.telvero.ZonePro
 		private Wizard1260.CBItem cbInput11 = new Wizard1260.CBItem("Input 11", Wizard1260.eWizCBType.Input11, Wizard1260.eWizCBType.None);
 		private Wizard1260.CBItem cbInput12 = new Wizard1260.CBItem("Input 12", Wizard1260.eWizCBType.Input12, Wizard1260.eWizCBType.None);
 		private Wizard1260.CBItem cbOutput1 = new Wizard1260.CBItem("Output 1", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
-		private Wizard1260.CBItem cbOutput2 = new Wizard1260.CBItem("Output 2", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
-		private Wizard1260.CBItem cbOutput3 = new Wizard1260.CBItem("Output 3", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
-		private Wizard1260.CBItem cbOutput4 = new Wizard1260.CBItem("Output 4", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
-		private Wizard1260.CBItem cbOutput5 = new Wizard1260.CBItem("Output 5", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
-		private Wizard1260.CBItem cbOutput6 = new Wizard1260.CBItem("Output 6", Wizard1260.eWizCBType.Output1, Wizard1260.eWizCBType.None);
+		private Wizard1260.CBItem cbOutput2 = new Wizard1260.CBItem("Output 2", Wizard1260.eWizCBType.Output2, Wizard1260.eWizCBType.None);
+		private Wizard1260.CBItem cbOutput3 = new Wizard1260.CBItem("Output 3", Wizard1260.eWizCBType.Output3, Wizard1260.eWizCBType.None);
+		private Wizard1260.CBItem cbOutput4 = new Wizard1260.CBItem("Output 4", Wizard1260.eWizCBType.Output4, Wizard1260.eWizCBType.None);
+		private Wizard1260.CBItem cbOutput5 = new Wizard1260.CBItem("Output 5", Wizard1260.eWizCBType.Output5, Wizard1260.eWizCBType.None);
+		private Wizard1260.CBItem cbOutput6 = new Wizard1260.CBItem("Output 6", Wizard1260.eWizCBType.Output6, Wizard1260.eWizCBType.None);
 		private Wizard1260.CBItem cbNotch = new Wizard1260.CBItem("Notch Filter", Wizard1260.eWizCBType.Notch_Filter, Wizard1260.eWizCBType.None);
 		private Wizard1260.CBItem cbAGC = new Wizard1260.CBItem("Automatic Gain Control", Wizard1260.eWizCBType.Automatic_Gain_Control, Wizard1260.eWizCBType.None);
 		private Wizard1260.CBItem cbComp = new Wizard1260.CBItem("Compressor", Wizard1260.eWizCBType.Compressor, Wizard1260.eWizCBType.None);
