@@ -1311,12 +1311,15 @@ namespace VALVAVEL.telvero.ZoneProLoader
                     }
                 }
 
-				// Recomputed here from the old and new values only. For example, if rows at 5 and
-				// 5 become 5 and 7, each count is 1 and the flag stays false.
+				// Recomputed here from the old and new values, and from the rows that still show
+				// a conflict at other values. For example, if rows at 5 and 5 become 5 and 7, each
+				// count is 1 and the flag stays false unless another pair still conflicts.
 				_AddressConflict = false;
 
 				foreach ( ListViewItem item in NodeListView.Items )
 				{
+					if ( item.ImageIndex == 2 )
+						_AddressConflict = true;
 					if ( ( nodeAddrConflicts > 1 ) && ( item.SubItems[ 0 ].Text == string.Format( "{0}", nodeAddr ) ) )
 					{
 						_AddressConflict = true;

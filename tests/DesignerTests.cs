@@ -161,9 +161,12 @@ namespace VALVAVEL.Tests
 			Online((wiz, device) =>
 			{
 				Disco(wiz, 5, Id(1));
+				Disco(wiz, 6, Id(2));
+				Disco(wiz, 6, Id(3));
 				ListView rows = (ListView)Field(wiz, "NodeListView");
 				rows.Items[1].Selected = true;
 				ChangeSelectedAddress(wiz, 7);
+				Assert.True((bool)Field(wiz, "_AddressConflict"));	// the two at 6 still conflict
 
 				IQFRAME frame;
 				do
