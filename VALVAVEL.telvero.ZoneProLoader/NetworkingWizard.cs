@@ -772,6 +772,17 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		//=================== OnClosing ============================
 		private void OnClosing( object sender, System.ComponentModel.CancelEventArgs e )
 		{
+			// A close from the title bar stops discovery and disconnects as Cancel does; after
+			// Cancel or Finish there is nothing left to stop.
+			DiscoTimer.Enabled = false;
+			if ( _PropertiesChanged )
+				_MainForm.DisconnectNetworkWithEvents(
+					new Network.NetworkConnectionActiveHandler( NetworkConnectionActive ),
+					new Network.NetworkConnectionInactiveHandler( NetworkConnectionInactive ),
+					new IQMessaging.ReceiveDiscoInfoHandler( ReceiveDiscoInfo ),
+					new IQMessaging.ReceiveDiscoFailSafeHandler( ReceiveDiscoFailSafe ),
+					new IQMessaging.ReceiveGetVdListInfoHandler( ReceiveGetVDListInfo )
+				);
 		}
 
 		//=================== NetWiz_Cancel ========================
@@ -1663,7 +1674,8 @@ namespace VALVAVEL.telvero.ZoneProLoader
 		//=================== SaveNetworkConfig ====================
 		private void SaveNetworkConfig()
 		{
-            // Tells Cancel that the wizard has saved and connected, so it must disconnect.
+            // Tells Cancel and a close from the title bar that the wizard has saved and connected,
+            // so they must disconnect.
             _PropertiesChanged = true;
             
             Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.CurrentUser;

@@ -239,7 +239,9 @@ namespace VALVAVEL.Tests
 					Assert.Equal("Resolved", rows.Items[2].SubItems[3].Text);
 					Assert.Equal(9, six.Address);
 					Assert.Equal(7, seven.Address);
-					main.DisconnectNetwork();
+
+					wiz.Close();	// as the title bar's close button does
+					Assert.Null(main.Messaging);
 				}
 			});
 		}
